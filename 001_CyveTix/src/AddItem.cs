@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using CyveTix.Properties;
 
 namespace CyveTix

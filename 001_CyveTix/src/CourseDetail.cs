@@ -4,7 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Data;
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 
 namespace CyveTix
 {

@@ -5,7 +5,7 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 
 namespace CyveTix
 {

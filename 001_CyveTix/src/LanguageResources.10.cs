@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Reflection;
 using System.Windows.Forms;
-using POSClient;
 
 namespace CyveTix {
     internal partial class LanguageResources {

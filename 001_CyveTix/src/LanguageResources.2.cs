@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using AgileLogger;
 using System.Reflection;
 
 namespace CyveTix

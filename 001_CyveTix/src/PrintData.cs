@@ -1,4 +1,4 @@
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using Newtonsoft.Json;
 
 namespace CyveTix

@@ -4,8 +4,6 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Linq;
 using System.Data;
-using CyveTix.Resources;
-using CyveTix.DrawLabel;
 
 namespace CyveTix
 {

@@ -1,4 +1,3 @@
-using PosOrderForCALVOVIK;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -8,7 +7,6 @@ using System.Text;
 using System.Windows.Forms;
 using System.Runtime;
 using System.Runtime.InteropServices;
-using ICSharpCode.SharpZipLib.Zip;
 using System.IO;
 using CyveTix.Properties; 
 using System.Net; 

@@ -3,7 +3,7 @@ using System.Drawing;
 using System.ComponentModel;
 using System.Data;
 using System.Windows.Forms;
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using CyveTix;
 using CyveTix.Properties;
 

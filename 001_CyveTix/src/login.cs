@@ -1,4 +1,4 @@
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;
 using System;
@@ -49,6 +49,9 @@ namespace CyveTix
         public login()
         {
             InitializeComponent();
+            // The product notice callback updates the form through Invoke, which needs the window
+            // handle; a fast answer can arrive before the form is shown.
+            CreateHandle();
             // The designer sets TransparencyKey to SystemColors.Control, which is also the back
             // color of the form and its inputs. Resetting it to Empty keeps those areas from being
             // drawn as see-through.
@@ -308,7 +311,7 @@ namespace CyveTix
                     // The shared static connection is replaced before the access query, and it
                     // stays replaced for the rest of the session.
                     pri_db.sql_conn_str = "DSN=agile_pos_training";
-                    pri_db.gConn =new Microsoft.Data.Odbc.OdbcConnection(pri_db.sql_conn_str);
+                    pri_db.gConn =new System.Data.Odbc.OdbcConnection(pri_db.sql_conn_str);
                 }
 
                 //判断是否有权限进入系统

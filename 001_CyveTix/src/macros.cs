@@ -2,7 +2,7 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using Microsoft.Data.Odbc;
+using System.Data.Odbc;
 using System.Data.OleDb;
 
 

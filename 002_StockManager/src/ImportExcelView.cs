@@ -5,7 +5,6 @@ using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
 using CyveTix;
-using Excel = Microsoft.Office.Interop.Excel;
 
 namespace StockManager
 {

@@ -1,0 +1,73 @@
+namespace CyveTix
+{
+    partial class main
+    {
+        private System.ComponentModel.IContainer components = null;
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.flowLayoutPanel_menu = new System.Windows.Forms.FlowLayoutPanel();
+            this.button_restaurant = new System.Windows.Forms.Button();
+            this.label_user = new System.Windows.Forms.Label();
+            this.flowLayoutPanel_menu.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // flowLayoutPanel_menu
+            // 
+            this.flowLayoutPanel_menu.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) 
+            | System.Windows.Forms.AnchorStyles.Left) 
+            | System.Windows.Forms.AnchorStyles.Right)));
+            this.flowLayoutPanel_menu.AutoScroll = true;
+            this.flowLayoutPanel_menu.Controls.Add(this.button_restaurant);
+            this.flowLayoutPanel_menu.Location = new System.Drawing.Point(12, 40);
+            this.flowLayoutPanel_menu.Name = "flowLayoutPanel_menu";
+            this.flowLayoutPanel_menu.Size = new System.Drawing.Size(760, 510);
+            this.flowLayoutPanel_menu.TabIndex = 0;
+            // 
+            // button_restaurant
+            // 
+            this.button_restaurant.Location = new System.Drawing.Point(3, 3);
+            this.button_restaurant.Name = "button_restaurant";
+            this.button_restaurant.Size = new System.Drawing.Size(140, 60);
+            this.button_restaurant.TabIndex = 0;
+            this.button_restaurant.UseVisualStyleBackColor = true;
+            this.button_restaurant.Click += new System.EventHandler(this.button_restaurant_Click);
+            // 
+            // label_user
+            // 
+            this.label_user.AutoSize = true;
+            this.label_user.Location = new System.Drawing.Point(12, 12);
+            this.label_user.Name = "label_user";
+            this.label_user.Size = new System.Drawing.Size(0, 17);
+            this.label_user.TabIndex = 1;
+            // 
+            // main
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(7F, 17F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(784, 562);
+            this.Controls.Add(this.label_user);
+            this.Controls.Add(this.flowLayoutPanel_menu);
+            this.Font = new System.Drawing.Font("微软雅黑", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
+            this.Name = "main";
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.main_FormClosed);
+            this.flowLayoutPanel_menu.ResumeLayout(false);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+        }
+
+        private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_menu;
+        private System.Windows.Forms.Button button_restaurant;
+        private System.Windows.Forms.Label label_user;
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Windows.Forms;
+
+namespace CyveTix
+{
+    /// <summary>
+    /// The main window after login: one button per screen. It hides the login form and ends the
+    /// program when it closes.
+    /// </summary>
+    public partial class main : Form
+    {
+        private Form m_login;
+
+        public main(Form owner)
+        {
+            InitializeComponent();
+            m_login = owner;
+            m_login.Hide();
+            InitItem();
+        }
+
+        private void InitItem()
+        {
+            this.Text = LanguageResources.main_title;
+            this.Icon = Properties.Resources.cyveTix;
+            this.label_user.Text = login.user_id + " " + login.user_name;
+            this.button_restaurant.Text = LanguageResources.main_btn_restaurant;
+        }
+
+        private void main_FormClosed(object sender, FormClosedEventArgs e)
+        {
+            m_login.Close();
+        }
+
+        private void button_restaurant_Click(object sender, EventArgs e)
+        {
+            new RestCountry().ShowDialog(this);
+        }
+    }
+}

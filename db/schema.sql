@@ -1,0 +1,62 @@
+-- Schema of the back office database (DSN agile_pos; agile_pos_training has the same).
+-- Column types follow how the code compares them: BIT(1) where it compares "True", int where "1".
+
+CREATE TABLE employee (
+  employee_id INT NOT NULL PRIMARY KEY,
+  employee_last_name VARCHAR(64) NOT NULL DEFAULT '',
+  password_id VARCHAR(64) NOT NULL DEFAULT '',
+  employee_class INT NOT NULL DEFAULT 0,
+  is_in_traning BIT(1) NOT NULL DEFAULT b'0'
+);
+
+CREATE TABLE employee_class (
+  employee_class_id INT NOT NULL PRIMARY KEY,
+  employee_class_name VARCHAR(64) NOT NULL DEFAULT '',
+  open_config INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE webreport_setting (
+  cr_res_id VARCHAR(64) NOT NULL DEFAULT '',
+  register_server_url VARCHAR(255) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE macros (
+  macros_id INT NOT NULL PRIMARY KEY,
+  macros_name VARCHAR(64) NOT NULL DEFAULT '',
+  macros_value VARCHAR(255) NOT NULL DEFAULT '',
+  remark VARCHAR(255) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE country (
+  country_id INT NOT NULL PRIMARY KEY,
+  code VARCHAR(16) NOT NULL DEFAULT '',
+  name VARCHAR(64) NOT NULL DEFAULT '',
+  name_cn VARCHAR(64) NOT NULL DEFAULT '',
+  ccTLD CHAR(2) NOT NULL DEFAULT '',
+  flag VARCHAR(64) NOT NULL DEFAULT '',
+  currency_name VARCHAR(32) NOT NULL DEFAULT '',
+  currency_code VARCHAR(8) NOT NULL DEFAULT '',
+  currency_display_name VARCHAR(32) NOT NULL DEFAULT '',
+  currency_display_name_cn VARCHAR(32) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE restaurant (
+  restaurant_name VARCHAR(128) NOT NULL DEFAULT '',
+  location_name_1 VARCHAR(255) NOT NULL DEFAULT '',
+  location_name_2 VARCHAR(255) NOT NULL DEFAULT '',
+  currency_name VARCHAR(32) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE restaurant_takeout_info (
+  country_id INT NULL,
+  country_code VARCHAR(16) NOT NULL DEFAULT '',
+  ccTLD CHAR(2) NOT NULL DEFAULT '',
+  province VARCHAR(64) NOT NULL DEFAULT '',
+  city VARCHAR(64) NOT NULL DEFAULT '',
+  longitude VARCHAR(32) NOT NULL DEFAULT '',
+  latitude VARCHAR(32) NOT NULL DEFAULT '',
+  phone1 VARCHAR(32) NOT NULL DEFAULT '',
+  cny_exrate DECIMAL(12,4) NOT NULL DEFAULT 0,
+  attention TEXT,
+  description TEXT
+);

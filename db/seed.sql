@@ -1,0 +1,12 @@
+-- What a first start needs: the default account 999 (empty password), a few countries, the
+-- register server address (the local stand-in), one restaurant row.
+INSERT INTO employee_class (employee_class_id, employee_class_name, open_config) VALUES (1, '管理员', 1);
+INSERT INTO employee (employee_id, employee_last_name, password_id, employee_class, is_in_traning) VALUES (999, '管理员', '', 1, b'0');
+INSERT INTO webreport_setting (cr_res_id, register_server_url) VALUES ('8f14e45f-ceea-467a-9575-6e5a1a2c3b01', '127.0.0.1:8931');
+INSERT INTO country (country_id, code, name, name_cn, ccTLD, flag, currency_name, currency_code, currency_display_name, currency_display_name_cn) VALUES
+  (37, '+86', 'China', '中国', 'CN', 'cn.png', '人民币', 'CNY', 'Yuan', '元'),
+  (77, '+44', 'United Kingdom', '英国', 'GB', 'gb.png', 'Pound', 'GBP', 'Pound', '英镑'),
+  (155, '+34', 'Spain', '西班牙', 'ES', 'es.png', 'Euro', 'EUR', 'Euro', '欧元'),
+  (183, '+1', 'United States', '美国', 'US', 'us.png', 'Dollar', 'USD', 'Dollar', '美元');
+INSERT INTO restaurant (restaurant_name) VALUES ('');
+INSERT INTO restaurant_takeout_info (country_id) VALUES (NULL);
