@@ -14,7 +14,7 @@ if ! mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
   if [ ! -d "$DB/mysql" ]; then
     mariadb-install-db --user=root --datadir="$DB" --auth-root-authentication-method=socket >"$DATA/install.log" 2>&1
   fi
-  nohup mariadbd --user=root --datadir="$DB" --socket="$SOCK" --bind-address=127.0.0.1 --port=3316 \
+  nohup mariadbd --user=root --datadir="$DB" --socket="$SOCK" --bind-address=127.0.0.1 --port="${DB_PORT:-3316}" \
     --pid-file="$DATA/mysqld.pid" --sql-mode=NO_ENGINE_SUBSTITUTION \
     --character-set-server=utf8mb4 --collation-server=utf8mb4_general_ci >"$DATA/mysqld.log" 2>&1 &
   for _ in $(seq 1 60); do
