@@ -8,3 +8,5 @@ start() { # port script
   fi
 }
 start 8931 register_server.py
+start 8932 place_server.py
+start 8933 fiskaly_server.py

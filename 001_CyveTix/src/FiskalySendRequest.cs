@@ -106,7 +106,6 @@ namespace CyveTix
             try
             {
                 var jsonPayload = JsonConvert.SerializeObject(payload);
-                url = "https://test.es.sign.fiskaly.com/api/v1/auth";
                 var request = (HttpWebRequest)WebRequest.Create(url);
                 request.ContentType = "application/json";
                 request.Accept = "application/json";

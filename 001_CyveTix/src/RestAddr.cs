@@ -292,7 +292,10 @@ namespace CyveTix
             // the last one to arrive replaces the list, whatever order they were sent in.
             string cctld = pri_db.queryValue("select ccTLD from country where country_id='" + comboBox_country.SelectedValue.ToString() + "'");
             //country_code_iso2
-            string url = string.Format("https://star-server.example/api/v1/merchant/orgs/search-place?keyword={0}&lang={1}&country_code_iso2={2}", textBox_addr1.Text.Trim(), lang, cctld);
+            // The server's base address is config.ini [POS] STAR_SERVER, by default the service's own.
+            StringBuilder server = new StringBuilder(255);
+            GetPrivateProfileString("POS", "STAR_SERVER", "https://star-server.example", server, 255, ".//config.ini");
+            string url = string.Format("{3}/api/v1/merchant/orgs/search-place?keyword={0}&lang={1}&country_code_iso2={2}", Uri.EscapeDataString(textBox_addr1.Text.Trim()), lang, cctld, server.ToString().Trim());
             // For "CN" the city's "value" from china.json is sent as district_id. With no city
             // selected, nothing follows the equals sign.
             if (cctld.ToString() == "CN")
