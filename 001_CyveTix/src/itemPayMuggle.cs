@@ -42,16 +42,16 @@ namespace CyveTix
 		{	
 			// Any stored value other than exactly "1", including an empty result, leaves the box
 			// unchecked.
-			if (pri.pri_db.queryValue("select pay_type from muggle_keys")=="1")
+			if (pri_db.queryValue("select pay_type from muggle_keys")=="1")
 			{
 				checkBox_muggle_staticqrcode.Checked=true;
 			}
 
 
-			muggle_id=pri.pri_db.queryValue("select merchant_id from muggle_keys");			
+			muggle_id=pri_db.queryValue("select merchant_id from muggle_keys");			
 			textBox_muggleid.Text=muggle_id;			
 			
-			textBox_muggle_exrate.Text=pri.pri_db.queryValue("select cny_exrate from restaurant_takeout_info");
+			textBox_muggle_exrate.Text=pri_db.queryValue("select cny_exrate from restaurant_takeout_info");
 			
 		}
 		#endregion
@@ -84,7 +84,7 @@ namespace CyveTix
 
 				if (muggle_id!="" && IsNumber(muggle_id))
 				{
-					pri.pri_db.getTableFromSql
+					pri_db.getTableFromSql
 						("insert into muggle_keys (merchant_id,pay_type) values "
 						+"("
 						+muggle_id
@@ -102,13 +102,13 @@ namespace CyveTix
 				{
 					// A blank ID removes the whole muggle_keys table, so the static-QR setting is
 					// lost along with the merchant ID.
-					pri.pri_db.getTableFromSql("delete from muggle_keys");
+					pri_db.getTableFromSql("delete from muggle_keys");
 				}
 				else if (IsNumber(muggle_id))
 				{
 					// The update has no WHERE clause, so it relies on muggle_keys holding a single
 					// row.
-					pri.pri_db.getTableFromSql(
+					pri_db.getTableFromSql(
 						"update muggle_keys set "
 						+"merchant_id="+muggle_id
 						+",pay_type="+(checkBox_muggle_staticqrcode.Checked?"1":"0")
@@ -121,7 +121,7 @@ namespace CyveTix
 			// A blank or non-numeric rate keeps the stored rate unchanged.
 			if (cny_exrate!="" && IsNumber(cny_exrate))
 			{
-				pri.pri_db.getTableFromSql("update restaurant_takeout_info set cny_exrate="+cny_exrate);
+				pri_db.getTableFromSql("update restaurant_takeout_info set cny_exrate="+cny_exrate);
 			}
 
 

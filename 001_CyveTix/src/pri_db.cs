@@ -70,11 +70,21 @@ namespace CyveTix
         }
 
         /// <summary>
-        /// The smallest id at or above start that no row of the table uses; -1 when none is free.
+        /// The smallest id at or above start that no row of the table uses; -1 when none is free or
+        /// the table cannot be read.
         /// </summary>
         public static int getId(string table, string idColumn, int start)
         {
-            DataTable dt = getTableFromSql("select " + idColumn + " from " + table + " where " + idColumn + " >= " + start + " order by " + idColumn);
+            DataTable dt;
+            try
+            {
+                dt = getTableFromSql("select " + idColumn + " from " + table + " where " + idColumn + " >= " + start + " order by " + idColumn);
+            }
+            catch (Exception ex)
+            {
+                Logging.WriteLog(ex.GetBaseException().ToString());
+                return -1;
+            }
             long id = start;
             foreach (DataRow row in dt.Rows)
             {

@@ -150,7 +150,7 @@ namespace StockManager
             {                
                 // Newest orders come first. DATE_FORMAT yields a 24-hour yyyy-MM-dd HH:mm:ss
                 // string, which is shown as-is.
-                System.Data.DataTable dt = MainWindow.pri_db.getTableFromSql("SELECT *,DATE_FORMAT(purchase_head.create_at,'%Y-%m-%d %H:%i:%s') as createTime FROM purchase_head ORDER BY create_at desc", false);
+                System.Data.DataTable dt = pri_db.getTableFromSql("SELECT *,DATE_FORMAT(purchase_head.create_at,'%Y-%m-%d %H:%i:%s') as createTime FROM purchase_head ORDER BY create_at desc", false);
                 // An empty result leaves the grid cleared rather than showing stale rows.
                 if (dt.Rows.Count > 0)
                 {
@@ -180,7 +180,7 @@ namespace StockManager
             string order_no = textBox1.Text;
             // This query has no try/catch, unlike the list load, so a failure surfaces as an
             // unhandled exception.
-            System.Data.DataTable dt = MainWindow.pri_db.getTableFromSql("SELECT *,DATE_FORMAT(purchase_head.create_at,'%Y-%m-%d %H:%i:%s') as createTime FROM purchase_head WHERE order_no LIKE '%"+ EscapeSql(order_no) + "%'", false);
+            System.Data.DataTable dt = pri_db.getTableFromSql("SELECT *,DATE_FORMAT(purchase_head.create_at,'%Y-%m-%d %H:%i:%s') as createTime FROM purchase_head WHERE order_no LIKE '%"+ EscapeSql(order_no) + "%'", false);
             // At most one row is shown, the first one returned, even when the LIKE matches several
             // orders.
             if (dt.Rows.Count > 0)
@@ -254,7 +254,7 @@ namespace StockManager
 
             // Only purchase_head rows matching the order number are deleted here. Reloading
             // afterwards also drops any search filter.
-            MainWindow.pri_db.getTableFromSql("DELETE FROM purchase_head WHERE order_no='" + EscapeSql(order_no) + "'", false);
+            pri_db.getTableFromSql("DELETE FROM purchase_head WHERE order_no='" + EscapeSql(order_no) + "'", false);
             this.InitDataGridView();
         }
 
@@ -294,7 +294,7 @@ namespace StockManager
                 // Its detail fields are DBNull, which convert to empty strings, so that row shows
                 // blanks and slashes. p_date is empty when production_date is null or
                 // TIMESTAMPDIFF on it gives null.
-                System.Data.DataTable dt = MainWindow.pri_db.getTableFromSql("SELECT purchase_head.*,purchase_detail.*,menu_item.item_name1,menu_item.item_name2 "
+                System.Data.DataTable dt = pri_db.getTableFromSql("SELECT purchase_head.*,purchase_detail.*,menu_item.item_name1,menu_item.item_name2 "
                                              + ",batch_code,shelf_life_days,CASE WHEN production_date is null then '' else CASE WHEN TIMESTAMPDIFF(DAY, \"1970-01-01\", production_date) IS NULL THEN '' ELSE DATE_FORMAT(production_date, '%Y-%m-%d') END END AS p_date"
                                              + ",CASE WHEN expired_date is null then '' else  DATE_FORMAT(expired_date, '%Y-%m-%d') END as e_date "
                                              + ",color_name,size_name,menu_item_clothes.sjcode as skucode "
