@@ -60,3 +60,48 @@ CREATE TABLE restaurant_takeout_info (
   attention TEXT,
   description TEXT
 );
+
+-- issue 3: the shared helpers (common, pri_db): barcodes, clothes (SKU) codes, batches and the
+-- next stock sheet ids. Only the columns these helpers read or write; the screens' issues add
+-- theirs with ALTER TABLE.
+CREATE TABLE menu_item (
+  item_id INT NOT NULL PRIMARY KEY,
+  sjcode_1 VARCHAR(32) NOT NULL DEFAULT '',
+  sjcode_2 VARCHAR(32) NOT NULL DEFAULT '',
+  sjcode_3 VARCHAR(32) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE menu_color (
+  color_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  color_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE menu_size (
+  size_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  size_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE menu_item_clothes (
+  clothes_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  menu_item_id INT NOT NULL,
+  sjcode VARCHAR(32) NOT NULL DEFAULT '',
+  color_id INT NOT NULL DEFAULT 1,
+  size_id INT NOT NULL DEFAULT 1
+);
+
+CREATE TABLE menu_item_batch (
+  batch_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  menu_item_id INT NOT NULL,
+  batch_code VARCHAR(50) NOT NULL DEFAULT '',
+  production_date DATE NULL,
+  expired_date DATE NULL,
+  shelf_life_days INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE inventory_head (
+  head_id INT NOT NULL PRIMARY KEY
+);
+
+CREATE TABLE invcheck_head (
+  head_id INT NOT NULL PRIMARY KEY
+);

@@ -10,3 +10,10 @@ INSERT INTO country (country_id, code, name, name_cn, ccTLD, flag, currency_name
   (183, '+1', 'United States', '美国', 'US', 'us.png', 'Dollar', 'USD', 'Dollar', '美元');
 INSERT INTO restaurant (restaurant_name) VALUES ('');
 INSERT INTO restaurant_takeout_info (country_id) VALUES (NULL);
+
+-- issue 3: the system parameters the shared helpers read (common.GetMacro), at their defaults.
+INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
+  (901, 'CHAIN_STORE', '0', '1 = chain-store mode: the screens are view-only'),
+  (902, 'PHILIPPINE', '0', '1 = Philippines mode'),
+  (903, 'PANAMA', '0', '1 = Panama fiscal parameters of the items'),
+  (904, 'DECIMAL_PLACES', '2', 'decimals of money amounts');
