@@ -105,3 +105,67 @@ CREATE TABLE inventory_head (
 CREATE TABLE invcheck_head (
   head_id INT NOT NULL PRIMARY KEY
 );
+
+-- issue 7: promotions (Promotion, PromotionEditor, ChooseSubclass). The list joins employee
+-- (employee_id, employee_last_name); the editor reads items, their units / SKUs and sub-classes.
+CREATE TABLE promotion (
+  promotion_id INT NOT NULL PRIMARY KEY,
+  promotion_name VARCHAR(100) NOT NULL DEFAULT '',
+  type INT NOT NULL DEFAULT 6,
+  state INT NOT NULL DEFAULT 1,
+  start_time DATETIME NULL,
+  end_time DATETIME NULL,
+  weekday INT NOT NULL DEFAULT 0,
+  edit_time DATETIME NULL,
+  edit_employee INT NOT NULL DEFAULT 0,
+  count INT NOT NULL DEFAULT 0,
+  buy_amount DECIMAL(12,2) NOT NULL DEFAULT 0,
+  discount_amount DECIMAL(10,4) NOT NULL DEFAULT 0,
+  goods_nums DECIMAL(12,2) NOT NULL DEFAULT 0,
+  gift_nums DECIMAL(12,2) NOT NULL DEFAULT 0,
+  is_repeat INT NOT NULL DEFAULT 0,
+  remark VARCHAR(255) NOT NULL DEFAULT '',
+  weight INT NOT NULL DEFAULT 0,
+  scope INT NOT NULL DEFAULT 1
+);
+
+CREATE TABLE promotion_detail (
+  promotion_id INT NOT NULL,
+  menu_item_id INT NOT NULL DEFAULT 0,
+  goods_type INT NOT NULL DEFAULT 0,
+  goods_unit VARCHAR(32) NULL,
+  goods_sjcode VARCHAR(32) NOT NULL DEFAULT '',
+  goods_spec VARCHAR(64) NULL,
+  goods_num INT NOT NULL DEFAULT 0,
+  slu_id INT NOT NULL DEFAULT 0,
+  KEY (promotion_id)
+);
+
+CREATE TABLE sku_item (
+  sku_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  menu_item_id INT NOT NULL,
+  sku_name VARCHAR(64) NOT NULL DEFAULT '',
+  price DECIMAL(12,2) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS descriptors_menu_item_slu (
+  dmi_slu_id INT NOT NULL PRIMARY KEY
+);
+ALTER TABLE descriptors_menu_item_slu
+  ADD COLUMN IF NOT EXISTS dmi_slu_name VARCHAR(64) NOT NULL DEFAULT '';
+
+ALTER TABLE menu_item
+  ADD COLUMN IF NOT EXISTS item_name1 VARCHAR(64) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS sjcode VARCHAR(32) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS slu_id INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS item_type INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS unit_1 VARCHAR(16) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS unit_2 VARCHAR(16) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS unit_3 VARCHAR(16) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS unit_4 VARCHAR(16) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS unit_5 VARCHAR(16) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS price_1 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS price_2 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS price_3 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS price_4 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS price_5 DECIMAL(12,2) NOT NULL DEFAULT 0;
