@@ -105,3 +105,73 @@ CREATE TABLE inventory_head (
 CREATE TABLE invcheck_head (
   head_id INT NOT NULL PRIMARY KEY
 );
+
+-- issue 6: units, condiments (condiment groups and their members), customer classes, system
+-- parameters. Tables another section may also create use IF NOT EXISTS, and the columns these
+-- screens use are added with ADD COLUMN IF NOT EXISTS, so the sections stay additive.
+-- The trees read "select *" and take column 0 as the id.
+CREATE TABLE item_unit (
+  unit_id INT NOT NULL PRIMARY KEY,
+  unit_name VARCHAR(30) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS condiment_groups (
+  scomdiment_groups_id INT NOT NULL PRIMARY KEY,
+  comdiment_groups_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE condiment_membership (
+  condiment_groups_id INT NOT NULL,
+  menu_item_id INT NOT NULL,
+  PRIMARY KEY (condiment_groups_id, menu_item_id)
+);
+
+CREATE TABLE customer_class (
+  customer_class_id INT NOT NULL PRIMARY KEY,
+  customer_class_name VARCHAR(30) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE IF NOT EXISTS customer (
+  customer_id INT NOT NULL PRIMARY KEY
+);
+ALTER TABLE customer ADD COLUMN IF NOT EXISTS customer_class INT NOT NULL DEFAULT 0;
+
+-- the remark box of the system parameters has no length limit
+ALTER TABLE macros MODIFY remark TEXT;
+
+-- lookups of the condiment editor
+CREATE TABLE IF NOT EXISTS major_group (
+  major_group_id INT NOT NULL PRIMARY KEY,
+  major_group_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS family_group (
+  family_group_id INT NOT NULL PRIMARY KEY,
+  family_group_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS ticket_class (
+  ticket_class_id INT NOT NULL PRIMARY KEY,
+  ticket_class_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+CREATE TABLE IF NOT EXISTS tax_group (
+  tax_group_id INT NOT NULL PRIMARY KEY,
+  tax_group_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+-- a condiment is a menu_item with item_type 1 (column 1 is the name: ChooseCondimentItem shows it)
+ALTER TABLE menu_item
+  ADD COLUMN IF NOT EXISTS item_name1 VARCHAR(50) NOT NULL DEFAULT '' AFTER item_id,
+  ADD COLUMN IF NOT EXISTS nlu VARCHAR(20) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS slu_priority INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS item_type INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS class_id INT NOT NULL DEFAULT 6,
+  ADD COLUMN IF NOT EXISTS slu_id INT NOT NULL DEFAULT -1,
+  ADD COLUMN IF NOT EXISTS ticket_class INT NOT NULL DEFAULT -1,
+  ADD COLUMN IF NOT EXISTS tax_group INT NOT NULL DEFAULT -1,
+  ADD COLUMN IF NOT EXISTS major_group INT NOT NULL DEFAULT -1,
+  ADD COLUMN IF NOT EXISTS family_group INT NOT NULL DEFAULT -1,
+  ADD COLUMN IF NOT EXISTS commission_type INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS commission_value DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS price_1 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS cost_1 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS unit_1 VARCHAR(30) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS no_access_mgr BIT(1) NOT NULL DEFAULT b'0';

@@ -17,3 +17,13 @@ INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
   (902, 'PHILIPPINE', '0', '1 = Philippines mode'),
   (903, 'PANAMA', '0', '1 = Panama fiscal parameters of the items'),
   (904, 'DECIMAL_PLACES', '2', 'decimals of money amounts');
+
+-- issue 6: the default unit, condiment groups, customer class 0 (where members of a deleted class
+-- go) and the report / voucher / tax lookups the condiment editor offers.
+INSERT INTO item_unit (unit_id, unit_name) VALUES (0, '份'), (1, '杯'), (2, '瓶');
+INSERT IGNORE INTO condiment_groups (scomdiment_groups_id, comdiment_groups_name) VALUES (1, '口味'), (2, '加料');
+INSERT INTO customer_class (customer_class_id, customer_class_name) VALUES (0, '普通客户'), (1, '会员');
+INSERT IGNORE INTO major_group (major_group_id, major_group_name) VALUES (1, '食品');
+INSERT IGNORE INTO family_group (family_group_id, family_group_name) VALUES (1, '配料');
+INSERT IGNORE INTO ticket_class (ticket_class_id, ticket_class_name) VALUES (1, '通用');
+INSERT IGNORE INTO tax_group (tax_group_id, tax_group_name) VALUES (1, '0%');

@@ -191,8 +191,7 @@ namespace CyveTix
             {
 
                 OdbcCommand Oleda1 = new OdbcCommand(s, conn);
-                // Executed even if getId succeeded but the insert throws; the node below is still
-                // added, so the tree can show a unit the table lacks until the form reloads.
+                // A failed insert shows the error and adds no node.
                 Oleda1.ExecuteNonQuery();
                 Oleda1.Dispose();
             }
@@ -200,6 +199,7 @@ namespace CyveTix
             {
                 MessageBox.Show(ex.ToString(), CyveTix.LanguageResources.login_note,
           MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
             }
             if (id != -1)
             {

@@ -427,7 +427,7 @@ namespace CyveTix
                 sql += textBox_id.Text + ",";
                 sql += "'" + common.DbFormatStr(textBox_name.Text) + "',";
                 sql += nSettings + ",";
-                sql += "'" + common.DbFormatStr(textBox_nlu.Text) + "',";
+                sql += "'" + common.DbFormatStr(textBox_nlu.Text).ToUpper() + "',";
                 sql += "'" + common.DbFormatStr(textBox_priority.Text) + "',";
                 sql += "1,";
                 if (comboBox_ticketClass.SelectedValue != null)

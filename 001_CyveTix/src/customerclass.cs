@@ -191,6 +191,7 @@ namespace CyveTix
 
 				MessageBox.Show(e2.ToString(), LanguageResources.login_note, 
 					MessageBoxButtons.OK, MessageBoxIcon.Warning);
+				return;
 			}
 			
 			if (id!=-1)

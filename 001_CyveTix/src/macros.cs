@@ -376,9 +376,7 @@ namespace CyveTix
 
         private void button_save_Click(object sender, EventArgs e)
         {
-            // The return value is ignored, so the restart notice is shown even when the blank-name
-            // check refused to save.
-            saveToTable(); // 暂时存数据表；                                
+            if (saveToTable() == -1) return; // 暂时存数据表；                                
 
             MessageBox.Show(LanguageResources.str_need_restart, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Information);
         }

@@ -25,6 +25,11 @@ namespace CyveTix
             this.Icon = Properties.Resources.cyveTix;
             this.label_user.Text = login.user_id + " " + login.user_name;
             this.button_restaurant.Text = LanguageResources.main_btn_restaurant;
+            // issue 6
+            this.button_itemunit.Text = LanguageResources.iu_title;
+            this.button_condiment.Text = LanguageResources.main_btn_condiment;
+            this.button_customerclass.Text = LanguageResources.main_btn_vipclass;
+            this.button_macros.Text = LanguageResources.main_btn_macros;
         }
 
         private void main_FormClosed(object sender, FormClosedEventArgs e)
@@ -35,6 +40,27 @@ namespace CyveTix
         private void button_restaurant_Click(object sender, EventArgs e)
         {
             new RestCountry().ShowDialog(this);
+        }
+
+        // issue 6
+        private void button_itemunit_Click(object sender, EventArgs e)
+        {
+            new ItemUnit().ShowDialog(this);
+        }
+
+        private void button_condiment_Click(object sender, EventArgs e)
+        {
+            new CondimentGroup().ShowDialog(this);
+        }
+
+        private void button_customerclass_Click(object sender, EventArgs e)
+        {
+            new customerClass().ShowDialog(this);
+        }
+
+        private void button_macros_Click(object sender, EventArgs e)
+        {
+            new macros().ShowDialog(this);
         }
     }
 }
