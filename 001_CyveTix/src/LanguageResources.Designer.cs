@@ -65,7 +65,8 @@ namespace CyveTix {
             if (m_dic.ContainsKey(method))
                 return m_dic[method];
             else
-                return CyveTix.Properties.Resources.ResourceManager.GetString(method, resourceCulture);
+                return CyveTix.Properties.Resources.ResourceManager.GetString(method, resourceCulture)
+                    ?? global::StockManager.Properties.Resources.ResourceManager.GetString(method, resourceCulture);
         }
 
         internal static string addcondiment_title {
