@@ -105,3 +105,126 @@ CREATE TABLE inventory_head (
 CREATE TABLE invcheck_head (
   head_id INT NOT NULL PRIMARY KEY
 );
+
+-- issue 5: menu item editor (AddItem and its dialogs). menu_item_takeout keeps the online-mall
+-- settings (AddItemTakeout), menu_item_link the bundle sale (LinkItems), menu_item_panama the
+-- Panama tax parameters (AddItemPanamaPara). weight_units and menu_item.weight_unit_id are made by
+-- AddItem itself when the macro WEIGHT_UNIT is above 0.
+ALTER TABLE menu_item
+  ADD COLUMN item_name1 VARCHAR(50) NOT NULL DEFAULT '',
+  ADD COLUMN item_name2 VARCHAR(50) NOT NULL DEFAULT '',
+  ADD COLUMN nlu VARCHAR(20) NOT NULL DEFAULT '',
+  ADD COLUMN slu_priority INT NOT NULL DEFAULT 0,
+  ADD COLUMN item_type INT NOT NULL DEFAULT 0,
+  ADD COLUMN class_id INT NOT NULL DEFAULT 6,
+  ADD COLUMN slu_id INT NOT NULL DEFAULT -1,
+  ADD COLUMN required_condiment INT NOT NULL DEFAULT -1,
+  ADD COLUMN print_class INT NOT NULL DEFAULT -1,
+  ADD COLUMN ticket_class INT NOT NULL DEFAULT -1,
+  ADD COLUMN tax_group INT NOT NULL DEFAULT -1,
+  ADD COLUMN major_group INT NOT NULL DEFAULT -1,
+  ADD COLUMN family_group INT NOT NULL DEFAULT -1,
+  ADD COLUMN price_1 DECIMAL(12,2) NOT NULL DEFAULT 0, ADD COLUMN unit_1 VARCHAR(20) NOT NULL DEFAULT '',
+  ADD COLUMN price_2 DECIMAL(12,2) NOT NULL DEFAULT 0, ADD COLUMN unit_2 VARCHAR(20) NOT NULL DEFAULT '',
+  ADD COLUMN price_3 DECIMAL(12,2) NOT NULL DEFAULT 0, ADD COLUMN unit_3 VARCHAR(20) NOT NULL DEFAULT '',
+  ADD COLUMN price_4 DECIMAL(12,2) NOT NULL DEFAULT 0, ADD COLUMN unit_4 VARCHAR(20) NOT NULL DEFAULT '',
+  ADD COLUMN price_5 DECIMAL(12,2) NOT NULL DEFAULT 0, ADD COLUMN unit_5 VARCHAR(20) NOT NULL DEFAULT '',
+  ADD COLUMN disc_price_2 DECIMAL(12,2) NOT NULL DEFAULT -1,
+  ADD COLUMN disc_price_3 DECIMAL(12,2) NOT NULL DEFAULT -1,
+  ADD COLUMN disc_price_4 DECIMAL(12,2) NOT NULL DEFAULT -1,
+  ADD COLUMN disc_price_5 DECIMAL(12,2) NOT NULL DEFAULT -1,
+  ADD COLUMN icon VARCHAR(255) NOT NULL DEFAULT '',
+  ADD COLUMN sjcode VARCHAR(32) NOT NULL DEFAULT '',
+  ADD COLUMN show_qty INT NOT NULL DEFAULT 0,
+  ADD COLUMN show_qtywarning INT NOT NULL DEFAULT 0,
+  ADD COLUMN quantity_lowerlimit DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN quantity_upperlimit DECIMAL(12,2) NOT NULL DEFAULT 0;
+
+CREATE TABLE descriptors_menu_item_slu (dmi_slu_id INT NOT NULL PRIMARY KEY, dmi_slu_name VARCHAR(50) NOT NULL DEFAULT '');
+CREATE TABLE condiment_groups (scomdiment_groups_id INT NOT NULL PRIMARY KEY, comdiment_groups_name VARCHAR(50) NOT NULL DEFAULT '');
+CREATE TABLE print_class (print_class_id INT NOT NULL PRIMARY KEY, print_class_name VARCHAR(50) NOT NULL DEFAULT '');
+CREATE TABLE major_group (major_group_id INT NOT NULL PRIMARY KEY, major_group_name VARCHAR(50) NOT NULL DEFAULT '');
+CREATE TABLE family_group (family_group_id INT NOT NULL PRIMARY KEY, family_group_name VARCHAR(50) NOT NULL DEFAULT '');
+CREATE TABLE ticket_class (ticket_class_id INT NOT NULL PRIMARY KEY, ticket_class_name VARCHAR(50) NOT NULL DEFAULT '');
+CREATE TABLE tax_group (tax_group_id INT NOT NULL PRIMARY KEY, tax_group_name VARCHAR(50) NOT NULL DEFAULT '');
+CREATE TABLE rvc_class (rvc_class_id INT NOT NULL PRIMARY KEY, rvc_class_name VARCHAR(50) NOT NULL DEFAULT '');
+
+CREATE TABLE item_inventory (
+  item_id INT NOT NULL PRIMARY KEY,
+  last_cost DECIMAL(12,2) NOT NULL DEFAULT 0,
+  qty DECIMAL(12,2) NOT NULL DEFAULT 0,
+  avg_price DECIMAL(12,2) NOT NULL DEFAULT 0,
+  agg_sum DECIMAL(14,2) NOT NULL DEFAULT 0,
+  update_time DATETIME NULL,
+  last_update_time DATETIME NULL
+);
+
+CREATE TABLE menu_item_takeout (
+  takeout_id INT NOT NULL PRIMARY KEY,
+  item_id INT NOT NULL,
+  item_name VARCHAR(100) NOT NULL DEFAULT '',
+  description VARCHAR(500) NOT NULL DEFAULT '',
+  pic VARCHAR(255) NOT NULL DEFAULT '',
+  takeout_status INT NOT NULL DEFAULT 1,
+  eatin_status INT NOT NULL DEFAULT 1,
+  box_fee DECIMAL(12,2) NOT NULL DEFAULT 0,
+  item_index INT NOT NULL DEFAULT 0,
+  show_sales INT NOT NULL DEFAULT 0
+);
+
+ALTER TABLE menu_item_batch
+  ADD COLUMN is_default INT NOT NULL DEFAULT 0,
+  ADD COLUMN remark VARCHAR(255) NOT NULL DEFAULT '',
+  ADD COLUMN show_type INT NOT NULL DEFAULT 0,
+  ADD COLUMN create_time DATETIME NULL,
+  ADD COLUMN update_time DATETIME NULL;
+
+ALTER TABLE menu_item_clothes
+  ADD COLUMN cur_price DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN vip_price DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN is_delete INT NOT NULL DEFAULT 0,
+  ADD COLUMN create_time DATETIME NULL,
+  ADD COLUMN update_time DATETIME NULL;
+
+CREATE TABLE menu_item_hit (
+  hit_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  menu_item_id INT NOT NULL,
+  hit_item_id INT NOT NULL,
+  week INT NOT NULL DEFAULT 0,
+  from_time TIME NOT NULL DEFAULT '00:00:00',
+  to_time TIME NOT NULL DEFAULT '23:59:59',
+  place_class INT NULL,
+  eat_type INT NOT NULL DEFAULT 0,
+  price DECIMAL(12,2) NOT NULL DEFAULT 0
+);
+
+CREATE TABLE course_group (
+  course_group_id INT NOT NULL PRIMARY KEY,
+  course_group_name VARCHAR(30) NOT NULL DEFAULT '',
+  is_must INT NOT NULL DEFAULT 0,
+  choose_num INT NOT NULL DEFAULT 1,
+  menu_item_id INT NOT NULL,
+  slu_id INT NOT NULL DEFAULT -1
+);
+CREATE TABLE course_detail (
+  detail_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  course_group_id INT NOT NULL,
+  menu_item_id INT NOT NULL,
+  item_course_name VARCHAR(50) NOT NULL DEFAULT '',
+  unit VARCHAR(20) NOT NULL DEFAULT '',
+  num DECIMAL(12,2) NOT NULL DEFAULT 1,
+  price DECIMAL(12,2) NOT NULL DEFAULT 0,
+  description VARCHAR(255) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE menu_item_link (
+  menu_item_id INT NOT NULL,
+  link_item_id INT NOT NULL,
+  PRIMARY KEY (menu_item_id, link_item_id)
+);
+
+CREATE TABLE menu_item_panama (
+  item_id INT NOT NULL PRIMARY KEY,
+  cpbs_code VARCHAR(20) NOT NULL DEFAULT '',
+  itbms_rate INT NOT NULL DEFAULT 7
+);

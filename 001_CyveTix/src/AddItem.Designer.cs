@@ -32,6 +32,7 @@ namespace CyveTix
             this.label_name = new System.Windows.Forms.Label();
             this.groupBox_info = new System.Windows.Forms.GroupBox();
             this.button_panama = new System.Windows.Forms.Button();
+            this.button_discount_setting = new System.Windows.Forms.Button();
             this.button_linkitem = new System.Windows.Forms.Button();
             this.button_invetory_setting = new System.Windows.Forms.Button();
             this.label_nlu = new System.Windows.Forms.Label();
@@ -103,6 +104,7 @@ namespace CyveTix
             // 
             this.groupBox_info.BackColor = System.Drawing.Color.Transparent;
             this.groupBox_info.Controls.Add(this.button_panama);
+            this.groupBox_info.Controls.Add(this.button_discount_setting);
             this.groupBox_info.Controls.Add(this.button_linkitem);
             this.groupBox_info.Controls.Add(this.button_invetory_setting);
             this.groupBox_info.Controls.Add(this.label_nlu);
@@ -154,6 +156,16 @@ namespace CyveTix
             this.button_panama.Text = "巴拿马税务参数";
             this.button_panama.UseVisualStyleBackColor = false;
             this.button_panama.Click += new System.EventHandler(this.button_panama_Click);
+            // 
+            // button_discount_setting
+            // 
+            this.button_discount_setting.Location = new System.Drawing.Point(350, 147);
+            this.button_discount_setting.Name = "button_discount_setting";
+            this.button_discount_setting.Size = new System.Drawing.Size(150, 25);
+            this.button_discount_setting.TabIndex = 63;
+            this.button_discount_setting.Text = "多买多减";
+            this.button_discount_setting.UseVisualStyleBackColor = true;
+            this.button_discount_setting.Click += new System.EventHandler(this.button_discount_setting_Click);
             // 
             // button_linkitem
             // 
@@ -768,5 +780,6 @@ namespace CyveTix
         private System.Windows.Forms.Button button_linkitem;
         private System.Windows.Forms.ComboBox comboBox_weightunit;
         private System.Windows.Forms.Button button_panama;
+        private System.Windows.Forms.Button button_discount_setting;
     }
 }

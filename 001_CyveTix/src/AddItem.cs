@@ -97,6 +97,7 @@ namespace CyveTix
             this.groupBox_addvanced.Text = LanguageResources.im_gb_addvanced;
             this.button_online_edit.Text = LanguageResources.im_button_phone_text;
             this.button_price_setting.Text = LanguageResources.im_btn_price;
+            this.button_discount_setting.Text = LanguageResources.im_label_discount;
             this.button_pre.BackgroundImage = Properties.Resources.additem_pre;
             this.button_pre.Width = Properties.Resources.additem_pre.Width;
             this.button_pre.Height = Properties.Resources.additem_pre.Height;
@@ -944,7 +945,7 @@ namespace CyveTix
             {
                 string itemId = this.textBox_id.Text;
                 string itemName = this.textBox_name.Text;
-                BatchItemEdit batch = new BatchItemEdit(itemId, itemName);
+                BatchItemEdit batch = new BatchItemEdit(itemId, itemName, 0);
                 batch.ShowDialog();
                 NItemType = 7;
             }

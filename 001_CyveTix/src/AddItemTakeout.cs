@@ -1,0 +1,123 @@
+using System;
+using System.Data;
+using System.Data.Odbc;
+using System.Globalization;
+using System.Windows.Forms;
+
+namespace CyveTix
+{
+    /// <summary>
+    /// The online-mall settings of one item (its menu_item_takeout row): the name and description
+    /// shown online, a picture, box fee, sort index, and whether it is on sale for takeout, for
+    /// eating in, and shows its sales. Save writes the row (adding it when the item has none).
+    /// </summary>
+    public partial class AddItemTakeout : Form
+    {
+        private string gItemId;
+
+        public AddItemTakeout(string itemId, string itemName)
+        {
+            InitializeComponent();
+            if (common.b_chainStore)
+            {
+                common.DisalbleAllControls(this);
+            }
+            gItemId = itemId;
+            this.Icon = Properties.Resources.cyveTix;
+            this.Text = LanguageResources.at_title + " (" + itemId + "-" + itemName + ")";
+            this.label_name.Text = LanguageResources.at_label_item_name;
+            this.label_description.Text = LanguageResources.at_label_item_description;
+            this.label_pic.Text = LanguageResources.at_label_item_pic;
+            this.label_boxfee.Text = LanguageResources.at_label_boxfee;
+            this.label_index.Text = LanguageResources.at_label_index;
+            this.label_index_hint.Text = LanguageResources.at_label_index_hint;
+            this.checkBox_takeout.Text = LanguageResources.at_label_takeout_status;
+            this.checkBox_eatin.Text = LanguageResources.at_label_eatin_status;
+            this.checkBox_show_sales.Text = LanguageResources.at_label_show_sales;
+            this.button_save.Text = LanguageResources.at_button_save;
+            this.button_cancel.Text = LanguageResources.at_button_cancel;
+            this.textBox_boxfee.KeyPress += new KeyPressEventHandler(common.textFloat_KeyPress);
+            this.textBox_index.KeyPress += new KeyPressEventHandler(common.textBox_int_KeyPress);
+            this.textBox_name.Text = itemName;
+            InitData();
+        }
+
+        private void InitData()
+        {
+            DataTable dt = Query("select * from menu_item_takeout where item_id=?");
+            if (dt.Rows.Count > 0)
+            {
+                DataRow row = dt.Rows[0];
+                if (row["item_name"].ToString() != "")
+                {
+                    textBox_name.Text = row["item_name"].ToString();
+                }
+                textBox_description.Text = row["description"].ToString();
+                textBox_pic.Text = row["pic"].ToString();
+                textBox_boxfee.Text = row["box_fee"].ToString();
+                textBox_index.Text = row["item_index"].ToString();
+                checkBox_takeout.Checked = row["takeout_status"].ToString() == "1";
+                checkBox_eatin.Checked = row["eatin_status"].ToString() == "1";
+                checkBox_show_sales.Checked = row["show_sales"].ToString() == "1";
+            }
+            else
+            {
+                checkBox_takeout.Checked = true;
+                checkBox_eatin.Checked = true;
+            }
+        }
+
+        private DataTable Query(string sql)
+        {
+            OdbcCommand cmd = new OdbcCommand(sql, pri_db.getConn());
+            cmd.Parameters.AddWithValue("@item_id", pri_db.ParseInt(gItemId));
+            DataTable dt = new DataTable();
+            new OdbcDataAdapter(cmd).Fill(dt);
+            return dt;
+        }
+
+        private void button_pic_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog dlg = new OpenFileDialog();
+            dlg.Filter = "Image|*.jpg;*.jpeg;*.png;*.bmp;*.gif|*.*|*.*";
+            if (dlg.ShowDialog() == DialogResult.OK)
+            {
+                textBox_pic.Text = dlg.FileName;
+            }
+        }
+
+        private void button_save_Click(object sender, EventArgs e)
+        {
+            decimal boxFee;
+            decimal.TryParse(textBox_boxfee.Text.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out boxFee);
+            int itemId = pri_db.ParseInt(gItemId);
+            bool isNew = Query("select takeout_id from menu_item_takeout where item_id=?").Rows.Count == 0;
+            string sql = isNew ? "insert into menu_item_takeout(item_name,description,pic,box_fee,item_index,takeout_status,eatin_status,show_sales,item_id,takeout_id) values(?,?,?,?,?,?,?,?,?,?)"
+                : "update menu_item_takeout set item_name=?,description=?,pic=?,box_fee=?,item_index=?,takeout_status=?,eatin_status=?,show_sales=? where item_id=?";
+            using (OdbcCommand cmd = new OdbcCommand(sql, pri_db.getConn()))
+            {
+                cmd.Parameters.AddWithValue("@item_name", textBox_name.Text.Trim());
+                cmd.Parameters.AddWithValue("@description", textBox_description.Text);
+                cmd.Parameters.AddWithValue("@pic", textBox_pic.Text.Trim());
+                cmd.Parameters.AddWithValue("@box_fee", boxFee);
+                cmd.Parameters.AddWithValue("@item_index", pri_db.ParseInt(textBox_index.Text));
+                cmd.Parameters.AddWithValue("@takeout_status", checkBox_takeout.Checked ? 1 : 0);
+                cmd.Parameters.AddWithValue("@eatin_status", checkBox_eatin.Checked ? 1 : 0);
+                cmd.Parameters.AddWithValue("@show_sales", checkBox_show_sales.Checked ? 1 : 0);
+                cmd.Parameters.AddWithValue("@item_id", itemId);
+                if (isNew)
+                {
+                    cmd.Parameters.AddWithValue("@takeout_id", pri_db.getUnusedMaxId("menu_item_takeout", "takeout_id", 10000));
+                }
+                cmd.ExecuteNonQuery();
+            }
+            this.DialogResult = DialogResult.OK;
+            this.Close();
+        }
+
+        private void button_cancel_Click(object sender, EventArgs e)
+        {
+            this.Close();
+        }
+    }
+}
