@@ -17,3 +17,19 @@ INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
   (902, 'PHILIPPINE', '0', '1 = Philippines mode'),
   (903, 'PANAMA', '0', '1 = Panama fiscal parameters of the items'),
   (904, 'DECIMAL_PLACES', '2', 'decimals of money amounts');
+
+-- issue 5: the lookup lists of the menu item editor, the colour and size 1 that a new clothes item
+-- gets, and the editor's system parameters.
+INSERT INTO descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) VALUES (1, '热菜'), (2, '凉菜'), (3, '饮料'), (4, '套餐');
+INSERT INTO print_class (print_class_id, print_class_name) VALUES (1, '厨房'), (2, '吧台');
+INSERT INTO major_group (major_group_id, major_group_name) VALUES (1, '食品'), (2, '饮品');
+INSERT INTO family_group (family_group_id, family_group_name) VALUES (1, '中餐'), (2, '酒水');
+INSERT INTO ticket_class (ticket_class_id, ticket_class_name) VALUES (1, '通用');
+INSERT INTO tax_group (tax_group_id, tax_group_name) VALUES (1, '免税'), (2, '标准税率');
+INSERT INTO condiment_groups (scomdiment_groups_id, comdiment_groups_name) VALUES (1, '口味'), (2, '辣度');
+INSERT INTO rvc_class (rvc_class_id, rvc_class_name) VALUES (1, '大厅');
+INSERT INTO menu_color (color_id, color_name) VALUES (1, '默认'), (2, '黑色'), (3, '白色'), (4, '红色');
+INSERT INTO menu_size (size_id, size_name) VALUES (1, '均码'), (2, 'S'), (3, 'M'), (4, 'L'), (5, 'XL');
+INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
+  (905, 'HIT_ITEM', '0', '1 = hit items (menu item editor, not the Chinese version)'),
+  (906, 'WEIGHT_UNIT', '0', '1 = weight units of weighed items');
