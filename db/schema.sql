@@ -60,3 +60,28 @@ CREATE TABLE restaurant_takeout_info (
   attention TEXT,
   description TEXT
 );
+
+-- issue 13: customers with their debt, and their debt / payment entries (customer_fund).
+-- customer may also be created by another section (customer_class): the columns are additive.
+CREATE TABLE IF NOT EXISTS customer (
+  customer_id INT NOT NULL PRIMARY KEY
+);
+ALTER TABLE customer
+  ADD COLUMN IF NOT EXISTS customer_name VARCHAR(64) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS contact VARCHAR(64) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS telephone_1 VARCHAR(32) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS email VARCHAR(128) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS description VARCHAR(255) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS debt DECIMAL(12,2) NOT NULL DEFAULT 0;
+
+CREATE TABLE customer_fund (
+  fund_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
+  customer_id INT NOT NULL,
+  customer_name VARCHAR(64) NOT NULL DEFAULT '',
+  money DECIMAL(12,2) NOT NULL DEFAULT 0,
+  creator INT NOT NULL DEFAULT 0,
+  create_name VARCHAR(64) NOT NULL DEFAULT '',
+  create_time DATETIME NULL,
+  remark VARCHAR(255) NOT NULL DEFAULT '',
+  operate_time DATETIME NULL
+);

@@ -105,7 +105,7 @@ namespace StockManager
         {
             dataGridView1.Rows.Clear();
             string sql1 = "SELECT *,DATE_FORMAT(T.create_time,'%Y-%m-%d %H:%i:%s') prev_time FROM customer";
-            sql1 += " LEFT JOIN (SELECT * FROM customer_fund WHERE create_time IN(SELECT MAX(create_time) FROM customer_fund GROUP BY customer_id)) T";
+            sql1 += " LEFT JOIN (SELECT * FROM customer_fund F WHERE fund_id=(SELECT fund_id FROM customer_fund WHERE customer_id=F.customer_id ORDER BY create_time DESC,fund_id DESC LIMIT 1)) T";
             sql1 += " ON T.customer_id = customer.customer_id";
 
             if (!string.IsNullOrEmpty(search_content))
@@ -131,7 +131,7 @@ namespace StockManager
         private void RefreshSelectedLine(int index)
         {
             string sql1 = "SELECT *,DATE_FORMAT(T.create_time,'%Y-%m-%d %H:%i:%s') prev_time FROM customer";
-            sql1 += " LEFT JOIN (SELECT * FROM customer_fund WHERE create_time IN(SELECT MAX(create_time) FROM customer_fund GROUP BY customer_id)) T";
+            sql1 += " LEFT JOIN (SELECT * FROM customer_fund F WHERE fund_id=(SELECT fund_id FROM customer_fund WHERE customer_id=F.customer_id ORDER BY create_time DESC,fund_id DESC LIMIT 1)) T";
             sql1 += " ON T.customer_id = customer.customer_id";
 
             sql1 += " WHERE customer.customer_id=" + dataGridView1.Rows[index].Cells["ID"].Value.ToString();
@@ -151,7 +151,7 @@ namespace StockManager
         private void AddNewLine(string customer_name)
         {
             string sql = "SELECT *,DATE_FORMAT(T.create_time,'%Y-%m-%d %H:%i:%s') prev_time FROM customer";
-            sql += " LEFT JOIN (SELECT * FROM customer_fund WHERE create_time IN(SELECT MAX(create_time) FROM customer_fund GROUP BY customer_id)) T";
+            sql += " LEFT JOIN (SELECT * FROM customer_fund F WHERE fund_id=(SELECT fund_id FROM customer_fund WHERE customer_id=F.customer_id ORDER BY create_time DESC,fund_id DESC LIMIT 1)) T";
             sql += " ON T.customer_id = customer.customer_id";
 
             sql += " WHERE customer.customer_name='" + common.DBFormatStr(customer_name) + "'";
@@ -286,7 +286,7 @@ namespace StockManager
             button_export_fund.Hide();
             dataGridView2.Hide();
 
-            label_customer.Text = LanguageResources.str_supplier_name + ":";
+            label_customer.Text = LanguageResources.str_customer_name + ":";
             label_time.Text = LanguageResources.str_time + ":";
 
             textBox1.Show();
