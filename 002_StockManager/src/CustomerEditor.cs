@@ -30,7 +30,7 @@ namespace StockManager
 
             if (customerName != "")
             {
-                this.Text = LanguageResources.str_customer_edit;
+                this.Text = customerName;
                 DataTable dt = Query("SELECT * FROM customer WHERE customer_name=?", customerName);
                 if (dt.Rows.Count > 0)
                 {
@@ -67,9 +67,14 @@ namespace StockManager
         private void button_ok_Click(object sender, EventArgs e)
         {
             string name = textBox_name.Text.Trim();
-            if (name == "" || Query("SELECT customer_id FROM customer WHERE customer_name=? AND customer_id<>?", name, customer_id).Rows.Count > 0)
+            if (name == "")
             {
-                MessageBox.Show(LanguageResources.str_wrong_name, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                MessageBox.Show(LanguageResources.str_full_input, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
+            if (Query("SELECT customer_id FROM customer WHERE customer_name=? AND customer_id<>?", name, customer_id).Rows.Count > 0)
+            {
+                MessageBox.Show(LanguageResources.code_repeate, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (customer_id == 0)

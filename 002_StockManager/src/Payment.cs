@@ -24,7 +24,7 @@ namespace StockManager
             this.Text = mode == IS_DEBT ? LanguageResources.str_btn_debt : LanguageResources.str_btn_pay;
             label_customer.Text = LanguageResources.str_customer_name + ":";
             label_customer_name.Text = customerName;
-            label_money.Text = (mode == IS_DEBT ? LanguageResources.str_debt_money : LanguageResources.str_pay_money) + ":";
+            label_money.Text = LanguageResources.str_money + ":";
             label_time.Text = LanguageResources.str_time + ":";
             label_remark.Text = LanguageResources.str_mark1 + ":";
             button_ok.Text = LanguageResources.str_ok;
