@@ -17,3 +17,6 @@ INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
   (902, 'PHILIPPINE', '0', '1 = Philippines mode'),
   (903, 'PANAMA', '0', '1 = Panama fiscal parameters of the items'),
   (904, 'DECIMAL_PLACES', '2', 'decimals of money amounts');
+
+-- issue 10: the recycle bin sub category that GoodsDlg moves products into.
+INSERT INTO descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) VALUES (9999, '回收站');

@@ -17,6 +17,8 @@ namespace CyveTix
         {
             this.flowLayoutPanel_menu = new System.Windows.Forms.FlowLayoutPanel();
             this.button_restaurant = new System.Windows.Forms.Button();
+            // issue 10
+            this.button_kcgl = new System.Windows.Forms.Button();
             this.label_user = new System.Windows.Forms.Label();
             this.flowLayoutPanel_menu.SuspendLayout();
             this.SuspendLayout();
@@ -28,6 +30,8 @@ namespace CyveTix
             | System.Windows.Forms.AnchorStyles.Right)));
             this.flowLayoutPanel_menu.AutoScroll = true;
             this.flowLayoutPanel_menu.Controls.Add(this.button_restaurant);
+            // issue 10
+            this.flowLayoutPanel_menu.Controls.Add(this.button_kcgl);
             this.flowLayoutPanel_menu.Location = new System.Drawing.Point(12, 40);
             this.flowLayoutPanel_menu.Name = "flowLayoutPanel_menu";
             this.flowLayoutPanel_menu.Size = new System.Drawing.Size(760, 510);
@@ -41,6 +45,15 @@ namespace CyveTix
             this.button_restaurant.TabIndex = 0;
             this.button_restaurant.UseVisualStyleBackColor = true;
             this.button_restaurant.Click += new System.EventHandler(this.button_restaurant_Click);
+            // 
+            // button_kcgl (issue 10)
+            // 
+            this.button_kcgl.Location = new System.Drawing.Point(149, 3);
+            this.button_kcgl.Name = "button_kcgl";
+            this.button_kcgl.Size = new System.Drawing.Size(140, 60);
+            this.button_kcgl.TabIndex = 10;
+            this.button_kcgl.UseVisualStyleBackColor = true;
+            this.button_kcgl.Click += new System.EventHandler(this.button_kcgl_Click);
             // 
             // label_user
             // 
@@ -68,6 +81,8 @@ namespace CyveTix
 
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_menu;
         private System.Windows.Forms.Button button_restaurant;
+        // issue 10
+        private System.Windows.Forms.Button button_kcgl;
         private System.Windows.Forms.Label label_user;
     }
 }

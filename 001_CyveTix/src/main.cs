@@ -25,6 +25,8 @@ namespace CyveTix
             this.Icon = Properties.Resources.cyveTix;
             this.label_user.Text = login.user_id + " " + login.user_name;
             this.button_restaurant.Text = LanguageResources.main_btn_restaurant;
+            // issue 10
+            this.button_kcgl.Text = LanguageResources.main_btn_kcgl;
         }
 
         private void main_FormClosed(object sender, FormClosedEventArgs e)
@@ -35,6 +37,12 @@ namespace CyveTix
         private void button_restaurant_Click(object sender, EventArgs e)
         {
             new RestCountry().ShowDialog(this);
+        }
+
+        // issue 10: the stock management window.
+        private void button_kcgl_Click(object sender, EventArgs e)
+        {
+            new MainWindow().ShowDialog(this);
         }
     }
 }

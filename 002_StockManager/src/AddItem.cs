@@ -112,7 +112,7 @@ namespace StockManager
                 comboBox_main_class.DataSource = dataTable;
                 comboBox_main_class.DisplayMember = "main_group_name";
                 comboBox_main_class.ValueMember = "main_group_id";
-                comboBox_main_class.SelectedValue = mainId;
+                comboBox_main_class.SelectedValue = pri_db.ParseInt(mainId);
             }
             dataTable = pri_db.getTableFromSql("SELECT * FROM item_main_group LEFT JOIN descriptors_menu_item_slu ON descriptors_menu_item_slu.dmi_slu_id=item_main_group.second_group_id WHERE main_group_id=" + comboBox_main_class.SelectedValue.ToString() + " and second_group_id!=-1", false);
             if ((dataTable != null) && (dataTable.Rows.Count > 0))
@@ -122,7 +122,7 @@ namespace StockManager
                 comboBox_sub_class.ValueMember = "dmi_slu_id";
                 if (type == 0)
                 {
-                    comboBox_sub_class.SelectedValue = sluId;
+                    comboBox_sub_class.SelectedValue = pri_db.ParseInt(sluId);
                 }
             }
             dataTable = pri_db.getTableFromSql("select tax_group_id,tax_group_name from tax_group", false);
@@ -195,9 +195,9 @@ namespace StockManager
                 textBox_name2.Text = dataTable.Rows[0]["item_name2"].ToString();
                 textBox_mark.Text = dataTable.Rows[0]["memo"].ToString();
                 textBox_warning.Text = dataTable.Rows[0]["quantity_lowerlimit"].ToString();
-                comboBox_main_class.SelectedValue = dataTable.Rows[0]["main_group_id"].ToString();
+                comboBox_main_class.SelectedValue = pri_db.ParseInt(dataTable.Rows[0]["main_group_id"].ToString());
                 comboBox_main_class.Enabled = false;
-                comboBox_sub_class.SelectedValue = dataTable.Rows[0]["dmi_slu_id"].ToString();
+                comboBox_sub_class.SelectedValue = pri_db.ParseInt(dataTable.Rows[0]["dmi_slu_id"].ToString());
                 comboBox_unit.Items.Add(dataTable.Rows[0]["unit_1"].ToString());
                 comboBox_unit.SelectedIndex = 0;
                 comboBox_shelf.Items.Add(dataTable.Rows[0]["shelf"].ToString());
@@ -265,7 +265,7 @@ namespace StockManager
                 sql = sql + "0,6," + textBox_sell.Text + "," + textBox_cost.Text + ",'" + common.DBFormatStr(comboBox_unit.Text) + "',";
                 sql = sql + "'" + common.DBFormatStr(textBox_barcode.Text) + "',";
                 sql = sql + showQty + ",";
-                if (Convert.ToInt32(textBox_warning.Text) > 0)
+                if (Convert.ToDouble(textBox_warning.Text) > 0)
                 {
                     sql = sql + "1,";
                 }
@@ -304,7 +304,7 @@ namespace StockManager
                         sql = sql + "," + totalCost + ")";
                         pri_db.getTableFromSql(sql, false);
                         sql = "INSERT INTO menu_item_storage(head_id,menu_item_id,reason,price,quantity,unit,create_time,employee_id,remark,qty_snap)";
-                        sql = sql + "VALUES(" + headId + "," + newItemId + ",'" + LanguageResources.str_instock_type1 + "'," + textBox_cost.Text + ",";
+                        sql = sql + "VALUES(" + headId + "," + newItemId + ",'" + common.DBFormatStr(LanguageResources.str_instock_type1) + "'," + textBox_cost.Text + ",";
                         sql = sql + Convert.ToDouble(textBox_num.Text).ToString(common.DecimalQtyFormat()) + ",'" + common.DBFormatStr(comboBox_unit.Text) + "','" + now.ToString("yyyy-MM-dd HH:mm:ss") + "'," + login.user_id + ",'";
                         sql = sql + common.DBFormatStr(textBox_mark.Text) + "',";
                         sql = sql + Convert.ToDouble(textBox_num.Text).ToString(common.DecimalQtyFormat()) + ")";
@@ -472,7 +472,7 @@ namespace StockManager
         private void textBox_num_TextChanged(object sender, EventArgs e)
         {
             common.FormatTextbox(textBox_num);
-            double qty = Convert.ToDouble(textBox_num.Text.Trim());
+            double qty = common.Convert2Float(textBox_num.Text.Trim(), true);
             if ((qty < 0.0) || (qty > 999999999.0))
             {
                 textBox_num.Text = "0";

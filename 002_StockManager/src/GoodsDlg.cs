@@ -694,10 +694,21 @@ namespace StockManager
                     return;
                 }
             }
+            else if (curTreeNode.Level == 0)
+            {
+                // Main group ids must be in the range 1 to 99.
+                if (Convert.ToInt32(newId) > 99 || Convert.ToInt32(newId) <= 0)
+                {
+                    MessageBox.Show(LanguageResources.il_note_maxmainmenu, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    e.CancelEdit = true;
+                    e.Node.BeginEdit();
+                    return;
+                }
+            }
 
             if (newName.Trim().Length == 0)
             {
-                MessageBox.Show(LanguageResources.str_note_minlength + 30, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(LanguageResources.str_name + LanguageResources.str_note_minlength, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 e.CancelEdit = true;
                 e.Node.BeginEdit();
                 return;
@@ -741,20 +752,14 @@ namespace StockManager
                 sql = sql + ",main_group_name= '" + common.DBFormatStr(newName);
                 sql = sql + "' where main_group_id=" + oldId;
                 pri_db.getTableFromSql(sql, false);
-
-                if (Convert.ToInt32(newId) > 99 || Convert.ToInt32(newId) <= 0)
-                {
-                    MessageBox.Show(LanguageResources.il_note_maxmainmenu, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                }
             }
             else if (curNode.Level == 1)
             {
-                // A sub id change is carried through four tables: this parent's link row, the sub
-                // category row, the products' slu_id and course_group's slu_id. Afterwards nothing
-                // points at the old id. The link update is limited to this parent.
+                // A sub id change is carried through four tables: the link rows of every main
+                // group, the sub category row, the products' slu_id and course_group's slu_id.
+                // Afterwards nothing points at the old id.
                 sql = "update item_main_group set second_group_id=" + newId;
                 sql = sql + " where second_group_id=" + oldId;
-                sql = sql + " and main_group_id =" + curNode.Parent.Name;
                 pri_db.getTableFromSql(sql, false);
 
                 sql = "update descriptors_menu_item_slu set dmi_slu_id=" + newId;
@@ -1410,12 +1415,12 @@ namespace StockManager
                                         + " ROUND(cur_num,2) as cur_num,ROUND(cur_price,3) as cur_price,ROUND(cur_cost,3) as cur_cost,"
                                         + " menu_item_clothes.sjcode as skucode,color_name,size_name "
                                         + " FROM menu_item "
-                                        + " LEFT JOIN menu_item_clothes ON menu_item.item_id = menu_item_clothes.menu_item_id "
+                                        + " LEFT JOIN menu_item_clothes ON menu_item.item_id = menu_item_clothes.menu_item_id and is_delete = 0 "
                                         + " LEFT JOIN menu_color ON menu_color.color_id = menu_item_clothes.color_id "
                                         + " LEFT JOIN menu_size ON menu_size.size_id = menu_item_clothes.size_id "
                                         + " LEFT JOIN descriptors_menu_item_slu ON slu_id = dmi_slu_id "
                                         + " LEFT JOIN item_main_group ON dmi_slu_id = second_group_id "
-                                        + " WHERE menu_item.item_type = 8 and is_delete = 0 ORDER BY menu_item.item_id";
+                                        + " WHERE menu_item.item_type = 8 ORDER BY menu_item.item_id";
                     DataTable dt_temp = new DataTable();
                     dt_temp = pri_db.getTableFromSql(strSQL, false);
 

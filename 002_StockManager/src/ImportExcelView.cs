@@ -471,7 +471,7 @@ namespace StockManager
 
                             sql = "INSERT INTO inventory_head(head_id,order_no,creator_id,creator_name,create_time,type)";
                             sql += "VALUES(" + inventory_head_id + ",'" + order_no + "'," + login.user_id;
-                            sql += ",'" + login.user_name + "','" + order_date.ToString("yyyy-MM-dd HH:mm:ss") + "',0)";
+                            sql += ",'" + common.DBFormatStr(login.user_name) + "','" + order_date.ToString("yyyy-MM-dd HH:mm:ss") + "',0)";
 
                             pri_db.getTableFromSql(sql, false);
                         }
@@ -506,7 +506,7 @@ namespace StockManager
 
                         InOutStock.UpdateInventory(item_id, Convert.ToDouble(common.FormatFloat(Convert.ToDouble(cost) / conv)),sumQty);
                         
-                        total_cost += sumQty * cost;
+                        total_cost += sumQty * cost / conv;
 
                         unstock_cnt++;
                     }
@@ -632,7 +632,7 @@ namespace StockManager
             {
                 string id1 = importexcelitem.row.Cells["ID"].Value.ToString();
                 string Barcode = importexcelitem.row.Cells["Barcode"].Value.ToString();
-                int Stock = Convert.ToInt32(importexcelitem.row.Cells["Stock"].Value.ToString());
+                float Stock = common.Convert2Float(importexcelitem.row.Cells["Stock"].Value.ToString());
                 string lastCost = importexcelitem.row.Cells["lastCost"].Value.ToString();	
                 dataGridView1.Rows[e.RowIndex].Cells["ID"].Value = importexcelitem.row.Cells["ID"].Value;
                 dataGridView1.Rows[e.RowIndex].Cells["Name"].Value = importexcelitem.row.Cells["Name"].Value;
@@ -905,22 +905,6 @@ namespace StockManager
                                 {
                                     flag = BLUE_UPDATE;
                                 }
-                                //check last cost
-                                float aCost = common.Convert2Float(dataGridView1.Rows[i].Cells["lastCost"].Value.ToString());
-                                if (aCost <= 0 && !string.IsNullOrEmpty(m_dt_items.Rows[j]["last_cost"].ToString()))
-                                {
-                                    dataGridView1.Rows[i].Cells["lastCost"].Value = m_dt_items.Rows[j]["last_cost"].ToString();
-                                    aCost = common.Convert2Float(dataGridView1.Rows[i].Cells["lastCost"].Value.ToString());
-                                }
-
-                                if (string.IsNullOrEmpty(dataGridView1.Rows[i].Cells["Cost"].Value.ToString()))
-                                {
-                                    dataGridView1.Rows[i].Cells["Cost"].Value = common.FormatFloat(common.Convert2Float(conv) * aCost);
-                                }
-                                else if (common.Convert2Float(dataGridView1.Rows[i].Cells["Cost"].Value.ToString()) != common.Convert2Float(conv) * aCost)
-                                {
-                                    flag = BLUE_UPDATE;
-                                }
                                 //check conv, price
                                 if (itemBarcode == m_dt_items.Rows[j]["sjcode_2"].ToString())//convert the 2nd price unit
                                 {
@@ -950,6 +934,7 @@ namespace StockManager
                                 }
                                 else
                                 {
+                                    dataGridView1.Rows[i].Cells["sjIndex"].Value = 1;
                                     if (string.IsNullOrEmpty(dataGridView1.Rows[i].Cells["Price"].Value.ToString()))
                                     {
                                         dataGridView1.Rows[i].Cells["Price"].Value = m_dt_items.Rows[j]["price_1"].ToString();
@@ -958,6 +943,23 @@ namespace StockManager
                                     {
                                         flag = BLUE_UPDATE;
                                     }
+                                }
+                                // The cost is checked with the conv of the unit the barcode names.
+                                //check last cost
+                                float aCost = common.Convert2Float(dataGridView1.Rows[i].Cells["lastCost"].Value.ToString());
+                                if (aCost <= 0 && !string.IsNullOrEmpty(m_dt_items.Rows[j]["last_cost"].ToString()))
+                                {
+                                    dataGridView1.Rows[i].Cells["lastCost"].Value = m_dt_items.Rows[j]["last_cost"].ToString();
+                                    aCost = common.Convert2Float(dataGridView1.Rows[i].Cells["lastCost"].Value.ToString());
+                                }
+
+                                if (string.IsNullOrEmpty(dataGridView1.Rows[i].Cells["Cost"].Value.ToString()))
+                                {
+                                    dataGridView1.Rows[i].Cells["Cost"].Value = common.FormatFloat(common.Convert2Float(conv) * aCost);
+                                }
+                                else if (common.Convert2Float(dataGridView1.Rows[i].Cells["Cost"].Value.ToString()) != common.Convert2Float(conv) * aCost)
+                                {
+                                    flag = BLUE_UPDATE;
                                 }
                                 if (hasBatch || hasClothes)
                                 {
@@ -996,7 +998,8 @@ namespace StockManager
                         		}
                         		flag = RED_ERROR;
                         	}
-							if(string.IsNullOrEmpty(shelfLife)){
+							int shelfDays;
+							if(!int.TryParse(shelfLife, out shelfDays)){
                         		if(flag == RED_ERROR){
                         			operationResult += ","+ LanguageResources.batch_add_error1;
                         		}else{
@@ -1227,6 +1230,8 @@ namespace StockManager
 									errCnt--;
 								}else if(flag == GREEN_NEW){
 									newCnt--;
+								}else if(flag == BLUE_UPDATE){
+									upCnt--;
 								}else{
 									oldCnt--;
 								}

@@ -114,7 +114,7 @@ namespace StockManager
                         string icon = "Icon\\\\" + fileName;
                         // Copying happens before the empty-name check. When the source is missing,
                         // CopyItemImg returns "" and the database is still updated.
-                        CopyItemImg(this.filePath + "\\" + fileName, fileName);
+                        CopyItemImg(Path.Combine(this.filePath, fileName), fileName);
                         if (fileName != "")
                         {
                             //database of items 
@@ -217,7 +217,7 @@ namespace StockManager
             if (File.Exists(filefrom))
             {
                 string iconname = itemid;
-                string fileto = Application.StartupPath + "\\Icon\\" + iconname;
+                string fileto = Path.Combine(Application.StartupPath, "Icon", iconname);
                 // When the source already sits at the target path, nothing is written, because the
                 // delete below would otherwise remove the only copy of the picture.
                 if (filefrom == fileto)
@@ -226,6 +226,7 @@ namespace StockManager
                 }
                 else
                 {
+                    Directory.CreateDirectory(Path.GetDirectoryName(fileto));
                     if (File.Exists(fileto))
                     {
                         File.Delete(fileto);
@@ -238,7 +239,7 @@ namespace StockManager
                     }
                     // The result of the small s_ copy is ignored, so if it fails, the item simply
                     // has no small picture.
-                    string s_fileon = Application.StartupPath + "\\Icon\\s_" + iconname;
+                    string s_fileon = Path.Combine(Application.StartupPath, "Icon", "s_" + iconname);
                     GetPicThumbnail(filefrom, s_fileon, 200);
                     return iconname;
                 }
