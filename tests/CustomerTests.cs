@@ -27,11 +27,13 @@ namespace BackOffice.Tests
             T.CloseAll();
         }
 
+        /// <summary>The customer screen as the stock window (main's inventory button) shows it.</summary>
         private static Customer Open()
         {
-            Customer form = new Customer();
-            form.Show();
-            return form;
+            MainWindow window = new MainWindow();
+            window.Show();
+            T.Click(window, "button_customer_Click");
+            return T.Get<Panel>(window, "panel_main").Controls.OfType<Customer>().Single();
         }
 
         private static DataGridView Grid(Customer form)
