@@ -38,3 +38,5 @@ INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
 -- groups and the condiment editor's lookups are seeded by issue 5.
 INSERT INTO item_unit (unit_id, unit_name) VALUES (0, '份'), (1, '杯'), (2, '瓶');
 INSERT INTO customer_class (customer_class_id, customer_class_name) VALUES (0, '普通客户'), (1, '会员');
+-- issue 10: the recycle bin sub category that GoodsDlg moves products into.
+INSERT INTO descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) VALUES (9999, '回收站');

@@ -22,6 +22,8 @@ namespace CyveTix
             this.button_condiment = new System.Windows.Forms.Button();
             this.button_customerclass = new System.Windows.Forms.Button();
             this.button_macros = new System.Windows.Forms.Button();
+            // issue 10
+            this.button_kcgl = new System.Windows.Forms.Button();
             this.label_user = new System.Windows.Forms.Label();
             this.flowLayoutPanel_menu.SuspendLayout();
             this.SuspendLayout();
@@ -38,6 +40,8 @@ namespace CyveTix
             this.flowLayoutPanel_menu.Controls.Add(this.button_condiment);
             this.flowLayoutPanel_menu.Controls.Add(this.button_customerclass);
             this.flowLayoutPanel_menu.Controls.Add(this.button_macros);
+            // issue 10
+            this.flowLayoutPanel_menu.Controls.Add(this.button_kcgl);
             this.flowLayoutPanel_menu.Location = new System.Drawing.Point(12, 40);
             this.flowLayoutPanel_menu.Name = "flowLayoutPanel_menu";
             this.flowLayoutPanel_menu.Size = new System.Drawing.Size(760, 510);
@@ -89,6 +93,15 @@ namespace CyveTix
             this.button_macros.UseVisualStyleBackColor = true;
             this.button_macros.Click += new System.EventHandler(this.button_macros_Click);
             // 
+            // button_kcgl (issue 10)
+            // 
+            this.button_kcgl.Location = new System.Drawing.Point(149, 3);
+            this.button_kcgl.Name = "button_kcgl";
+            this.button_kcgl.Size = new System.Drawing.Size(140, 60);
+            this.button_kcgl.TabIndex = 10;
+            this.button_kcgl.UseVisualStyleBackColor = true;
+            this.button_kcgl.Click += new System.EventHandler(this.button_kcgl_Click);
+            // 
             // label_user
             // 
             this.label_user.AutoSize = true;
@@ -120,6 +133,8 @@ namespace CyveTix
         private System.Windows.Forms.Button button_condiment;
         private System.Windows.Forms.Button button_customerclass;
         private System.Windows.Forms.Button button_macros;
+        // issue 10
+        private System.Windows.Forms.Button button_kcgl;
         private System.Windows.Forms.Label label_user;
     }
 }

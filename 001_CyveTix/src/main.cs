@@ -30,6 +30,8 @@ namespace CyveTix
             this.button_condiment.Text = LanguageResources.main_btn_condiment;
             this.button_customerclass.Text = LanguageResources.main_btn_vipclass;
             this.button_macros.Text = LanguageResources.main_btn_macros;
+            // issue 10
+            this.button_kcgl.Text = LanguageResources.main_btn_kcgl;
         }
 
         private void main_FormClosed(object sender, FormClosedEventArgs e)
@@ -61,6 +63,12 @@ namespace CyveTix
         private void button_macros_Click(object sender, EventArgs e)
         {
             new macros().ShowDialog(this);
+        }
+
+        // issue 10: the stock management window.
+        private void button_kcgl_Click(object sender, EventArgs e)
+        {
+            new MainWindow().ShowDialog(this);
         }
     }
 }
