@@ -9,8 +9,8 @@ OUT=$ROOT/bin/Debug/net48
   || dotnet build "$ROOT/BackOffice.csproj" -nologo -v q
 export ODBCINI=$("$ROOT/scripts/db.sh")
 "$ROOT/stubs/start.sh"
+. "$ROOT/scripts/mono-env.sh" "$OUT"
 cd "$OUT"
-export MONO_IOMAP=all LANG=zh_CN.UTF-8 LC_ALL=zh_CN.UTF-8
 if [ -z "$DISPLAY" ]; then
   exec xvfb-run -a -s "-screen 0 1280x1024x24" mono BackOffice.exe "$@"
 fi

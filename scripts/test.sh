@@ -8,7 +8,7 @@ export ODBCINI=$("$ROOT/scripts/db.sh" test)
 "$ROOT/stubs/start.sh"
 RUNNER=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48 | head -1)
 OUT=$ROOT/tests/bin/Debug/net48
-export MONO_IOMAP=all LANG=zh_CN.UTF-8
+. "$ROOT/scripts/mono-env.sh" "$OUT"
 XVFB=(); [ -z "$DISPLAY" ] && XVFB=(xvfb-run -a -s "-screen 0 1280x1024x24")
 set +e
 cd "$OUT"
