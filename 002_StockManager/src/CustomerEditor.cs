@@ -1,7 +1,6 @@
 using System;
 using System.Data;
 using System.Data.Odbc;
-using System.Text;
 using System.Windows.Forms;
 
 namespace StockManager
@@ -46,15 +45,14 @@ namespace StockManager
         }
 
         /// <summary>
-        /// Runs sql with its ? parameters. Text goes as UTF-8 bytes: under Mono the MariaDB driver
-        /// gets a text parameter with non-ASCII characters one NUL character too long.
+        /// Runs sql with its ? parameters.
         /// </summary>
         private static DataTable Query(string sql, params object[] values)
         {
             OdbcCommand cmd = new OdbcCommand(sql, pri_db.getConn());
             foreach (object v in values)
             {
-                cmd.Parameters.AddWithValue("?", v is string ? Encoding.UTF8.GetBytes((string)v) : v);
+                cmd.Parameters.AddWithValue("?", v);
             }
             DataTable dt = new DataTable();
             using (OdbcDataAdapter da = new OdbcDataAdapter(cmd))
