@@ -138,7 +138,8 @@ ALTER TABLE menu_item
   ADD COLUMN show_qty INT NOT NULL DEFAULT 0,
   ADD COLUMN show_qtywarning INT NOT NULL DEFAULT 0,
   ADD COLUMN quantity_lowerlimit DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN quantity_upperlimit DECIMAL(12,2) NOT NULL DEFAULT 0;
+  ADD COLUMN quantity_upperlimit DECIMAL(12,2) NOT NULL DEFAULT 0,
+  ADD COLUMN allow_stockout INT NOT NULL DEFAULT 1;
 
 CREATE TABLE descriptors_menu_item_slu (dmi_slu_id INT NOT NULL PRIMARY KEY, dmi_slu_name VARCHAR(50) NOT NULL DEFAULT '');
 CREATE TABLE condiment_groups (scomdiment_groups_id INT NOT NULL PRIMARY KEY, comdiment_groups_name VARCHAR(50) NOT NULL DEFAULT '');

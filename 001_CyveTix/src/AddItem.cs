@@ -201,7 +201,7 @@ namespace CyveTix
             if (pri_db.ParseInt(pri_db.queryValue("select macros_value from macros where macros_name='WEIGHT_UNIT'")) > 0)
             {
                 
-                dt = pri_db.getTableFromSql("SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = \"weight_units\"", false);
+                dt = pri_db.getTableFromSql("SELECT * FROM INFORMATION_SCHEMA.TABLES WHERE TABLE_NAME = \"weight_units\" AND TABLE_SCHEMA = DATABASE()", false);
                 if (dt.Rows.Count <= 0)//在不存在的情况下
                 {
                     pri_db.getTableFromSql("CREATE TABLE weight_units("
@@ -226,7 +226,7 @@ namespace CyveTix
                         + "(10, '港斤', '港斤', 0.605, 1.65); ", false);
                 }
 
-                if (pri_db.ParseInt(pri_db.queryValue("SELECT COUNT(*) AS NUM FROM information_schema.COLUMNS WHERE TABLE_NAME = 'menu_item' AND COLUMN_NAME = 'weight_unit_id'")) < 1)
+                if (pri_db.ParseInt(pri_db.queryValue("SELECT COUNT(*) AS NUM FROM information_schema.COLUMNS WHERE TABLE_NAME = 'menu_item' AND COLUMN_NAME = 'weight_unit_id' AND TABLE_SCHEMA = DATABASE()")) < 1)
                 {
                     pri_db.getTableFromSql("ALTER TABLE menu_item " +
                         " ADD COLUMN weight_unit_id INT DEFAULT 1;", false);
@@ -257,6 +257,7 @@ namespace CyveTix
         }
         private void CheckVisible(int itemType)
         {
+            radioButton1.Visible = radioButton4.Visible = radioButton_batch.Visible = radioButton_clothes.Visible = true;
             if (itemType == 0)
             {
                 button_linkitem.Visible = true;
@@ -530,7 +531,7 @@ namespace CyveTix
                 button_edit.Visible = true;
                 button_edit.Text = LanguageResources.str_edit;
                 textBox_id.ReadOnly = true;
-                button_linkitem.Visible = true;
+                button_linkitem.Visible = NItemType <= 0;
             } else
             {
                 button_edit.Visible = false;

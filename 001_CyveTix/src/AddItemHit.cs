@@ -429,7 +429,7 @@ namespace CyveTix
                 }
                 if (!priceValid)
                 {
-                    MessageBox.Show(LanguageResources.itemhit_price, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    MessageBox.Show(LanguageResources.str_note_wrong_number, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
                 pri_db.getTableFromSql("update menu_item_hit set week=" + week
@@ -446,7 +446,7 @@ namespace CyveTix
                 {
                     if (!priceValid)
                     {
-                        MessageBox.Show(LanguageResources.itemhit_price, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                        MessageBox.Show(LanguageResources.str_note_wrong_number, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                         return;
                     }
                     // Filled only when the price box is empty. It maps each selected item id to

@@ -27,7 +27,7 @@ namespace CyveTix
             gUnits = new TextBox[] { textBox_unit1, textBox_unit2, textBox_unit3, textBox_unit4, textBox_unit5 };
             gPrices = new TextBox[] { textBox_price1, textBox_price2, textBox_price3, textBox_price4, textBox_price5 };
             this.Icon = Properties.Resources.cyveTix;
-            this.Text = LanguageResources.itemprice_title;
+            this.Text = LanguageResources.im_btn_price;
             this.label_name.Text = itemId + "-" + name1 + (name2 == "" ? "" : " / " + name2);
             this.label_unit.Text = LanguageResources.cd_unit;
             this.label_price.Text = LanguageResources.cd_price;

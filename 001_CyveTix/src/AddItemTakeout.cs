@@ -31,8 +31,8 @@ namespace CyveTix
             this.label_boxfee.Text = LanguageResources.at_label_boxfee;
             this.label_index.Text = LanguageResources.at_label_index;
             this.label_index_hint.Text = LanguageResources.at_label_index_hint;
-            this.checkBox_takeout.Text = LanguageResources.at_label_takeout_status;
-            this.checkBox_eatin.Text = LanguageResources.at_label_eatin_status;
+            this.checkBox_takeout.Text = LanguageResources.at_label_takeout_status.TrimEnd(':', '：');
+            this.checkBox_eatin.Text = LanguageResources.at_label_eatin_status.TrimEnd(':', '：');
             this.checkBox_show_sales.Text = LanguageResources.at_label_show_sales;
             this.button_save.Text = LanguageResources.at_button_save;
             this.button_cancel.Text = LanguageResources.at_button_cancel;

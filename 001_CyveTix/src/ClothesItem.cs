@@ -68,7 +68,7 @@ namespace CyveTix
             dataGridView1.Columns["color_name"].HeaderText = LanguageResources.str_color;
             dataGridView1.Columns["size_name"].HeaderText = LanguageResources.str_size;
             dataGridView1.Columns["cur_price"].HeaderText = LanguageResources.sku_price;
-            dataGridView1.Columns["vip_price"].HeaderText = LanguageResources.im_label_vipprice;
+            dataGridView1.Columns["vip_price"].HeaderText = LanguageResources.im_label_vipprice.TrimEnd(':', '：');
             dataGridView1.Columns["sjcode"].ReadOnly = true;
             dataGridView1.Columns["color_name"].ReadOnly = true;
             dataGridView1.Columns["size_name"].ReadOnly = true;
@@ -111,7 +111,7 @@ namespace CyveTix
             {
                 return;
             }
-            if (MessageBox.Show(LanguageResources.str_sure_del_sku, LanguageResources.login_note, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            if (MessageBox.Show(LanguageResources.str_sure_del, LanguageResources.login_note, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return;
             }

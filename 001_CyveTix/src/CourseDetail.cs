@@ -487,10 +487,6 @@ namespace CyveTix
             {
                 button_additem_Click(null, null);
             }
-            else if (e.KeyCode == Keys.Delete)
-            {
-                button_del_Click(null, null);
-            }
             if (e.KeyData.Equals(Keys.Return))
             {
                 this.SelectNextControl(this.ActiveControl, true, true, true, true);

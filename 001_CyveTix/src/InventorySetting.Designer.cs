@@ -24,7 +24,7 @@ namespace CyveTix
             this.label_upper = new System.Windows.Forms.Label();
             this.textBox_upper = new System.Windows.Forms.TextBox();
             this.checkBox_show_warning = new System.Windows.Forms.CheckBox();
-            this.checkBox_show_qty = new System.Windows.Forms.CheckBox();
+            this.checkBox_stockout = new System.Windows.Forms.CheckBox();
             this.button_save = new System.Windows.Forms.Button();
             this.button_close = new System.Windows.Forms.Button();
             this.SuspendLayout();
@@ -88,15 +88,15 @@ namespace CyveTix
             this.checkBox_show_warning.Text = "显示库存预警";
             this.checkBox_show_warning.UseVisualStyleBackColor = true;
             // 
-            // checkBox_show_qty
+            // checkBox_stockout
             // 
-            this.checkBox_show_qty.AutoSize = true;
-            this.checkBox_show_qty.Location = new System.Drawing.Point(20, 155);
-            this.checkBox_show_qty.Name = "checkBox_show_qty";
-            this.checkBox_show_qty.Size = new System.Drawing.Size(300, 21);
-            this.checkBox_show_qty.TabIndex = 7;
-            this.checkBox_show_qty.Text = "显示库存";
-            this.checkBox_show_qty.UseVisualStyleBackColor = true;
+            this.checkBox_stockout.AutoSize = true;
+            this.checkBox_stockout.Location = new System.Drawing.Point(20, 155);
+            this.checkBox_stockout.Name = "checkBox_stockout";
+            this.checkBox_stockout.Size = new System.Drawing.Size(300, 21);
+            this.checkBox_stockout.TabIndex = 7;
+            this.checkBox_stockout.Text = "允许负库存销售";
+            this.checkBox_stockout.UseVisualStyleBackColor = true;
             // 
             // button_save
             // 
@@ -124,7 +124,7 @@ namespace CyveTix
             this.ClientSize = new System.Drawing.Size(340, 245);
             this.Controls.Add(this.button_close);
             this.Controls.Add(this.button_save);
-            this.Controls.Add(this.checkBox_show_qty);
+            this.Controls.Add(this.checkBox_stockout);
             this.Controls.Add(this.checkBox_show_warning);
             this.Controls.Add(this.textBox_upper);
             this.Controls.Add(this.label_upper);
@@ -154,7 +154,7 @@ namespace CyveTix
         private System.Windows.Forms.Label label_upper;
         private System.Windows.Forms.TextBox textBox_upper;
         private System.Windows.Forms.CheckBox checkBox_show_warning;
-        private System.Windows.Forms.CheckBox checkBox_show_qty;
+        private System.Windows.Forms.CheckBox checkBox_stockout;
         private System.Windows.Forms.Button button_save;
         private System.Windows.Forms.Button button_close;
     }

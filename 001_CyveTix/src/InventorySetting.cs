@@ -8,9 +8,9 @@ namespace CyveTix
 {
     /// <summary>
     /// The stock parameters of an item: the stock on hand (item_inventory, read only), the lower and
-    /// upper warning quantities and whether the warning and the stock are shown (menu_item
-    /// quantity_lowerlimit / quantity_upperlimit / show_qtywarning / show_qty, as the goods screens
-    /// read them).
+    /// upper warning quantities, whether to warn outside them (menu_item quantity_lowerlimit /
+    /// quantity_upperlimit / show_qtywarning, as the goods screens read them) and whether the item
+    /// may be sold below zero stock (allow_stockout).
     /// </summary>
     public partial class InventorySetting : Form
     {
@@ -30,12 +30,12 @@ namespace CyveTix
             this.label_lower.Text = LanguageResources.im_label_qty_lowerwarning;
             this.label_upper.Text = LanguageResources.im_label_qty_upperwarning;
             this.checkBox_show_warning.Text = LanguageResources.im_lable_show_qty_warning;
-            this.checkBox_show_qty.Text = LanguageResources.im_btn_show_qty;
+            this.checkBox_stockout.Text = LanguageResources.im_cb_stockout;
             this.button_save.Text = LanguageResources.btn_save;
             this.button_close.Text = LanguageResources.btn_close;
             this.textBox_lower.KeyPress += new KeyPressEventHandler(common.textBox_KeyPress);
             this.textBox_upper.KeyPress += new KeyPressEventHandler(common.textBox_KeyPress);
-            OdbcCommand cmd = new OdbcCommand("select quantity_lowerlimit,quantity_upperlimit,show_qtywarning,show_qty,ifnull(qty,0) as qty"
+            OdbcCommand cmd = new OdbcCommand("select quantity_lowerlimit,quantity_upperlimit,show_qtywarning,allow_stockout,ifnull(qty,0) as qty"
                 + " from menu_item left join item_inventory on item_inventory.item_id=menu_item.item_id where menu_item.item_id=?", pri_db.getConn());
             cmd.Parameters.AddWithValue("@item_id", gItemId);
             DataTable dt = new DataTable();
@@ -46,7 +46,7 @@ namespace CyveTix
                 textBox_lower.Text = Convert.ToDecimal(dt.Rows[0]["quantity_lowerlimit"]).ToString(common.DecimalQtyFormat(), CultureInfo.InvariantCulture);
                 textBox_upper.Text = Convert.ToDecimal(dt.Rows[0]["quantity_upperlimit"]).ToString(common.DecimalQtyFormat(), CultureInfo.InvariantCulture);
                 checkBox_show_warning.Checked = dt.Rows[0]["show_qtywarning"].ToString() == "1";
-                checkBox_show_qty.Checked = dt.Rows[0]["show_qty"].ToString() == "1";
+                checkBox_stockout.Checked = dt.Rows[0]["allow_stockout"].ToString() == "1";
             }
         }
 
@@ -59,12 +59,12 @@ namespace CyveTix
                 MessageBox.Show(LanguageResources.str_note_wrong_number, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            using (OdbcCommand cmd = new OdbcCommand("update menu_item set quantity_lowerlimit=?,quantity_upperlimit=?,show_qtywarning=?,show_qty=? where item_id=?", pri_db.getConn()))
+            using (OdbcCommand cmd = new OdbcCommand("update menu_item set quantity_lowerlimit=?,quantity_upperlimit=?,show_qtywarning=?,allow_stockout=? where item_id=?", pri_db.getConn()))
             {
                 cmd.Parameters.AddWithValue("@lower", lower);
                 cmd.Parameters.AddWithValue("@upper", upper);
                 cmd.Parameters.AddWithValue("@show_qtywarning", checkBox_show_warning.Checked ? 1 : 0);
-                cmd.Parameters.AddWithValue("@show_qty", checkBox_show_qty.Checked ? 1 : 0);
+                cmd.Parameters.AddWithValue("@allow_stockout", checkBox_stockout.Checked ? 1 : 0);
                 cmd.Parameters.AddWithValue("@item_id", gItemId);
                 cmd.ExecuteNonQuery();
             }

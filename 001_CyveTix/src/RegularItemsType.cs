@@ -21,11 +21,11 @@ namespace CyveTix
             this.Icon = Properties.Resources.cyveTix;
             this.Text = LanguageResources.im_gb_type + " (" + itemId + "-" + itemName + ")";
             this.groupBox_type.Text = LanguageResources.im_gb_type;
-            this.radioButton0.Text = LanguageResources.il_itemType0;
-            this.radioButton1.Text = LanguageResources.il_itemType1;
-            this.radioButton2.Text = LanguageResources.il_itemType2;
-            this.radioButton4.Text = LanguageResources.il_itemType4;
-            this.radioButton5.Text = LanguageResources.il_itemType5;
+            this.radioButton0.Text = LanguageResources.im_rb_1;
+            this.radioButton1.Text = LanguageResources.im_rb_2;
+            this.radioButton2.Text = LanguageResources.im_rb_3;
+            this.radioButton4.Text = LanguageResources.im_rb_5;
+            this.radioButton5.Text = LanguageResources.im_rb_6;
             this.radioButton6.Text = LanguageResources.il_itemType6;
             this.button_ok.Text = LanguageResources.ci_btn_ok;
             this.button_cancel.Text = LanguageResources.ci_btn_cancel;

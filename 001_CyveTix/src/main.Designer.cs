@@ -17,6 +17,9 @@ namespace CyveTix
         {
             this.flowLayoutPanel_menu = new System.Windows.Forms.FlowLayoutPanel();
             this.button_restaurant = new System.Windows.Forms.Button();
+            // issue 5
+            this.button_itemAdd = new System.Windows.Forms.Button();
+            this.button_itemManage = new System.Windows.Forms.Button();
             this.label_user = new System.Windows.Forms.Label();
             this.flowLayoutPanel_menu.SuspendLayout();
             this.SuspendLayout();
@@ -28,6 +31,9 @@ namespace CyveTix
             | System.Windows.Forms.AnchorStyles.Right)));
             this.flowLayoutPanel_menu.AutoScroll = true;
             this.flowLayoutPanel_menu.Controls.Add(this.button_restaurant);
+            // issue 5
+            this.flowLayoutPanel_menu.Controls.Add(this.button_itemAdd);
+            this.flowLayoutPanel_menu.Controls.Add(this.button_itemManage);
             this.flowLayoutPanel_menu.Location = new System.Drawing.Point(12, 40);
             this.flowLayoutPanel_menu.Name = "flowLayoutPanel_menu";
             this.flowLayoutPanel_menu.Size = new System.Drawing.Size(760, 510);
@@ -41,6 +47,25 @@ namespace CyveTix
             this.button_restaurant.TabIndex = 0;
             this.button_restaurant.UseVisualStyleBackColor = true;
             this.button_restaurant.Click += new System.EventHandler(this.button_restaurant_Click);
+            // issue 5
+            // 
+            // button_itemAdd
+            // 
+            this.button_itemAdd.Location = new System.Drawing.Point(149, 3);
+            this.button_itemAdd.Name = "button_itemAdd";
+            this.button_itemAdd.Size = new System.Drawing.Size(140, 60);
+            this.button_itemAdd.TabIndex = 0;
+            this.button_itemAdd.UseVisualStyleBackColor = true;
+            this.button_itemAdd.Click += new System.EventHandler(this.button_itemAdd_Click);
+            // 
+            // button_itemManage
+            // 
+            this.button_itemManage.Location = new System.Drawing.Point(295, 3);
+            this.button_itemManage.Name = "button_itemManage";
+            this.button_itemManage.Size = new System.Drawing.Size(140, 60);
+            this.button_itemManage.TabIndex = 0;
+            this.button_itemManage.UseVisualStyleBackColor = true;
+            this.button_itemManage.Click += new System.EventHandler(this.button_itemManage_Click);
             // 
             // label_user
             // 
@@ -69,5 +94,8 @@ namespace CyveTix
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_menu;
         private System.Windows.Forms.Button button_restaurant;
         private System.Windows.Forms.Label label_user;
+        // issue 5
+        private System.Windows.Forms.Button button_itemAdd;
+        private System.Windows.Forms.Button button_itemManage;
     }
 }

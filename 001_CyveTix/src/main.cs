@@ -25,6 +25,9 @@ namespace CyveTix
             this.Icon = Properties.Resources.cyveTix;
             this.label_user.Text = login.user_id + " " + login.user_name;
             this.button_restaurant.Text = LanguageResources.main_btn_restaurant;
+            // issue 5
+            this.button_itemAdd.Text = LanguageResources.itemList_btn_additem;
+            this.button_itemManage.Text = LanguageResources.main_btn_itemManage;
         }
 
         private void main_FormClosed(object sender, FormClosedEventArgs e)
@@ -35,6 +38,23 @@ namespace CyveTix
         private void button_restaurant_Click(object sender, EventArgs e)
         {
             new RestCountry().ShowDialog(this);
+        }
+
+        // issue 5: a new menu item; the items chosen, edited one after another (Prev / Next).
+        private void button_itemAdd_Click(object sender, EventArgs e)
+        {
+            new AddItem(0, "", "-1").ShowDialog(this);
+        }
+
+        private void button_itemManage_Click(object sender, EventArgs e)
+        {
+            ChooseItem choose = new ChooseItem(ChooseItemType.MULTI_ITEM, true, "");
+            if (choose.ShowDialog(this) == DialogResult.OK && choose.gItemList.Count > 0)
+            {
+                AddItem item = new AddItem(1, choose.gItemList[0], "-1");
+                item.SetItemList(choose.gItemList);
+                item.ShowDialog(this);
+            }
         }
     }
 }

@@ -105,7 +105,7 @@ namespace StockManager
 				this.radioButton1.Checked = true;
 				this.textBox_batchcode.Text = this.GenerateBatchCode();
 				DateTime now = DateTime.Now;
-				this.dateTimePicker_1.Text = now.Date.ToString();
+				this.dateTimePicker_1.Value = now.Date;
 				this.textBox_shelflife.Text = "365";
 			}
 			else
@@ -157,12 +157,12 @@ namespace StockManager
 					this.radioButton2.Checked = false;
 				}
 				string text = dataTable.Rows[0]["production_date"].ToString();
-				this.dateTimePicker_1.Text = text;
+				this.dateTimePicker_1.Value = text == "" ? DateTime.Now : DateTime.Parse(text);
 				this.textBox_shelflife.Text = dataTable.Rows[0]["shelf_life_days"].ToString();
 				string text2 = dataTable.Rows[0]["batch_code"].ToString();
 				this.textBox_batchcode.Text = text2;
 				string text3 = dataTable.Rows[0]["expired_date"].ToString();
-				this.dateTimePicker_2.Text = text3;
+				this.dateTimePicker_2.Value = text3 == "" ? DateTime.Now : DateTime.Parse(text3);
 				this.textBox_remark.Text = dataTable.Rows[0]["remark"].ToString();
 				this.gBatchId = Convert.ToInt32(dataTable.Rows[0]["batch_id"].ToString());
 			}
