@@ -63,7 +63,6 @@ namespace CyveTix
             this.button_query.BackgroundImage = global::CyveTix.Properties.Resources.query;
             this.button_query.FlatAppearance.BorderSize = 0;
             this.button_query.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.button_query.ForeColor = System.Drawing.Color.White;
             this.button_query.Location = new System.Drawing.Point(324, 24);
             this.button_query.Name = "button_query";
             this.button_query.Size = new System.Drawing.Size(75, 23);

@@ -63,6 +63,10 @@ namespace CyveTix
                 + " left join menu_color on menu_color.color_id=menu_item_clothes.color_id"
                 + " left join menu_size on menu_size.size_id=menu_item_clothes.size_id"
                 + " where menu_item_id=? and is_delete=0 order by clothes_id", gItemId);
+        }
+
+        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
             dataGridView1.Columns["clothes_id"].Visible = false;
             dataGridView1.Columns["sjcode"].HeaderText = LanguageResources.str_skucode;
             dataGridView1.Columns["color_name"].HeaderText = LanguageResources.str_color;

@@ -37,6 +37,10 @@ namespace CyveTix
             DataTable dt = new DataTable();
             new OdbcDataAdapter(cmd).Fill(dt);
             dataGridView1.DataSource = dt;
+        }
+
+        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
             dataGridView1.Columns[0].HeaderText = LanguageResources.cd_id;
             dataGridView1.Columns[1].HeaderText = LanguageResources.cd_oriname;
             dataGridView1.Columns[2].HeaderText = LanguageResources.cd_price;
