@@ -407,7 +407,10 @@ namespace BackOffice.Tests
                     units.SelectedValue = 5;
                     T.Click(f, "button_save_Click");
                 });
+                object reopened = null;
+                Edit("101", f => reopened = T.Get<ComboBox>(f, "comboBox_weightunit").SelectedValue);
                 Assert.True(shown);
+                Assert.Equal(5, reopened);
                 Assert.Equal("10", T.Value("select count(*) from weight_units"));
                 Assert.Equal("5-2", T.Value("select concat(weight_unit_id,'-',class_id) from menu_item where item_id=101"));
             }

@@ -354,7 +354,7 @@ namespace CyveTix
 
                     if (this.WeightUnit > 0)
                     {
-                        this.comboBox_weightunit.SelectedValue = dt.Rows[0]["weight_unit_id"].ToString();
+                        this.comboBox_weightunit.SelectedValue = pri_db.convert2int(dt.Rows[0]["weight_unit_id"].ToString());
                     }
                     int item_type = System.Convert.ToInt16(dt.Rows[0]["item_type"].ToString());
                     NItemType = item_type;
