@@ -63,12 +63,16 @@ namespace CyveTix
                 + " left join menu_color on menu_color.color_id=menu_item_clothes.color_id"
                 + " left join menu_size on menu_size.size_id=menu_item_clothes.size_id"
                 + " where menu_item_id=? and is_delete=0 order by clothes_id", gItemId);
+        }
+
+        private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
+        {
             dataGridView1.Columns["clothes_id"].Visible = false;
             dataGridView1.Columns["sjcode"].HeaderText = LanguageResources.str_skucode;
             dataGridView1.Columns["color_name"].HeaderText = LanguageResources.str_color;
             dataGridView1.Columns["size_name"].HeaderText = LanguageResources.str_size;
             dataGridView1.Columns["cur_price"].HeaderText = LanguageResources.sku_price;
-            dataGridView1.Columns["vip_price"].HeaderText = LanguageResources.im_label_vipprice;
+            dataGridView1.Columns["vip_price"].HeaderText = LanguageResources.im_label_vipprice.TrimEnd(':', '：');
             dataGridView1.Columns["sjcode"].ReadOnly = true;
             dataGridView1.Columns["color_name"].ReadOnly = true;
             dataGridView1.Columns["size_name"].ReadOnly = true;
@@ -111,7 +115,7 @@ namespace CyveTix
             {
                 return;
             }
-            if (MessageBox.Show(LanguageResources.str_sure_del_sku, LanguageResources.login_note, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
+            if (MessageBox.Show(LanguageResources.str_sure_del, LanguageResources.login_note, MessageBoxButtons.YesNo, MessageBoxIcon.Question) != DialogResult.Yes)
             {
                 return;
             }
