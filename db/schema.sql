@@ -228,3 +228,100 @@ CREATE TABLE menu_item_panama (
   cpbs_code VARCHAR(20) NOT NULL DEFAULT '',
   itbms_rate INT NOT NULL DEFAULT 7
 );
+
+-- issue 8: kiosk, SMS, payment, printer and online-ordering settings. msg_setting and
+-- kiosk_setting hold one row that the screens update. print_devices / user_workstations are also
+-- read by the label printing (printBase): IF NOT EXISTS so another section may make them too.
+CREATE TABLE msg_setting (
+  type INT NOT NULL DEFAULT 0,
+  com_port INT NOT NULL DEFAULT 1,
+  net_server TEXT,
+  net_user VARCHAR(20) NOT NULL DEFAULT '',
+  net_user_pwd VARCHAR(20) NOT NULL DEFAULT '',
+  cr_ip VARCHAR(50) NOT NULL DEFAULT '',
+  cr_url VARCHAR(50) NOT NULL DEFAULT '',
+  cr_port VARCHAR(6) NOT NULL DEFAULT '',
+  cr_user VARCHAR(50) NOT NULL DEFAULT '',
+  cr_user_pwd VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE tender_media (
+  tender_media_id INT NOT NULL PRIMARY KEY,
+  tender_media_name VARCHAR(64) NOT NULL DEFAULT '',
+  param1 INT NOT NULL DEFAULT 0,
+  kiosk_hint_1 VARCHAR(255) NOT NULL DEFAULT '',
+  kiosk_hint_2 VARCHAR(255) NOT NULL DEFAULT '',
+  kiosk_hint_3 VARCHAR(255) NOT NULL DEFAULT '',
+  kiosk_icon VARCHAR(255) NOT NULL DEFAULT '',
+  kiosk_picture VARCHAR(255) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE lian_tuo_fu_key (
+  appId VARCHAR(64) NOT NULL DEFAULT '',
+  `key` VARCHAR(128) NOT NULL DEFAULT '',
+  merchantCode VARCHAR(64) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE muggle_keys (
+  merchant_id BIGINT NOT NULL,
+  pay_type INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS print_devices (
+  print_device_id INT NOT NULL PRIMARY KEY,
+  print_device_name VARCHAR(64) NOT NULL DEFAULT '',
+  printer_name VARCHAR(300) NOT NULL DEFAULT '',
+  paper_width INT NOT NULL DEFAULT 80,
+  check_info_print INT NOT NULL DEFAULT 5,
+  header INT NOT NULL DEFAULT 1,
+  trailer INT NOT NULL DEFAULT 1,
+  com_port INT NOT NULL DEFAULT 1,
+  baud_rate INT NOT NULL DEFAULT 9600,
+  parity_type INT NOT NULL DEFAULT 2,
+  num_data_bit INT NOT NULL DEFAULT 8,
+  num_stop_bits INT NOT NULL DEFAULT 2,
+  flow_control INT NOT NULL DEFAULT 0,
+  redirection_device_id INT NOT NULL DEFAULT 0,
+  print_table_number BIT(1) NOT NULL DEFAULT b'0'
+);
+
+CREATE TABLE IF NOT EXISTS user_workstations (
+  ip_address VARCHAR(64) NOT NULL DEFAULT '',
+  customer_receipt_printer INT NOT NULL DEFAULT 0,
+  guest_check_printer INT NOT NULL DEFAULT 0,
+  barcode_printer INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE descriptors_headers (
+  descriptors_headers_id INT NOT NULL PRIMARY KEY,
+  descriptors_headers_name VARCHAR(64) NOT NULL DEFAULT '',
+  line_1 VARCHAR(64) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE descriptors_trailers (
+  descriptors_trailers_id INT NOT NULL PRIMARY KEY,
+  descriptors_trailers_name VARCHAR(64) NOT NULL DEFAULT '',
+  line_1 VARCHAR(64) NOT NULL DEFAULT '',
+  line_2 VARCHAR(64) NOT NULL DEFAULT '',
+  line_3 VARCHAR(64) NOT NULL DEFAULT ''
+);
+
+-- The kiosk pages: the cover picture and the default dine-in / take-away items (menu_item.item_id,
+-- 0 none), and a picture for each main category of item_main_group (one row per main group and
+-- sub category, as the goods screen keeps it).
+CREATE TABLE kiosk_setting (
+  cover_image VARCHAR(255) NOT NULL DEFAULT '',
+  default_eatin_item INT NOT NULL DEFAULT 0,
+  default_takeaway_item INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE IF NOT EXISTS item_main_group (
+  main_group_id INT NOT NULL,
+  main_group_name VARCHAR(50) NOT NULL DEFAULT '',
+  second_group_id INT NOT NULL DEFAULT 0
+);
+
+CREATE TABLE kiosk_class_image (
+  main_group_id INT NOT NULL PRIMARY KEY,
+  image VARCHAR(255) NOT NULL DEFAULT ''
+);

@@ -33,3 +33,11 @@ INSERT INTO menu_size (size_id, size_name) VALUES (1, '均码'), (2, 'S'), (3, '
 INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
   (905, 'HIT_ITEM', '0', '1 = hit items (menu item editor, not the Chinese version)'),
   (906, 'WEIGHT_UNIT', '0', '1 = weight units of weighed items');
+
+-- issue 8: the rows the settings screens update (SMS channel, kiosk), the tenders of the payment
+-- list, the workstation that receipt printer step 1 points at its printer.
+INSERT INTO msg_setting (type, com_port, net_server) VALUES (0, 1, '');
+INSERT INTO kiosk_setting (cover_image) VALUES ('');
+INSERT INTO tender_media (tender_media_id, tender_media_name) VALUES
+  (1, '现金'), (2, '银行卡'), (3, '微信支付'), (4, '支付宝'), (5, 'APOS A8');
+INSERT INTO user_workstations (ip_address) VALUES ('127.0.0.1');

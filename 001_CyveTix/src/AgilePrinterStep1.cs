@@ -90,8 +90,8 @@ namespace CyveTix
                     comboBox_paperwidth.Text = mytable.Rows[0][1].ToString();
                 }
                 textBox_name.Text = mytable.Rows[0][2].ToString();
-                // The cut-paper flag is kept in print_table_number. SaveSetting writes 0 or 1, and
-                // this check recognises only the text "True".
+                // The cut-paper flag is kept in print_table_number, a BIT(1) column: SaveSetting
+                // writes 0 or 1, and it reads back as the text "True" or "False".
                 if (mytable.Rows[0][3].ToString() == "True")
                 {
                     checkBox_cutpaper.Checked = true;
@@ -167,10 +167,9 @@ namespace CyveTix
             }
             //插入打印机
             String mySql = "insert print_devices(print_device_id,print_device_name,printer_name,paper_width,check_info_print,header,trailer,baud_rate,redirection_device_id,print_table_number,parity_type,num_data_bit,num_stop_bits)";
-            mySql += " values(1,'"+LanguageResources.printstep1_shouyin;
+            mySql += " values(1,'"+common.DbFormatStr(textBox_name.Text);
             mySql +="','"+common.DbFormatStr(comboBox_printer.Text) + "',";
-            // Device row 1 is inserted or updated. The name comes from textBox_name only on the
-            // update path.
+            // Device row 1 is inserted or updated, with the name from textBox_name either way.
             mySql += paperwidth+",5,1,1,9600,0," + cutpaper + ",2,8,2) ON DUPLICATE KEY UPDATE";
             mySql += " printer_name='" + common.DbFormatStr(comboBox_printer.Text) + "',";
             mySql += " paper_width="+paperwidth+",check_info_print=5,header=1,trailer=1";

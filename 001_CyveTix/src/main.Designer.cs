@@ -17,6 +17,12 @@ namespace CyveTix
         {
             this.flowLayoutPanel_menu = new System.Windows.Forms.FlowLayoutPanel();
             this.button_restaurant = new System.Windows.Forms.Button();
+            // issue 8
+            this.button_kiosk = new System.Windows.Forms.Button();
+            this.button_msgSetting = new System.Windows.Forms.Button();
+            this.button_pay = new System.Windows.Forms.Button();
+            this.button_printerstep = new System.Windows.Forms.Button();
+            this.button_wm_settings = new System.Windows.Forms.Button();
             this.label_user = new System.Windows.Forms.Label();
             this.flowLayoutPanel_menu.SuspendLayout();
             this.SuspendLayout();
@@ -28,6 +34,12 @@ namespace CyveTix
             | System.Windows.Forms.AnchorStyles.Right)));
             this.flowLayoutPanel_menu.AutoScroll = true;
             this.flowLayoutPanel_menu.Controls.Add(this.button_restaurant);
+            // issue 8
+            this.flowLayoutPanel_menu.Controls.Add(this.button_kiosk);
+            this.flowLayoutPanel_menu.Controls.Add(this.button_msgSetting);
+            this.flowLayoutPanel_menu.Controls.Add(this.button_pay);
+            this.flowLayoutPanel_menu.Controls.Add(this.button_printerstep);
+            this.flowLayoutPanel_menu.Controls.Add(this.button_wm_settings);
             this.flowLayoutPanel_menu.Location = new System.Drawing.Point(12, 40);
             this.flowLayoutPanel_menu.Name = "flowLayoutPanel_menu";
             this.flowLayoutPanel_menu.Size = new System.Drawing.Size(760, 510);
@@ -41,6 +53,41 @@ namespace CyveTix
             this.button_restaurant.TabIndex = 0;
             this.button_restaurant.UseVisualStyleBackColor = true;
             this.button_restaurant.Click += new System.EventHandler(this.button_restaurant_Click);
+            // 
+            // button_kiosk (issue 8)
+            // 
+            this.button_kiosk.Name = "button_kiosk";
+            this.button_kiosk.Size = new System.Drawing.Size(140, 60);
+            this.button_kiosk.UseVisualStyleBackColor = true;
+            this.button_kiosk.Click += new System.EventHandler(this.button_kiosk_Click);
+            // 
+            // button_msgSetting (issue 8)
+            // 
+            this.button_msgSetting.Name = "button_msgSetting";
+            this.button_msgSetting.Size = new System.Drawing.Size(140, 60);
+            this.button_msgSetting.UseVisualStyleBackColor = true;
+            this.button_msgSetting.Click += new System.EventHandler(this.button_msgSetting_Click);
+            // 
+            // button_pay (issue 8)
+            // 
+            this.button_pay.Name = "button_pay";
+            this.button_pay.Size = new System.Drawing.Size(140, 60);
+            this.button_pay.UseVisualStyleBackColor = true;
+            this.button_pay.Click += new System.EventHandler(this.button_pay_Click);
+            // 
+            // button_printerstep (issue 8)
+            // 
+            this.button_printerstep.Name = "button_printerstep";
+            this.button_printerstep.Size = new System.Drawing.Size(140, 60);
+            this.button_printerstep.UseVisualStyleBackColor = true;
+            this.button_printerstep.Click += new System.EventHandler(this.button_printerstep_Click);
+            // 
+            // button_wm_settings (issue 8)
+            // 
+            this.button_wm_settings.Name = "button_wm_settings";
+            this.button_wm_settings.Size = new System.Drawing.Size(140, 60);
+            this.button_wm_settings.UseVisualStyleBackColor = true;
+            this.button_wm_settings.Click += new System.EventHandler(this.button_wm_settings_Click);
             // 
             // label_user
             // 
@@ -68,6 +115,12 @@ namespace CyveTix
 
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_menu;
         private System.Windows.Forms.Button button_restaurant;
+        // issue 8
+        private System.Windows.Forms.Button button_kiosk;
+        private System.Windows.Forms.Button button_msgSetting;
+        private System.Windows.Forms.Button button_pay;
+        private System.Windows.Forms.Button button_printerstep;
+        private System.Windows.Forms.Button button_wm_settings;
         private System.Windows.Forms.Label label_user;
     }
 }
