@@ -138,5 +138,15 @@ namespace BackOffice.Tests
                 f.Dispose();
             }
         }
+
+        /// <summary>Runs action, which opens a file dialog, and picks the file at path in it.</summary>
+        public static void PickFile(Action action, string path)
+        {
+            Modal(action, f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm", f =>
+            {
+                AllControls(f).OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
+                AllControls(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+            });
+        }
     }
 }
