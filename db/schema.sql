@@ -231,7 +231,8 @@ CREATE TABLE menu_item_panama (
 
 -- issue 8: kiosk, SMS, payment, printer and online-ordering settings. msg_setting and
 -- kiosk_setting hold one row that the screens update. print_devices / user_workstations are also
--- read by the label printing (printBase): IF NOT EXISTS so another section may make them too.
+-- read by the label printing (printBase), item_main_group is the goods screen's: IF NOT EXISTS, so
+-- another section may make them too.
 CREATE TABLE msg_setting (
   type INT NOT NULL DEFAULT 0,
   com_port INT NOT NULL DEFAULT 1,
@@ -267,30 +268,28 @@ CREATE TABLE muggle_keys (
   pay_type INT NOT NULL DEFAULT 0
 );
 
-CREATE TABLE IF NOT EXISTS print_devices (
-  print_device_id INT NOT NULL PRIMARY KEY,
-  print_device_name VARCHAR(64) NOT NULL DEFAULT '',
-  printer_name VARCHAR(300) NOT NULL DEFAULT '',
-  paper_width INT NOT NULL DEFAULT 80,
-  check_info_print INT NOT NULL DEFAULT 5,
-  header INT NOT NULL DEFAULT 1,
-  trailer INT NOT NULL DEFAULT 1,
-  com_port INT NOT NULL DEFAULT 1,
-  baud_rate INT NOT NULL DEFAULT 9600,
-  parity_type INT NOT NULL DEFAULT 2,
-  num_data_bit INT NOT NULL DEFAULT 8,
-  num_stop_bits INT NOT NULL DEFAULT 2,
-  flow_control INT NOT NULL DEFAULT 0,
-  redirection_device_id INT NOT NULL DEFAULT 0,
-  print_table_number BIT(1) NOT NULL DEFAULT b'0'
-);
+CREATE TABLE IF NOT EXISTS print_devices (print_device_id INT NOT NULL PRIMARY KEY);
+ALTER TABLE print_devices
+  ADD COLUMN IF NOT EXISTS print_device_name VARCHAR(64) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS printer_name VARCHAR(128) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS paper_width INT NOT NULL DEFAULT 80,
+  ADD COLUMN IF NOT EXISTS check_info_print INT NOT NULL DEFAULT 2,
+  ADD COLUMN IF NOT EXISTS header INT NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS trailer INT NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS com_port INT NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS baud_rate INT NOT NULL DEFAULT 9600,
+  ADD COLUMN IF NOT EXISTS parity_type INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS num_data_bit INT NOT NULL DEFAULT 8,
+  ADD COLUMN IF NOT EXISTS num_stop_bits INT NOT NULL DEFAULT 1,
+  ADD COLUMN IF NOT EXISTS flow_control INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS redirection_device_id INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS print_table_number BIT(1) NOT NULL DEFAULT b'0';
 
-CREATE TABLE IF NOT EXISTS user_workstations (
-  ip_address VARCHAR(64) NOT NULL DEFAULT '',
-  customer_receipt_printer INT NOT NULL DEFAULT 0,
-  guest_check_printer INT NOT NULL DEFAULT 0,
-  barcode_printer INT NOT NULL DEFAULT 0
-);
+CREATE TABLE IF NOT EXISTS user_workstations (ip_address VARCHAR(64) NOT NULL PRIMARY KEY);
+ALTER TABLE user_workstations
+  ADD COLUMN IF NOT EXISTS customer_receipt_printer INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS guest_check_printer INT NOT NULL DEFAULT 0,
+  ADD COLUMN IF NOT EXISTS barcode_printer INT NOT NULL DEFAULT 0;
 
 CREATE TABLE descriptors_headers (
   descriptors_headers_id INT NOT NULL PRIMARY KEY,
@@ -315,11 +314,10 @@ CREATE TABLE kiosk_setting (
   default_takeaway_item INT NOT NULL DEFAULT 0
 );
 
-CREATE TABLE IF NOT EXISTS item_main_group (
-  main_group_id INT NOT NULL,
-  main_group_name VARCHAR(50) NOT NULL DEFAULT '',
-  second_group_id INT NOT NULL DEFAULT 0
-);
+CREATE TABLE IF NOT EXISTS item_main_group (main_group_id INT NOT NULL);
+ALTER TABLE item_main_group
+  ADD COLUMN IF NOT EXISTS main_group_name VARCHAR(30) NOT NULL DEFAULT '',
+  ADD COLUMN IF NOT EXISTS second_group_id INT NOT NULL DEFAULT -1;
 
 CREATE TABLE kiosk_class_image (
   main_group_id INT NOT NULL PRIMARY KEY,

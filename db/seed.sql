@@ -40,4 +40,4 @@ INSERT INTO msg_setting (type, com_port, net_server) VALUES (0, 1, '');
 INSERT INTO kiosk_setting (cover_image) VALUES ('');
 INSERT INTO tender_media (tender_media_id, tender_media_name) VALUES
   (1, '现金'), (2, '银行卡'), (3, '微信支付'), (4, '支付宝'), (5, 'APOS A8');
-INSERT INTO user_workstations (ip_address) VALUES ('127.0.0.1');
+INSERT INTO user_workstations (ip_address) VALUES ('127.0.0.1') ON DUPLICATE KEY UPDATE ip_address = ip_address;
