@@ -34,6 +34,13 @@ INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
   (905, 'HIT_ITEM', '0', '1 = hit items (menu item editor, not the Chinese version)'),
   (906, 'WEIGHT_UNIT', '0', '1 = weight units of weighed items');
 
+-- issue 6: the units and customer class 0 (where members of a deleted class go); the condiment
+-- groups and the condiment editor's lookups are seeded by issue 5.
+INSERT INTO item_unit (unit_id, unit_name) VALUES (0, '份'), (1, '杯'), (2, '瓶');
+INSERT INTO customer_class (customer_class_id, customer_class_name) VALUES (0, '普通客户'), (1, '会员');
+-- issue 10: the recycle bin sub category that GoodsDlg moves products into.
+INSERT INTO descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) VALUES (9999, '回收站');
+
 -- issue 8: the rows the settings screens update (SMS channel, kiosk), the tenders of the payment
 -- list, the workstation that receipt printer step 1 points at its printer.
 INSERT INTO msg_setting (type, com_port, net_server) VALUES (0, 1, '');

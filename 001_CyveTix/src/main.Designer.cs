@@ -17,6 +17,13 @@ namespace CyveTix
         {
             this.flowLayoutPanel_menu = new System.Windows.Forms.FlowLayoutPanel();
             this.button_restaurant = new System.Windows.Forms.Button();
+            // issue 6
+            this.button_itemunit = new System.Windows.Forms.Button();
+            this.button_condiment = new System.Windows.Forms.Button();
+            this.button_customerclass = new System.Windows.Forms.Button();
+            this.button_macros = new System.Windows.Forms.Button();
+            // issue 10
+            this.button_kcgl = new System.Windows.Forms.Button();
             // issue 8
             this.button_kiosk = new System.Windows.Forms.Button();
             this.button_msgSetting = new System.Windows.Forms.Button();
@@ -34,6 +41,13 @@ namespace CyveTix
             | System.Windows.Forms.AnchorStyles.Right)));
             this.flowLayoutPanel_menu.AutoScroll = true;
             this.flowLayoutPanel_menu.Controls.Add(this.button_restaurant);
+            // issue 6
+            this.flowLayoutPanel_menu.Controls.Add(this.button_itemunit);
+            this.flowLayoutPanel_menu.Controls.Add(this.button_condiment);
+            this.flowLayoutPanel_menu.Controls.Add(this.button_customerclass);
+            this.flowLayoutPanel_menu.Controls.Add(this.button_macros);
+            // issue 10
+            this.flowLayoutPanel_menu.Controls.Add(this.button_kcgl);
             // issue 8
             this.flowLayoutPanel_menu.Controls.Add(this.button_kiosk);
             this.flowLayoutPanel_menu.Controls.Add(this.button_msgSetting);
@@ -53,6 +67,52 @@ namespace CyveTix
             this.button_restaurant.TabIndex = 0;
             this.button_restaurant.UseVisualStyleBackColor = true;
             this.button_restaurant.Click += new System.EventHandler(this.button_restaurant_Click);
+            // issue 6
+            // 
+            // button_itemunit
+            // 
+            this.button_itemunit.Location = new System.Drawing.Point(3, 3);
+            this.button_itemunit.Name = "button_itemunit";
+            this.button_itemunit.Size = new System.Drawing.Size(140, 60);
+            this.button_itemunit.TabIndex = 1;
+            this.button_itemunit.UseVisualStyleBackColor = true;
+            this.button_itemunit.Click += new System.EventHandler(this.button_itemunit_Click);
+            // 
+            // button_condiment
+            // 
+            this.button_condiment.Location = new System.Drawing.Point(3, 3);
+            this.button_condiment.Name = "button_condiment";
+            this.button_condiment.Size = new System.Drawing.Size(140, 60);
+            this.button_condiment.TabIndex = 2;
+            this.button_condiment.UseVisualStyleBackColor = true;
+            this.button_condiment.Click += new System.EventHandler(this.button_condiment_Click);
+            // 
+            // button_customerclass
+            // 
+            this.button_customerclass.Location = new System.Drawing.Point(3, 3);
+            this.button_customerclass.Name = "button_customerclass";
+            this.button_customerclass.Size = new System.Drawing.Size(140, 60);
+            this.button_customerclass.TabIndex = 3;
+            this.button_customerclass.UseVisualStyleBackColor = true;
+            this.button_customerclass.Click += new System.EventHandler(this.button_customerclass_Click);
+            // 
+            // button_macros
+            // 
+            this.button_macros.Location = new System.Drawing.Point(3, 3);
+            this.button_macros.Name = "button_macros";
+            this.button_macros.Size = new System.Drawing.Size(140, 60);
+            this.button_macros.TabIndex = 4;
+            this.button_macros.UseVisualStyleBackColor = true;
+            this.button_macros.Click += new System.EventHandler(this.button_macros_Click);
+            // 
+            // button_kcgl (issue 10)
+            // 
+            this.button_kcgl.Location = new System.Drawing.Point(149, 3);
+            this.button_kcgl.Name = "button_kcgl";
+            this.button_kcgl.Size = new System.Drawing.Size(140, 60);
+            this.button_kcgl.TabIndex = 10;
+            this.button_kcgl.UseVisualStyleBackColor = true;
+            this.button_kcgl.Click += new System.EventHandler(this.button_kcgl_Click);
             // 
             // button_kiosk (issue 8)
             // 
@@ -115,6 +175,13 @@ namespace CyveTix
 
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_menu;
         private System.Windows.Forms.Button button_restaurant;
+        // issue 6
+        private System.Windows.Forms.Button button_itemunit;
+        private System.Windows.Forms.Button button_condiment;
+        private System.Windows.Forms.Button button_customerclass;
+        private System.Windows.Forms.Button button_macros;
+        // issue 10
+        private System.Windows.Forms.Button button_kcgl;
         // issue 8
         private System.Windows.Forms.Button button_kiosk;
         private System.Windows.Forms.Button button_msgSetting;
