@@ -205,8 +205,8 @@ namespace CyveTix
                 default:
                     break;
             }
-            dateTimePicker_start.Text = table.Rows[0]["start_time"].ToString();
-            dateTimePicker_end.Text = table.Rows[0]["end_time"].ToString();
+            dateTimePicker_start.Value = Convert.ToDateTime(table.Rows[0]["start_time"]);
+            dateTimePicker_end.Value = Convert.ToDateTime(table.Rows[0]["end_time"]);
             textBox_weight.Text = table.Rows[0]["weight"].ToString();
             textBox_remark.Text = table.Rows[0]["remark"].ToString();
             int nWeek = int.Parse(table.Rows[0]["weekday"].ToString());

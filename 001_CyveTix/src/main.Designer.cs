@@ -33,6 +33,8 @@ namespace CyveTix
             this.button_pay = new System.Windows.Forms.Button();
             this.button_printerstep = new System.Windows.Forms.Button();
             this.button_wm_settings = new System.Windows.Forms.Button();
+            // issue 7
+            this.button_promotion = new System.Windows.Forms.Button();
             this.label_user = new System.Windows.Forms.Label();
             this.flowLayoutPanel_menu.SuspendLayout();
             this.SuspendLayout();
@@ -60,6 +62,8 @@ namespace CyveTix
             this.flowLayoutPanel_menu.Controls.Add(this.button_pay);
             this.flowLayoutPanel_menu.Controls.Add(this.button_printerstep);
             this.flowLayoutPanel_menu.Controls.Add(this.button_wm_settings);
+            // issue 7
+            this.flowLayoutPanel_menu.Controls.Add(this.button_promotion);
             this.flowLayoutPanel_menu.Location = new System.Drawing.Point(12, 40);
             this.flowLayoutPanel_menu.Name = "flowLayoutPanel_menu";
             this.flowLayoutPanel_menu.Size = new System.Drawing.Size(760, 510);
@@ -174,6 +178,13 @@ namespace CyveTix
             this.button_wm_settings.UseVisualStyleBackColor = true;
             this.button_wm_settings.Click += new System.EventHandler(this.button_wm_settings_Click);
             // 
+            // button_promotion (issue 7)
+            // 
+            this.button_promotion.Name = "button_promotion";
+            this.button_promotion.Size = new System.Drawing.Size(140, 60);
+            this.button_promotion.UseVisualStyleBackColor = true;
+            this.button_promotion.Click += new System.EventHandler(this.button_promotion_Click);
+            // 
             // label_user
             // 
             this.label_user.AutoSize = true;
@@ -213,6 +224,8 @@ namespace CyveTix
         private System.Windows.Forms.Button button_pay;
         private System.Windows.Forms.Button button_printerstep;
         private System.Windows.Forms.Button button_wm_settings;
+        // issue 7
+        private System.Windows.Forms.Button button_promotion;
         private System.Windows.Forms.Label label_user;
         // issue 5
         private System.Windows.Forms.Button button_itemAdd;

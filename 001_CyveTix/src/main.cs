@@ -42,6 +42,8 @@ namespace CyveTix
             this.button_pay.Text = LanguageResources.main_btn_pay;
             this.button_printerstep.Text = LanguageResources.main_btn_printerstep;
             this.button_wm_settings.Text = LanguageResources.main_btn_wm_settings;
+            // issue 7
+            this.button_promotion.Text = LanguageResources.main_btn_promotion;
         }
 
         private void main_FormClosed(object sender, FormClosedEventArgs e)
@@ -96,6 +98,12 @@ namespace CyveTix
                 item.SetItemList(choose.gItemList);
                 item.ShowDialog(this);
             }
+        }
+
+        // issue 7: the promotion list
+        private void button_promotion_Click(object sender, EventArgs e)
+        {
+            new Promotion().ShowDialog(this);
         }
 
         // issue 8: kiosk, SMS, payment, printer and online-ordering settings
