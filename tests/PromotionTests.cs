@@ -196,5 +196,21 @@ namespace BackOffice.Tests
             Assert.Equal("2,3,4", T.Value("select group_concat(promotion_id order by promotion_id) from promotion"));
             Assert.Equal("4", T.Value("select group_concat(promotion_id) from promotion_detail"));
         }
+
+        [Fact]
+        public void UnitPickedInTheGoodsGridIsShownWithItsPriceAndSaved()
+        {
+            PromotionEditor f = NewEditor("半份特价", 1);
+            Pick(f, "101");
+            DataGridView g = T.Get<DataGridView>(f, "dataGridView_goods");
+            g.CurrentCell = g.Rows[0].Cells[3];
+            T.Call(f, "dataGridView_goods_CellClick", g, new DataGridViewCellEventArgs(3, 0));
+            ComboBox c = T.Get<ComboBox>(f, "cmb_goods");
+            Assert.Equal(3, c.Items.Count);
+            c.SelectedIndex = 2;
+            Assert.Equal("半份|15", g.Rows[0].Cells[3].Value + "|" + g.Rows[0].Cells[5].Value);
+            T.Click(f, "button_save_Click");
+            Assert.Equal("101,半份", T.Value("select concat_ws(',',menu_item_id,goods_unit) from promotion_detail"));
+        }
     }
 }

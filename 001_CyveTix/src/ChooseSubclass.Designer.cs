@@ -66,7 +66,7 @@ namespace CyveTix
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "ChooseSubclass";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "ChooseSubclass";
             this.ResumeLayout(false);
         }

@@ -60,7 +60,7 @@ namespace CyveTix
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "MyPicBox";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "MyPicBox";
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ResumeLayout(false);
