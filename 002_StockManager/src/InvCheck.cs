@@ -562,17 +562,17 @@ namespace StockManager
                     strSql = strSql + "0,";
                     strSql = strSql + iCheckNumber;
                     strSql = strSql + ",0,0,now())";
-                    strSql = strSql + " ON DUPLICATE KEY UPDATE qty=" + iCheckNumber + ",update_time=now()";
+                    strSql = strSql + " ON DUPLICATE KEY UPDATE qty=" + (batch_id_ > 0 || clothes_id_ > 0 ? "qty+(" + iProLossNumber + ")" : iCheckNumber.ToString()) + ",update_time=now()";
                     pri_db.getTableFromSql(strSql);
 
                     //	盘点时更新批/款库存
                     if (batch_id_ > 0)
                     {
-                        InOutStock.UpdateBatchNum(System.Convert.ToInt32(itemId), batch_id_, 0, iCheckNumber, iProLossNumber, isExistOut, true);
+                        InOutStock.UpdateBatchNum(System.Convert.ToInt32(itemId), batch_id_, 0, iCheckNumber, iProLossNumber, iProLossNumber < 0, true);
                     }
                     if (clothes_id_ > 0)
                     {
-                        InOutStock.UpdateClothesNum(Convert.ToInt32(itemId), clothes_id_, 0, iCheckNumber, iProLossNumber, isExistOut, true);
+                        InOutStock.UpdateClothesNum(Convert.ToInt32(itemId), clothes_id_, 0, iCheckNumber, iProLossNumber, iProLossNumber < 0, true);
                     }
 
                     //创建盘盈盘亏单详情

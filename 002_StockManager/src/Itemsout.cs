@@ -327,6 +327,7 @@ namespace StockManager
 			{
 				comboBox_unit.Enabled = false;
 				label2.Text = LanguageResources.str_color + "/" + LanguageResources.str_size + ":";
+				label2.Visible = true;
 				label_other_info.Visible = true;
 				button_change.Visible = true;
                 if(!string.IsNullOrEmpty(addStr))
@@ -563,7 +564,7 @@ namespace StockManager
 
 					query = "INSERT INTO item_inventory(item_id,avg_price,qty,update_time,last_update_time) VALUES(";
 					query += itemid + ",0,";
-					query += num;
+					query += curnum;
 					query += ",now(),now())";
 					query += " ON DUPLICATE KEY UPDATE qty=" + curnum + ",update_time=now()";
 					pri_db.getTableFromSql(query);

@@ -18,6 +18,11 @@ namespace StockManager
             this.Icon = StockManager.Properties.Resources.app;
             this.Text = LanguageResources.main_btn_kcgl;
             this.button_goods.Text = LanguageResources.GetValue("btn_goods");
+            // issue 12
+            this.button_stockin.Text = LanguageResources.GetValue("str_goods_in");
+            this.button_stockout.Text = LanguageResources.GetValue("str_goods_out");
+            this.button_check.Text = LanguageResources.GetValue("str_stockcheck_support");
+            this.button_purchase.Text = LanguageResources.GetValue("str_purchase");
             // Screens of later issues: one button each in flowLayoutPanel_menu (Designer), its
             // text set here, and a Click handler below that calls ShowPanel.
             ShowPanel(new GoodsDlg());
@@ -42,6 +47,33 @@ namespace StockManager
         private void button_goods_Click(object sender, EventArgs e)
         {
             ShowPanel(new GoodsDlg());
+        }
+
+        // issue 12: stock in, stock out, stock check, purchase orders.
+        private void button_stockin_Click(object sender, EventArgs e)
+        {
+            ShowPanel(new Itemsin(this));
+        }
+
+        private void button_stockout_Click(object sender, EventArgs e)
+        {
+            ShowPanel(new Stockout());
+        }
+
+        private void button_check_Click(object sender, EventArgs e)
+        {
+            ShowPanel(new StockCheck());
+        }
+
+        private void button_purchase_Click(object sender, EventArgs e)
+        {
+            ShowPanel(new Purchase(this));
+        }
+
+        /// <summary>The purchase order's lines as a new stock-in sheet (Purchase's stock-in button).</summary>
+        public void Purchase2Stock(string orderNo)
+        {
+            ShowPanel(new Itemsin(this, orderNo));
         }
     }
 }

@@ -204,7 +204,7 @@ namespace StockManager
             sql += ",sjcode_1 AS ITEM_CODE";
             
             sql += ",CASE menu_item.item_type WHEN 7 THEN '" + LanguageResources.batch_shelf_life + "' " +
-                "WHEN 8 THEN '" + LanguageResources.str_clothes + "' ELSE '" + LanguageResources.str_normalgoods + "' END AS item_type ";
+                "WHEN 8 THEN '" + LanguageResources.str_clothes + "' ELSE '" + LanguageResources.str_normalgoods + "' END AS ITEM_TYPE ";
             sql += ",ROUND(price_1 ," + common.DECIMAL_PLACES + ") AS ITEM_PRICE";
 
             sql += ",ROUND(last_cost,"+common.DECIMAL_PLACES+") AS ITEM_COST";
@@ -264,7 +264,7 @@ namespace StockManager
                 sql += ",item_name1 AS ITEM_NAME";
                 sql += ",sjcode_1 AS ITEM_CODE";
                 sql += ",CASE menu_item.item_type WHEN 7 THEN '"+LanguageResources.batch_shelf_life+"' " +
-                    "WHEN 8 THEN '"+LanguageResources.str_clothes+"' ELSE '"+LanguageResources.str_normalgoods+"' END AS item_type ";
+                    "WHEN 8 THEN '"+LanguageResources.str_clothes+"' ELSE '"+LanguageResources.str_normalgoods+"' END AS ITEM_TYPE ";
                 {
                     sql += ",ROUND(price_1 ," + common.DECIMAL_PLACES + ") AS ITEM_PRICE";
 
