@@ -150,12 +150,9 @@ namespace StockManager
             this.dataGridView1.Columns[1].Width = 140;
             this.dataGridView1.Columns[2].Width = 240;
             this.dataGridView1.Columns["batch_info"].Width = 240;
-            this.dataGridView1.Columns["batch_id"].Width = 0;
-            this.dataGridView1.Columns["batch_code"].Width = 0;
 
 
             this.dataGridView1.Columns["clothes_info"].Width = 200;
-            this.dataGridView1.Columns["clothes_id"].Width = 0;
 
             this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			
