@@ -17,6 +17,7 @@ namespace StockManager
         {
             this.flowLayoutPanel_menu = new System.Windows.Forms.FlowLayoutPanel();
             this.button_goods = new System.Windows.Forms.Button();
+            this.button_customer = new System.Windows.Forms.Button();
             // issue 12
             this.button_stockin = new System.Windows.Forms.Button();
             this.button_stockout = new System.Windows.Forms.Button();
@@ -29,6 +30,7 @@ namespace StockManager
             // flowLayoutPanel_menu
             // 
             this.flowLayoutPanel_menu.Controls.Add(this.button_goods);
+            this.flowLayoutPanel_menu.Controls.Add(this.button_customer);
             // issue 12
             this.flowLayoutPanel_menu.Controls.Add(this.button_stockin);
             this.flowLayoutPanel_menu.Controls.Add(this.button_stockout);
@@ -53,6 +55,20 @@ namespace StockManager
             this.button_goods.UseVisualStyleBackColor = true;
             this.button_goods.Click += new System.EventHandler(this.button_goods_Click);
             // 
+            // button_customer
+            // 
+            this.button_customer.BackgroundImage = global::StockManager.Properties.Resources.normal;
+            this.button_customer.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button_customer.FlatAppearance.BorderSize = 0;
+            this.button_customer.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button_customer.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.button_customer.Location = new System.Drawing.Point(119, 3);
+            this.button_customer.Name = "button_customer";
+            this.button_customer.Size = new System.Drawing.Size(110, 41);
+            this.button_customer.TabIndex = 1;
+            this.button_customer.UseVisualStyleBackColor = true;
+            this.button_customer.Click += new System.EventHandler(this.button_customer_Click);
+            // 
             // button_stockin
             // 
             this.button_stockin.BackgroundImage = global::StockManager.Properties.Resources.normal;
@@ -60,7 +76,7 @@ namespace StockManager
             this.button_stockin.FlatAppearance.BorderSize = 0;
             this.button_stockin.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button_stockin.Font = new System.Drawing.Font("微软雅黑", 10F);
-            this.button_stockin.Location = new System.Drawing.Point(119, 3);
+            this.button_stockin.Location = new System.Drawing.Point(235, 3);
             this.button_stockin.Name = "button_stockin";
             this.button_stockin.Size = new System.Drawing.Size(110, 41);
             this.button_stockin.TabIndex = 10;
@@ -74,7 +90,7 @@ namespace StockManager
             this.button_stockout.FlatAppearance.BorderSize = 0;
             this.button_stockout.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button_stockout.Font = new System.Drawing.Font("微软雅黑", 10F);
-            this.button_stockout.Location = new System.Drawing.Point(235, 3);
+            this.button_stockout.Location = new System.Drawing.Point(351, 3);
             this.button_stockout.Name = "button_stockout";
             this.button_stockout.Size = new System.Drawing.Size(110, 41);
             this.button_stockout.TabIndex = 11;
@@ -88,7 +104,7 @@ namespace StockManager
             this.button_check.FlatAppearance.BorderSize = 0;
             this.button_check.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button_check.Font = new System.Drawing.Font("微软雅黑", 10F);
-            this.button_check.Location = new System.Drawing.Point(351, 3);
+            this.button_check.Location = new System.Drawing.Point(467, 3);
             this.button_check.Name = "button_check";
             this.button_check.Size = new System.Drawing.Size(110, 41);
             this.button_check.TabIndex = 12;
@@ -102,7 +118,7 @@ namespace StockManager
             this.button_purchase.FlatAppearance.BorderSize = 0;
             this.button_purchase.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.button_purchase.Font = new System.Drawing.Font("微软雅黑", 10F);
-            this.button_purchase.Location = new System.Drawing.Point(467, 3);
+            this.button_purchase.Location = new System.Drawing.Point(583, 3);
             this.button_purchase.Name = "button_purchase";
             this.button_purchase.Size = new System.Drawing.Size(110, 41);
             this.button_purchase.TabIndex = 13;
@@ -132,6 +148,7 @@ namespace StockManager
 
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_menu;
         private System.Windows.Forms.Button button_goods;
+        private System.Windows.Forms.Button button_customer;
         // issue 12
         private System.Windows.Forms.Button button_stockin;
         private System.Windows.Forms.Button button_stockout;

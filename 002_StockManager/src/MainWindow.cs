@@ -18,6 +18,7 @@ namespace StockManager
             this.Icon = StockManager.Properties.Resources.app;
             this.Text = LanguageResources.main_btn_kcgl;
             this.button_goods.Text = LanguageResources.GetValue("btn_goods");
+            this.button_customer.Text = LanguageResources.GetValue("str_customer");
             // issue 12
             this.button_stockin.Text = LanguageResources.GetValue("str_goods_in");
             this.button_stockout.Text = LanguageResources.GetValue("str_goods_out");
@@ -47,6 +48,11 @@ namespace StockManager
         private void button_goods_Click(object sender, EventArgs e)
         {
             ShowPanel(new GoodsDlg());
+        }
+
+        private void button_customer_Click(object sender, EventArgs e)
+        {
+            ShowPanel(new Customer());
         }
 
         // issue 12: stock in, stock out, stock check, purchase orders.
