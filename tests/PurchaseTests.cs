@@ -23,7 +23,7 @@ namespace BackOffice.Tests
 
         public void Dispose()
         {
-            T.CloseAll();
+            StockTests.Settle();
         }
 
         private static Purchase Open(out MainWindow w)

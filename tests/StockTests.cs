@@ -17,6 +17,21 @@ namespace BackOffice.Tests
 
         public void Dispose()
         {
+            Settle();
+        }
+
+        /// <summary>
+        /// Lets the item pickers' pending search timers tick while their sheets are still open,
+        /// then closes every window.
+        /// </summary>
+        public static void Settle()
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(300);
+            while (DateTime.Now < end)
+            {
+                Application.DoEvents();
+                System.Threading.Thread.Sleep(10);
+            }
             T.CloseAll();
         }
 
