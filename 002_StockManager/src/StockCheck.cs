@@ -12,6 +12,8 @@ namespace StockManager
     /// </summary>
     public partial class StockCheck : Form
     {
+        private AutoResizeForm asc = new AutoResizeForm();
+
         public StockCheck()
         {
             InitializeComponent();
@@ -43,12 +45,16 @@ namespace StockManager
 
         private void ShowSheet(InvCheck dlg)
         {
+            // As Purchase shows AddPurchase: the sheet fills the panel, its controls rescaled to fit.
+            asc.controllInitializeSize(dlg);
             panel1.Controls.Clear();
             dlg.TopLevel = false;
             dlg.Dock = DockStyle.Fill;
             panel1.Controls.Add(dlg);
             panel1.Show();
             panel1.BringToFront();
+            dlg.Size = panel1.ClientSize;
+            asc.controlAutoSize(dlg);
             dlg.Show();
         }
 

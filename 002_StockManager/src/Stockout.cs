@@ -17,6 +17,7 @@ namespace StockManager
         public int inoutType = 4;
         public string orderTime = "";
         public string strMark = "";
+        private AutoResizeForm asc = new AutoResizeForm();
 
         public Stockout()
         {
@@ -60,13 +61,17 @@ namespace StockManager
             orderTime = dateTimePicker1.Value.ToString("yyyy-MM-dd HH:mm:ss");
             strMark = textBox_mark.Text;
 
+            // As Purchase shows AddPurchase: the sheet fills the panel, its controls rescaled to fit.
             Itemsout dlg = new Itemsout(this);
+            asc.controllInitializeSize(dlg);
             panel1.Controls.Clear();
             dlg.TopLevel = false;
             dlg.Dock = DockStyle.Fill;
             panel1.Controls.Add(dlg);
             panel1.Show();
             panel1.BringToFront();
+            dlg.Size = panel1.ClientSize;
+            asc.controlAutoSize(dlg);
             dlg.Show();
         }
 
