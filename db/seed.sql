@@ -40,3 +40,11 @@ INSERT INTO item_unit (unit_id, unit_name) VALUES (0, '份'), (1, '杯'), (2, '�
 INSERT INTO customer_class (customer_class_id, customer_class_name) VALUES (0, '普通客户'), (1, '会员');
 -- issue 10: the recycle bin sub category that GoodsDlg moves products into.
 INSERT INTO descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) VALUES (9999, '回收站');
+
+-- issue 8: the rows the settings screens update (SMS channel, kiosk), the tenders of the payment
+-- list, the workstation that receipt printer step 1 points at its printer.
+INSERT INTO msg_setting (type, com_port, net_server) VALUES (0, 1, '');
+INSERT INTO kiosk_setting (cover_image) VALUES ('');
+INSERT INTO tender_media (tender_media_id, tender_media_name) VALUES
+  (1, '现金'), (2, '银行卡'), (3, '微信支付'), (4, '支付宝'), (5, 'APOS A8');
+INSERT INTO user_workstations (ip_address) VALUES ('127.0.0.1') ON DUPLICATE KEY UPDATE ip_address = ip_address;
