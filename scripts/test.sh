@@ -12,7 +12,7 @@ OUT=$ROOT/tests/bin/Debug/net48
 XVFB=(); [ -z "$DISPLAY" ] && XVFB=(xvfb-run -a -s "-screen 0 1280x1024x24")
 set +e
 cd "$OUT"
-"${XVFB[@]}" mono "$RUNNER/xunit.console.exe" BackOffice.Tests.dll -noshadow -parallel none "$@" 2>&1 | tee "$ROOT/.data/test.log"
+timeout 1800 "${XVFB[@]}" mono "$RUNNER/xunit.console.exe" BackOffice.Tests.dll -noshadow -parallel none "$@" 2>&1 | tee "$ROOT/.data/test.log"
 rc=${PIPESTATUS[0]}
 set -e
 line=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" "$ROOT/.data/test.log" | tail -1)

@@ -17,6 +17,8 @@ namespace BackOffice.Tests
         {
             T.Init();
             login.gType = 0;
+            T.Reset("menu_color,menu_size", "insert into menu_color (color_id, color_name) values (1, '默认'), (2, '黑色')",
+                "insert into menu_size (size_id, size_name) values (1, '均码'), (2, 'S'), (3, 'M')");
             T.Reset("menu_item,menu_item_takeout,item_inventory,menu_item_batch,menu_item_clothes,menu_item_hit,course_group,course_detail,menu_item_link,menu_item_panama",
                 "insert into menu_item(item_id,item_name1,nlu,price_1,slu_id,item_type,unit_1,sjcode_1) values "
                 + "(101,'可乐','KL',5,3,0,'瓶','2000000001012'),(102,'雪碧','XB',6,3,0,'瓶','2000000001029'),"
