@@ -67,6 +67,15 @@ namespace BackOffice.Tests
         }
 
         [Fact]
+        public void ReopenedScreenShowsTheStoredCountryProvinceAndCity()
+        {
+            T.Sql("update restaurant_takeout_info set country_id=37, province='广东省', city='深圳市'");
+            RestAddr again = T.Get<RestAddr>(new RestCountry(), "restAddr");
+            Assert.Equal(37, T.Get<ComboBox>(again, "comboBox_country").SelectedValue);
+            Assert.Equal("广东省|深圳市", T.Get<ComboBox>(again, "comboBox_province").Text + "|" + T.Get<ComboBox>(again, "comboBox_city").Text);
+        }
+
+        [Fact]
         public void KeywordWithAmpersandOrPlusFindsThePlace()
         {
             T.Get<ComboBox>(addr, "comboBox_country").SelectedValue = 77;

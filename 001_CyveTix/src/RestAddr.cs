@@ -198,7 +198,7 @@ namespace CyveTix
             {
                 if (!string.IsNullOrEmpty(rt.Rows[0]["country_id"].ToString()))
                 {
-                    comboBox_country.SelectedValue = rt.Rows[0]["country_id"].ToString();
+                    comboBox_country.SelectedValue = pri_db.convert2int(rt.Rows[0]["country_id"].ToString());
                     // Province and city are restored only for CHINA_ID. reset_citys must run
                     // before the city text is set, because the city list is empty until then.
                     if (comboBox_country.SelectedValue.ToString() == CHINA_ID.ToString())
