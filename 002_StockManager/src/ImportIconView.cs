@@ -30,7 +30,7 @@ namespace StockManager
             //大きさ１＿１メモリーテーブル作る
             DataTable dt = new DataTable();
             dt.Columns.Add("ID", typeof(string));
-            dt.Columns.Add("Image", typeof(Image));
+            dt.Columns.Add("Image", typeof(Bitmap));
             dt.Columns.Add("Barcode", typeof(string));
             dt.Columns.Add("ItemName", typeof(string));
             dt.Columns.Add("Unit", typeof(string));
@@ -54,6 +54,7 @@ namespace StockManager
                 dr["Color"] = image.Color;
                 dt.Rows.Add(dr);
             }
+            dgvImages.AllowUserToAddRows = false;
             dgvImages.DataSource = dt;
             // Color and FileName are hidden but must stay in the grid, because run_import reads
             // them.
@@ -73,7 +74,6 @@ namespace StockManager
             {
                 dgvImages.Columns[index].SortMode = DataGridViewColumnSortMode.NotSortable;
             }
-            dgvImages.AllowUserToAddRows = false;
         }
 
         
@@ -152,7 +152,9 @@ namespace StockManager
             DialogResult dret = MessageBox.Show(msg, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Information);
             if (dret == DialogResult.OK)
             {
-                Close();
+                // The progress dialog is still open over this form here; under Mono, Close() is
+                // then lost, while setting DialogResult ends this form's ShowDialog on both.
+                DialogResult = DialogResult.OK;
             }
         }
 

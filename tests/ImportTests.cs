@@ -1,0 +1,184 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using NPOI.SS.UserModel;
+using NPOI.XSSF.UserModel;
+
+namespace BackOffice.Tests
+{
+    /// <summary>
+    /// Goods import from a workbook (ImportHint -> ImportExcelView -> ImportExcelItem) and picture
+    /// import (ImportIconHint -> ImportIconView), through the real forms and the test database.
+    /// The workbooks and pictures are made here.
+    /// </summary>
+    public class ImportTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "import-test-" + Guid.NewGuid().ToString("N"));
+
+        public ImportTests()
+        {
+            T.Init();
+            login.user_id = "999";
+            login.user_name = "管理员";
+            Directory.CreateDirectory(dir);
+            T.Reset("menu_item,item_inventory,descriptors_menu_item_slu,item_main_group,inventory_head,menu_item_storage,menu_item_batch,menu_item_clothes,menu_color,menu_size",
+                "insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'饮料',1),(1,'饮料',2)",
+                "insert into descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) values (1,'茶'),(2,'水'),(9999,'回收站')",
+                "insert into menu_item (item_id,item_name1,slu_id,price_1,unit_1,sjcode_1) values (10001,'绿茶',1,5,'瓶','6901000000011')",
+                "insert into item_inventory (item_id,qty,last_cost) values (10001,10,3)");
+        }
+
+        public void Dispose()
+        {
+            T.CloseAll();
+            Directory.Delete(dir, true);
+        }
+
+        private string Workbook(string[] header, params object[][] rows)
+        {
+            IWorkbook book = new XSSFWorkbook();
+            ISheet sheet = book.CreateSheet("Item");
+            IRow first = sheet.CreateRow(0);
+            for (int i = 0; i < header.Length; i++) first.CreateCell(i).SetCellValue(header[i]);
+            for (int r = 0; r < rows.Length; r++)
+            {
+                IRow row = sheet.CreateRow(r + 1);
+                for (int i = 0; i < rows[r].Length; i++)
+                {
+                    if (rows[r][i] is double) row.CreateCell(i).SetCellValue((double)rows[r][i]);
+                    else if (rows[r][i] != null) row.CreateCell(i).SetCellValue(rows[r][i].ToString());
+                }
+            }
+            string file = Path.Combine(dir, "goods.xlsx");
+            using (FileStream fs = File.Create(file)) book.Write(fs);
+            return file;
+        }
+
+        [Fact]
+        public void ImportsNewOldAndEditedRowsWithStockIn()
+        {
+            string file = Workbook(new[] { "Name", "Name2", "MainCategory", "SubCategory", "Barcode", "Stock", "Price", "Cost" },
+                new object[] { "红茶", "", "饮料", "茶", 6901000000042d, 12d, 4d, 2.5d },
+                new object[] { "绿茶", "", "", "", "6901000000011", 5d, null, null },
+                new object[] { "饼干", "", "零食", "饼干", "6901000000059", 3d, 6d, 4d },
+                new object[] { "无码", "", "", "", null, 2d, 1d, 0.5d });
+            ImportHint hint = new ImportHint();
+            T.Get<TextBox>(hint, "textBox_file").Text = file;
+            string counts = null, summary = null;
+            string[] colors = null, after = null;
+            T.Modal(() => T.Click(hint, "button_import_Click"), f => f is ImportExcelView, view =>
+            {
+                DataGridView grid = T.Get<DataGridView>(view, "dataGridView1");
+                counts = T.Get<Label>(view, "label_check_result").Text;
+                colors = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Color"].Value.ToString()).ToArray();
+                grid.CurrentCell = grid.Rows[3].Cells["Name"];
+                T.Modal(() => T.Call(view, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 3)), f => f is ImportExcelItem, item =>
+                {
+                    T.Get<TextBox>(item, "textBox_barcode").Text = "6901000000066";
+                    T.Click(item, "button_ok_Click");
+                });
+                after = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Color"].Value.ToString()).ToArray();
+                summary = T.MessageOf(() => T.Click(view, "button_import_Click"));
+                view.Close();
+            });
+            Assert.Equal(new[] { "0", "1", "0", "2" }, colors);
+            Assert.Equal(LanguageResources.importitem_new_cnt + "：2  " + LanguageResources.importitem_old_cnt + "：1  "
+                + LanguageResources.importitem_up_cnt + "：0  " + LanguageResources.importitem_err_cnt + "：1", counts);
+            Assert.Equal(new[] { "0", "1", "0", "0" }, after);
+            Assert.NotNull(summary);
+            Assert.Equal("1", T.Value("select slu_id from menu_item where sjcode_1='6901000000042'"));
+            Assert.Equal("15.000", T.Value("select qty from item_inventory where item_id=10001"));
+            Assert.Equal("零食", T.Value("select main_group_name from menu_item join item_main_group on slu_id=second_group_id where sjcode_1='6901000000059'"));
+            Assert.Equal("无码", T.Value("select item_name1 from menu_item where sjcode_1='6901000000066'"));
+            Assert.Equal("4", T.Value("select count(*) from menu_item_storage"));
+            Assert.Equal("1", T.Value("select count(*) from inventory_head where type=0"));
+        }
+    
+        /// <summary>Runs ImportHint on the file in the given mode and imports every good row.</summary>
+        private string[] Import(string file, string mode)
+        {
+            ImportHint hint = new ImportHint();
+            T.Get<TextBox>(hint, "textBox_file").Text = file;
+            T.Get<RadioButton>(hint, mode).Checked = true;
+            string[] colors = null;
+            T.Modal(() => T.Click(hint, "button_import_Click"), f => f is ImportExcelView, view =>
+            {
+                colors = T.Get<DataGridView>(view, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Color"].Value.ToString()).ToArray();
+                T.MessageOf(() => T.Click(view, "button_import_Click"));
+                view.Close();
+            });
+            return colors;
+        }
+
+        [Fact]
+        public void BatchModeMakesBatchGoodsWithTheirBatchAndRefusesABadShelfLife()
+        {
+            string file = Workbook(new[] { "Name", "MainCategory", "SubCategory", "Barcode", "Stock", "Price", "Cost", "BatchCode", "ProductionDate", "ShelfLife", "ExpireDate" },
+                new object[] { "牛奶", "饮料", "水", "6901000000073", 10d, 8d, 5d, "B001", "2024-05-01", 30d, null },
+                new object[] { "酸奶", "饮料", "水", "6901000000080", 4d, 6d, 3d, "B002", "2024-05-01", "abc", null });
+            Assert.Equal(new[] { "0", "2" }, Import(file, "radioButton_batch"));
+            Assert.Equal("7", T.Value("select item_type from menu_item where sjcode_1='6901000000073'"));
+            Assert.Equal("DEFAULT,B001", T.Value("select group_concat(batch_code order by batch_id) from menu_item_batch"));
+            Assert.Equal("10.000|2024-05-31", T.Value("select concat(cur_num,'|',expired_date) from menu_item_batch where batch_code='B001'"));
+            Assert.Equal(T.Value("select batch_id from menu_item_batch where batch_code='B001'"), T.Value("select menu_item_batch_id from menu_item_storage"));
+            Assert.Equal("", T.Value("select item_id from menu_item where sjcode_1='6901000000080'"));
+        }
+
+        [Fact]
+        public void ClothesModeMakesOneProductWithItsColourAndSizeVariants()
+        {
+            string file = Workbook(new[] { "Name", "Barcode", "Stock", "Price", "Cost", "SkuCode", "ColorName", "SizeName" },
+                new object[] { "T恤", "6901000000097", 4d, 30d, 12d, "TS000001", "红", "M" },
+                new object[] { "T恤", "6901000000097", 6d, 30d, 12d, "TS000002", "白", "L" });
+            Import(file, "radioButton_clothes");
+            Assert.Equal("8", T.Value("select group_concat(item_type) from menu_item where sjcode_1='6901000000097'"));
+            Assert.Equal("TS000001 红 M 4.000,TS000002 白 L 6.000", T.Value("select group_concat(concat_ws(' ',sjcode,color_name,size_name,cur_num) order by clothes_id)"
+                + " from menu_item_clothes join menu_color using(color_id) join menu_size using(size_id)"));
+            Assert.Equal("10.000", T.Value("select qty from item_inventory join menu_item using(item_id) where sjcode_1='6901000000097'"));
+            Assert.Equal("2", T.Value("select count(*) from menu_item_storage where menu_item_clothes_id>0"));
+        }
+
+        [Fact]
+        public void PictureImportCopiesThePicturesOfKnownBarcodesAndSetsTheIcon()
+        {
+            using (System.Drawing.Bitmap bmp = new System.Drawing.Bitmap(400, 300))
+            {
+                bmp.Save(Path.Combine(dir, "6901000000011.png"), System.Drawing.Imaging.ImageFormat.Png);
+                bmp.Save(Path.Combine(dir, "123.png"), System.Drawing.Imaging.ImageFormat.Png);
+            }
+            File.WriteAllText(Path.Combine(dir, "notes.txt"), "no picture");
+            string icons = Path.Combine(Application.StartupPath, "Icon");
+            ImportIconHint hint = new ImportIconHint();
+            T.Get<TextBox>(hint, "textBox_folder").Text = dir;
+            string counts = null;
+            int rows = 0;
+            T.Modal(() => T.Click(hint, "button_import_Click"), f => f is ImportIconView, view =>
+            {
+                counts = T.Get<Label>(view, "label_check_result").Text;
+                rows = T.Get<DataGridView>(view, "dgvImages").Rows.Count;
+                // OK on the summary closes the view.
+                T.MessageOf(() => T.Click(view, "button_import_Click"));
+            });
+            try
+            {
+                Assert.Equal(2, rows);
+                Assert.Equal(LanguageResources.GetValue("importicon_green_item") + "：1  " + LanguageResources.GetValue("importicon_red_item") + "：1", counts);
+                Assert.Equal("Icon\\6901000000011.png", T.Value("select icon from menu_item where item_id=10001"));
+                Assert.True(File.Exists(Path.Combine(icons, "6901000000011.png")));
+                Assert.True(File.Exists(Path.Combine(icons, "s_6901000000011.png")));
+                Assert.False(File.Exists(Path.Combine(icons, "123.png")));
+                using (System.Drawing.Image small = System.Drawing.Image.FromFile(Path.Combine(icons, "s_6901000000011.png")))
+                {
+                    Assert.Equal(200, small.Width);
+                }
+            }
+            finally
+            {
+                File.Delete(Path.Combine(icons, "6901000000011.png"));
+                File.Delete(Path.Combine(icons, "s_6901000000011.png"));
+            }
+        }
+    }
+}
