@@ -26,13 +26,18 @@ namespace BackOffice.Tests
             T.Reset("menu_item,item_inventory,descriptors_menu_item_slu,item_main_group,inventory_head,menu_item_storage,menu_item_batch,menu_item_clothes,menu_color,menu_size",
                 "insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'饮料',1),(1,'饮料',2)",
                 "insert into descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) values (1,'茶'),(2,'水'),(9999,'回收站')",
-                "insert into menu_item (item_id,item_name1,slu_id,price_1,unit_1,sjcode_1) values (10001,'绿茶',1,5,'瓶','6901000000011')",
+                "insert into menu_item (item_id,item_name1,slu_id,price_1,unit_1,sjcode_1) values (10001,'绿茶',1,5,'瓶','6901000000011'),(10002,'矿泉水',2,2,'瓶','6901000000028')",
                 "insert into item_inventory (item_id,qty,last_cost) values (10001,10,3)");
         }
+
+        // Dialogs the tests answered: disposed at the end, as a dialog that showed a message box
+        // must not be left to the finalizer under Mono.
+        private readonly System.Collections.Generic.List<Form> answered = new System.Collections.Generic.List<Form>();
 
         public void Dispose()
         {
             T.CloseAll();
+            answered.ForEach(f => f.Dispose());
             Directory.Delete(dir, true);
         }
 
@@ -63,10 +68,11 @@ namespace BackOffice.Tests
                 new object[] { "红茶", "", "饮料", "茶", 6901000000042d, 12d, 4d, 2.5d },
                 new object[] { "绿茶", "", "", "", "6901000000011", 5d, null, null },
                 new object[] { "饼干", "", "零食", "饼干", "6901000000059", 3d, 6d, 4d },
-                new object[] { "无码", "", "", "", null, 2d, 1d, 0.5d });
+                new object[] { "无码", "", "", "", null, 2d, 1d, 0.5d },
+                new object[] { "矿泉水大瓶", "", "", "", "6901000000028", 1d, null, null });
             ImportHint hint = new ImportHint();
             T.Get<TextBox>(hint, "textBox_file").Text = file;
-            string counts = null, summary = null;
+            string counts = null, summary = null, afterDelete = null;
             string[] colors = null, after = null;
             T.Modal(() => T.Click(hint, "button_import_Click"), f => f is ImportExcelView, view =>
             {
@@ -76,17 +82,26 @@ namespace BackOffice.Tests
                 grid.CurrentCell = grid.Rows[3].Cells["Name"];
                 T.Modal(() => T.Call(view, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 3)), f => f is ImportExcelItem, item =>
                 {
+                    answered.Add(item);
                     T.Get<TextBox>(item, "textBox_barcode").Text = "6901000000066";
                     T.Click(item, "button_ok_Click");
                 });
                 after = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Color"].Value.ToString()).ToArray();
+                // The changed name makes the last row an update; it is taken out before the import.
+                grid.CurrentCell = grid.Rows[4].Cells["Name"];
+                grid.Rows[4].Selected = true;
+                T.MessageOf(() => T.Click(view, "button_del_Click"), DialogResult.Yes);
+                afterDelete = T.Get<Label>(view, "label_check_result").Text + "|" + string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value));
                 summary = T.MessageOf(() => T.Click(view, "button_import_Click"));
                 view.Close();
             });
-            Assert.Equal(new[] { "0", "1", "0", "2" }, colors);
+            Assert.Equal(new[] { "0", "1", "0", "2", "3" }, colors);
             Assert.Equal(LanguageResources.importitem_new_cnt + "：2  " + LanguageResources.importitem_old_cnt + "：1  "
-                + LanguageResources.importitem_up_cnt + "：0  " + LanguageResources.importitem_err_cnt + "：1", counts);
-            Assert.Equal(new[] { "0", "1", "0", "0" }, after);
+                + LanguageResources.importitem_up_cnt + "：1  " + LanguageResources.importitem_err_cnt + "：1", counts);
+            Assert.Equal(new[] { "0", "1", "0", "0", "3" }, after);
+            Assert.Equal(LanguageResources.importitem_new_cnt + "：3  " + LanguageResources.importitem_old_cnt + "：1  "
+                + LanguageResources.importitem_up_cnt + "：0  " + LanguageResources.importitem_err_cnt + "：0|红茶,绿茶,饼干,无码", afterDelete);
+            Assert.Equal("矿泉水", T.Value("select item_name1 from menu_item where item_id=10002"));
             Assert.NotNull(summary);
             Assert.Equal("1", T.Value("select slu_id from menu_item where sjcode_1='6901000000042'"));
             Assert.Equal("15.000", T.Value("select qty from item_inventory where item_id=10001"));

@@ -42,7 +42,10 @@ namespace CyveTix
         // issue 10: the stock management window.
         private void button_kcgl_Click(object sender, EventArgs e)
         {
-            new MainWindow().ShowDialog(this);
+            using (MainWindow window = new MainWindow())
+            {
+                window.ShowDialog(this);
+            }
         }
     }
 }

@@ -968,7 +968,8 @@ namespace StockManager
 
                     string itemId = dataGridView1.SelectedRows[j].Cells["item_id"].Value.ToString();
                     pri_db.getTableFromSql("UPDATE menu_item set slu_id=9999 WHERE item_id=" + itemId, false);
-                    dataGridView1.Rows.Remove(dataGridView1.SelectedRows[j]);
+                    // The grid is bound: its data row goes (Rows.Remove takes out the last row under Mono).
+                    ((DataRowView)dataGridView1.SelectedRows[j].DataBoundItem).Row.Delete();
 
                 }
 

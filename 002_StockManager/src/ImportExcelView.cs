@@ -1235,7 +1235,8 @@ namespace StockManager
 								}else{
 									oldCnt--;
 								}
-								dataGridView1.Rows.Remove(rowInfo);
+								// The grid is bound: its data row goes (Rows.Remove takes out the last row under Mono).
+								((DataRowView)rowInfo.DataBoundItem).Row.Delete();
 								noList.RemoveAt(ni);
 								break;
 							}
@@ -1246,7 +1247,7 @@ namespace StockManager
                 }
                 else
                 {
-                    dataGridView1.Rows.RemoveAt(dataGridView1.CurrentRow.Index);
+                    ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row.Delete();
                 }
             }
             refreshCnt();

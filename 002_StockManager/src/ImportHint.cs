@@ -148,9 +148,11 @@ namespace StockManager
                 }
             }
 
-            ImportExcelView view = new ImportExcelView(dtItems, errCnt, oldCnt, 0, newCnt, new Dictionary<string, string>(), new Dictionary<string, string>(),
-                sluId, mainId, comboBox_sub.Text, comboBox_main.Text, mType);
-            view.ShowDialog(this);
+            using (ImportExcelView view = new ImportExcelView(dtItems, errCnt, oldCnt, 0, newCnt, new Dictionary<string, string>(), new Dictionary<string, string>(),
+                sluId, mainId, comboBox_sub.Text, comboBox_main.Text, mType))
+            {
+                view.ShowDialog(this);
+            }
             DialogResult = DialogResult.OK;
             Close();
         }

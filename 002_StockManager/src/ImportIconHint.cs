@@ -104,8 +104,10 @@ namespace StockManager
                 MessageBox.Show(LanguageResources.importitem_note_nofile, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            ImportIconView view = new ImportIconView(images, errCnt, newCnt, folder);
-            view.ShowDialog(this);
+            using (ImportIconView view = new ImportIconView(images, errCnt, newCnt, folder))
+            {
+                view.ShowDialog(this);
+            }
             DialogResult = DialogResult.OK;
             Close();
         }

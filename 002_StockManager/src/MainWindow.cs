@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace StockManager
@@ -34,7 +33,7 @@ namespace StockManager
             }
             dlg.TopLevel = false;
             dlg.FormBorderStyle = FormBorderStyle.None;
-            dlg.Location = new Point(0, 0);
+            dlg.Dock = DockStyle.Fill;
             panel_main.Controls.Add(dlg);
             dlg.Show();
         }

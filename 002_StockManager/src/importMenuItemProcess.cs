@@ -62,6 +62,13 @@ namespace StockManager
         {
             worker.ProgressChanged -= worker_ProgressChanged;
             worker.RunWorkerCompleted -= worker_RunWorkerCompleted;
+            // Under Mono the worker's message boxes belong to this dialog, which its callers
+            // close but never dispose; a form that still owns forms when the finalizer disposes
+            // it lays itself out with fonts already freed and ends the program.
+            foreach (Form owned in OwnedForms)
+            {
+                RemoveOwnedForm(owned);
+            }
         }
     }
 }

@@ -1,0 +1,337 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using NPOI.HSSF.UserModel;
+using NPOI.SS.UserModel;
+
+namespace BackOffice.Tests
+{
+    /// <summary>
+    /// The stock management window from main, and its goods screen (GoodsDlg): categories, goods
+    /// with StockManager.AddItem, quick stock in / out with InOutStock, movement history and the
+    /// goods list export, through the real forms and the test database.
+    /// </summary>
+    public class GoodsTests : IDisposable
+    {
+        public GoodsTests()
+        {
+            T.Init();
+            login.user_id = "999";
+            login.user_name = "管理员";
+            T.Reset("menu_item,item_inventory,descriptors_menu_item_slu,item_main_group,inventory_head,menu_item_storage,menu_item_batch,menu_item_clothes,item_unit,course_group",
+                "insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'饮料',1),(1,'饮料',2)",
+                "insert into descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) values (1,'茶'),(2,'水'),(9999,'回收站')",
+                "insert into menu_item (item_id,item_name1,slu_id,price_1,unit_1,sjcode_1,nlu) values (10001,'绿茶',1,5,'瓶','6901000000011','LC'),(10002,'矿泉水',2,2,'瓶','6901000000028','KQS')",
+                "insert into item_inventory (item_id,qty,last_cost) values (10001,10,3)",
+                "insert into item_unit (unit_id,unit_name) values (1,'瓶'),(2,'盒')");
+        }
+
+        // Dialogs the tests answered: disposed at the end, as a dialog that showed a message box
+        // must not be left to the finalizer under Mono.
+        private readonly List<Form> answered = new List<Form>();
+
+        public void Dispose()
+        {
+            T.CloseAll();
+            answered.ForEach(f => f.Dispose());
+        }
+
+        private Form Keep(Form f)
+        {
+            answered.Add(f);
+            return f;
+        }
+
+        /// <summary>Edits a tree node's label as the user does: the edit box, then Enter.</summary>
+        private static void Rename(TreeNode node, string label)
+        {
+            node.BeginEdit();
+            T.AllControls(node.TreeView).OfType<TextBox>().First().Text = label;
+            node.EndEdit(false);
+        }
+
+        private static GoodsDlg Open()
+        {
+            GoodsDlg goods = new GoodsDlg();
+            goods.Show();
+            return goods;
+        }
+
+        private static DataGridView Grid(Form goods, string name = "dataGridView1")
+        {
+            return T.Get<DataGridView>(goods, name);
+        }
+
+        private static TreeNode Node(GoodsDlg goods, string name)
+        {
+            return T.Get<TreeView>(goods, "treeView1").Nodes.Find(name, true).First();
+        }
+
+        private static string[] Column(DataGridView grid, string column)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[column].Value.ToString()).ToArray();
+        }
+
+        private static void Select(DataGridView grid, string goodsName)
+        {
+            DataGridViewRow row = grid.Rows.Cast<DataGridViewRow>().First(r => r.Cells["goods_name"].Value.ToString() == goodsName);
+            grid.CurrentCell = row.Cells["goods_name"];
+            row.Selected = true;
+        }
+
+        /// <summary>Runs action and answers the windows it opens, one after the other, in turn.</summary>
+        private static void Steps(Action action, params Action<Form>[] answers)
+        {
+            Form[] before = Application.OpenForms.Cast<Form>().ToArray();
+            List<Form> seen = new List<Form>();
+            Timer timer = new Timer { Interval = 50 };
+            int ticks = 0, next = 0;
+            timer.Tick += (s, e) =>
+            {
+                Form f = Application.OpenForms.Cast<Form>().LastOrDefault(x => !before.Contains(x) && !seen.Contains(x) && x.Visible);
+                if (++ticks > 200) timer.Stop();
+                if (f == null || next >= answers.Length) return;
+                seen.Add(f);
+                timer.Stop();
+                answers[next++](f);
+                if (next < answers.Length) timer.Start();
+            };
+            timer.Start();
+            try
+            {
+                action();
+            }
+            finally
+            {
+                timer.Stop();
+            }
+        }
+
+        /// <summary>An answer to a message box: notes its text and closes it with the result.</summary>
+        private static Action<Form> Box(List<string> texts, DialogResult result = DialogResult.OK)
+        {
+            return box =>
+            {
+                texts.Add(box.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(box) as string);
+                box.DialogResult = result;
+            };
+        }
+
+        [Fact]
+        public void MainOpensTheStockWindowWithTheGoodsScreenInItsPanel()
+        {
+            main window = new main(new Form());
+            Type shown = null, again = null;
+            bool topLevel = true;
+            int sub = 0;
+            T.Modal(() => T.Click(window, "button_kcgl_Click"), f => f is MainWindow, stock =>
+            {
+                Panel panel = T.Get<Panel>(stock, "panel_main");
+                shown = panel.Controls[0].GetType();
+                topLevel = ((Form)panel.Controls[0]).TopLevel;
+                T.Click(stock, "button_goods_Click");
+                again = panel.Controls.Cast<Control>().Single().GetType();
+                sub = Grid((Form)panel.Controls[0]).Rows.Count;
+                stock.Close();
+            });
+            Assert.Equal(typeof(GoodsDlg), shown);
+            Assert.False(topLevel);
+            Assert.Equal(typeof(GoodsDlg), again);
+            Assert.Equal(1, sub);
+        }
+
+        [Fact]
+        public void CategoriesAreAddedRenamedRenumberedAndDeleted()
+        {
+            GoodsDlg goods = Open();
+            TreeView tree = T.Get<TreeView>(goods, "treeView1");
+            T.Call(goods, "NewMainClass_Click", null, EventArgs.Empty);
+            Assert.Equal("2 -1,2 3", T.Value("select group_concat(concat(main_group_id,' ',second_group_id) order by second_group_id) from item_main_group where main_group_name='"
+                + LanguageResources.str_main_class.Trim() + "'"));
+            Assert.Equal("3", tree.SelectedNode.Name);
+
+            Rename(tree.SelectedNode, "30-果汁");
+            Assert.Equal("果汁", T.Value("select dmi_slu_name from descriptors_menu_item_slu where dmi_slu_id=30"));
+            Assert.Equal("2", T.Value("select main_group_id from item_main_group where second_group_id=30"));
+            Assert.Equal("30-果汁", tree.SelectedNode.Text);
+
+            TreeNode main = Node(goods, "2");
+            tree.SelectedNode = main;
+            Assert.Equal(LanguageResources.il_note_maxmainmenu,
+                T.MessageOf(() => Rename(main, "100-零食")));
+            Assert.Equal("0", T.Value("select count(*) from item_main_group where main_group_id=100"));
+            main.EndEdit(true);
+            Rename(main, "5-零食");
+            Assert.Equal("5 零食,5 零食", T.Value("select group_concat(concat(main_group_id,' ',main_group_name)) from item_main_group where second_group_id in (-1,30)"));
+
+            // A main group with sub categories is not deleted; its emptied sub category is.
+            List<string> texts = new List<string>();
+            Steps(() => T.Click(goods, "button_delete_Click"), Box(texts, DialogResult.Yes), Box(texts));
+            Assert.Equal(new[] { LanguageResources.str_sure_del, LanguageResources.itemList_delError }, texts);
+            tree.SelectedNode = Node(goods, "30");
+            T.MessageOf(() => T.Click(goods, "button_delete_Click"), DialogResult.Yes);
+            Assert.Equal("0", T.Value("select count(*) from descriptors_menu_item_slu where dmi_slu_id=30"));
+            Assert.Equal("-1", T.Value("select group_concat(second_group_id) from item_main_group where main_group_id=5"));
+        }
+
+        [Fact]
+        public void GoodsAreListedSearchedAddedEditedAndPutInTheRecycleBin()
+        {
+            GoodsDlg goods = Open();
+            TreeView tree = T.Get<TreeView>(goods, "treeView1");
+            DataGridView grid = Grid(goods);
+            Assert.Equal(new[] { "绿茶" }, Column(grid, "goods_name"));
+            tree.SelectedNode = Node(goods, "1").Parent ?? Node(goods, "1");
+            tree.SelectedNode = tree.Nodes[0];
+            Assert.Equal(new[] { "绿茶", "矿泉水" }, Column(grid, "goods_name"));
+            T.Get<TextBox>(goods, "textBox1").Text = "KQS";
+            T.Click(goods, "button_search_Click");
+            Assert.Equal(new[] { "矿泉水" }, Column(grid, "goods_name"));
+
+            tree.SelectedNode = Node(goods, "2");
+            T.Modal(() => T.Click(goods, "button_add_Click"), f => f is StockManager.AddItem, f =>
+            {
+                Form item = Keep(f);
+                T.Get<TextBox>(item, "textBox_barcode").Text = "6901000000035";
+                T.Get<TextBox>(item, "textBox_name").Text = "苏打水";
+                T.Get<TextBox>(item, "textBox_cost").Text = "1.5";
+                T.Get<TextBox>(item, "textBox_sell").Text = "3";
+                T.Get<TextBox>(item, "textBox_num").Text = "6";
+                T.Get<TextBox>(item, "textBox_warning").Text = "2";
+                T.Get<ComboBox>(item, "comboBox_unit").SelectedIndex = 1;
+                T.Click(item, "button_ok_Click");
+            });
+            Assert.Equal("10003 2 3.0000 1.5000 盒 1 2.000", T.Value("select concat_ws(' ',item_id,slu_id,price_1,cost_1,unit_1,show_qtywarning,quantity_lowerlimit)"
+                + " from menu_item where sjcode_1='6901000000035'"));
+            Assert.Equal("6.000 1.5000", T.Value("select concat_ws(' ',qty,last_cost) from item_inventory where item_id=10003"));
+            Assert.Equal("0 9.0000 6.000", T.Value("select concat_ws(' ',type,cost_price,quantity) from inventory_head join menu_item_storage using(head_id) where menu_item_id=10003"));
+            Assert.Equal(new[] { "矿泉水", "苏打水" }, Column(grid, "goods_name"));
+
+            // A barcode another product has is refused; the dialog stays open.
+            string refused = null;
+            T.Modal(() => T.Click(goods, "button_add_Click"), f => f is StockManager.AddItem, f =>
+            {
+                Form item = Keep(f);
+                T.Get<TextBox>(item, "textBox_barcode").Text = "6901000000011";
+                T.Get<TextBox>(item, "textBox_name").Text = "重复";
+                refused = T.MessageOf(() => T.Click(item, "button_ok_Click"));
+                item.Close();
+            });
+            Assert.Equal(LanguageResources.str_ducode, refused);
+            Assert.Equal("0", T.Value("select count(*) from menu_item where item_name1='重复'"));
+
+            Select(grid, "苏打水");
+            T.Modal(() => T.Call(goods, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(1, grid.CurrentRow.Index)),
+                f => f is StockManager.AddItem, f =>
+                {
+                    Form item = Keep(f);
+                    T.Get<TextBox>(item, "textBox_name").Text = "苏打水500ml";
+                    T.Get<TextBox>(item, "textBox_sell").Text = "3.5";
+                    T.Click(item, "button_ok_Click");
+                });
+            Assert.Equal("苏打水500ml 3.5000 2", T.Value("select concat_ws(' ',item_name1,price_1,slu_id) from menu_item where item_id=10003"));
+            Assert.Equal("苏打水500ml", grid.CurrentRow.Cells["goods_name"].Value.ToString());
+
+            Select(grid, "矿泉水");
+            T.MessageOf(() => T.Click(goods, "button_put_Click"), DialogResult.Yes);
+            Assert.Equal("9999", T.Value("select slu_id from menu_item where item_id=10002"));
+            Assert.Equal(new[] { "苏打水500ml" }, Column(grid, "goods_name"));
+        }
+
+        [Fact]
+        public void StockInAndOutChangeTheStockShownAndTheHistoryListsThem()
+        {
+            GoodsDlg goods = Open();
+            DataGridView grid = Grid(goods);
+            Select(grid, "绿茶");
+            T.Modal(() => T.Click(goods, "button_in_Click"), f => f is InOutStock, f =>
+            {
+                Form io = Keep(f);
+                T.Get<TextBox>(io, "textBox_num").Text = "4";
+                T.Get<TextBox>(io, "textBox_price").Text = "3.5";
+                T.Click(io, "button_ok_Click");
+            });
+            Assert.Equal("14.00", grid.CurrentRow.Cells["inventory"].Value.ToString());
+            Assert.Equal("14.000 3.5000", T.Value("select concat_ws(' ',qty,last_cost) from item_inventory where item_id=10001"));
+            T.Modal(() => T.Click(goods, "button_out_Click"), f => f is InOutStock, f =>
+            {
+                Form io = Keep(f);
+                T.Get<ComboBox>(io, "comboBox_type").SelectedIndex = 2;
+                T.Get<TextBox>(io, "textBox_num").Text = "3";
+                T.Click(io, "button_ok_Click");
+            });
+            Assert.Equal("11.00", grid.CurrentRow.Cells["inventory"].Value.ToString());
+            Assert.Equal("0 4.000 14.000,6 -3.000 11.000", T.Value("select group_concat(concat_ws(' ',type,quantity,qty_snap) order by head_id)"
+                + " from inventory_head join menu_item_storage using(head_id) where menu_item_id=10001"));
+
+            T.Click(goods, "button3_Click");
+            DataGridView history = Grid(goods, "dataGridView2");
+            Assert.True(history.Visible);
+            Assert.Equal(2, history.Rows.Count);
+            Assert.Equal(new[] { LanguageResources.str_instock_type1, LanguageResources.str_outstock_type3 },
+                Column(history, "TYPE").OrderBy(x => x == LanguageResources.str_instock_type1 ? 0 : 1).ToArray());
+            string orderNo = T.Value("select order_no from inventory_head where type=6");
+            T.Get<TextBox>(goods, "textBox1").Text = "no such order";
+            T.Click(goods, "button_search_Click");
+            Assert.Equal(0, history.Rows.Count);
+            T.Click(goods, "button_back_Click");
+            Assert.True(grid.Visible);
+        }
+
+        [Fact]
+        public void StockInOfABatchProductRaisesTheChosenBatchAndBadNumbersAreRefused()
+        {
+            T.Sql("update menu_item set item_type=7 where item_id=10001");
+            T.Sql("insert into menu_item_batch (batch_id,menu_item_id,batch_code,cur_num) values (1,10001,'DEFAULT',0),(2,10001,'B2',10)");
+            GoodsDlg goods = Open();
+            DataGridView grid = Grid(goods);
+            Select(grid, "绿茶");
+            string refused = null;
+            T.Modal(() => T.Click(goods, "button_in_Click"), f => f is InOutStock, f =>
+            {
+                Form io = Keep(f);
+                T.Get<TextBox>(io, "textBox_num").Text = "x";
+                refused = T.MessageOf(() => T.Click(io, "button_ok_Click"));
+                T.Get<TextBox>(io, "textBox_num").Text = "5";
+                T.Get<ComboBox>(io, "comboBox_sub").SelectedIndex = 1;
+                T.Click(io, "button_ok_Click");
+            });
+            Assert.Equal(LanguageResources.str_wrong_number, refused);
+            Assert.Equal("0.000,15.000", T.Value("select group_concat(cur_num order by batch_id) from menu_item_batch"));
+            Assert.Equal("2 5.000", T.Value("select concat_ws(' ',menu_item_batch_id,quantity) from menu_item_storage"));
+            Assert.Equal("15.00", grid.CurrentRow.Cells["inventory"].Value.ToString());
+        }
+
+        [Fact]
+        public void MoreExportsTheGoodsListToAWorkbook()
+        {
+            string file = Path.Combine(Path.GetTempPath(), "goods-export-" + Guid.NewGuid().ToString("N") + ".xls");
+            GoodsDlg goods = Open();
+            T.Get<TreeView>(goods, "treeView1").SelectedNode = T.Get<TreeView>(goods, "treeView1").Nodes[0];
+            List<string> texts = new List<string>();
+            Steps(() => T.Click(goods, "button_function_Click"), more => T.Click(Keep(more), "button_export_Click"), save =>
+            {
+                T.AllControls(save).OfType<ComboBox>().First(c => c.DropDownStyle == ComboBoxStyle.DropDown).Text = file;
+                ((Button)save.AcceptButton).PerformClick();
+            }, Box(texts));
+            try
+            {
+                Assert.Equal(new[] { LanguageResources.exportitem_note_done }, texts);
+                using (FileStream fs = File.OpenRead(file))
+                {
+                    ISheet sheet = new HSSFWorkbook(fs).GetSheetAt(0);
+                    Assert.Equal(LanguageResources.str_goods_name, sheet.GetRow(0).GetCell(2).StringCellValue);
+                    Assert.Equal(new[] { "绿茶", "矿泉水" }, new[] { sheet.GetRow(1).GetCell(2).StringCellValue, sheet.GetRow(2).GetCell(2).StringCellValue });
+                    Assert.Equal("6901000000011", sheet.GetRow(1).GetCell(10).StringCellValue);
+                }
+            }
+            finally
+            {
+                File.Delete(file);
+            }
+        }
+    }
+}
