@@ -83,7 +83,7 @@ namespace BackOffice.Tests
         }
 
         /// <summary>Runs action and answers the windows it opens, one after the other, in turn.</summary>
-        private static void Steps(Action action, params Action<Form>[] answers)
+        internal static void Steps(Action action, params Action<Form>[] answers)
         {
             Form[] before = Application.OpenForms.Cast<Form>().ToArray();
             List<Form> seen = new List<Form>();
@@ -111,7 +111,7 @@ namespace BackOffice.Tests
         }
 
         /// <summary>An answer to a message box: notes its text and closes it with the result.</summary>
-        private static Action<Form> Box(List<string> texts, DialogResult result = DialogResult.OK)
+        internal static Action<Form> Box(List<string> texts, DialogResult result = DialogResult.OK)
         {
             return box =>
             {
@@ -125,13 +125,14 @@ namespace BackOffice.Tests
         {
             main window = new main(new Form());
             Type shown = null, again = null;
-            bool topLevel = true;
+            bool topLevel = true, enabled = false;
             int sub = 0;
             T.Modal(() => T.Click(window, "button_kcgl_Click"), f => f is MainWindow, stock =>
             {
                 Panel panel = T.Get<Panel>(stock, "panel_main");
                 shown = panel.Controls[0].GetType();
                 topLevel = ((Form)panel.Controls[0]).TopLevel;
+                enabled = panel.Controls[0].Enabled;
                 T.Click(stock, "button_goods_Click");
                 again = panel.Controls.Cast<Control>().Single().GetType();
                 sub = Grid((Form)panel.Controls[0]).Rows.Count;
@@ -139,6 +140,7 @@ namespace BackOffice.Tests
             });
             Assert.Equal(typeof(GoodsDlg), shown);
             Assert.False(topLevel);
+            Assert.True(enabled);
             Assert.Equal(typeof(GoodsDlg), again);
             Assert.Equal(1, sub);
         }
@@ -273,7 +275,11 @@ namespace BackOffice.Tests
             Assert.Equal(2, history.Rows.Count);
             Assert.Equal(new[] { LanguageResources.str_instock_type1, LanguageResources.str_outstock_type3 },
                 Column(history, "TYPE").OrderBy(x => x == LanguageResources.str_instock_type1 ? 0 : 1).ToArray());
-            string orderNo = T.Value("select order_no from inventory_head where type=6");
+            // In the history the search box filters by order number.
+            T.Sql("update inventory_head set order_no='KC-TEST-OUT' where type=6");
+            T.Get<TextBox>(goods, "textBox1").Text = "TEST";
+            T.Click(goods, "button_search_Click");
+            Assert.Equal(new[] { "KC-TEST-OUT" }, Column(history, "STOCK_INOUT"));
             T.Get<TextBox>(goods, "textBox1").Text = "no such order";
             T.Click(goods, "button_search_Click");
             Assert.Equal(0, history.Rows.Count);

@@ -41,6 +41,12 @@ namespace BackOffice.Tests
             Directory.Delete(dir, true);
         }
 
+        private Form Keep(Form f)
+        {
+            answered.Add(f);
+            return f;
+        }
+
         private string Workbook(string[] header, params object[][] rows)
         {
             IWorkbook book = new XSSFWorkbook();
@@ -70,30 +76,35 @@ namespace BackOffice.Tests
                 new object[] { "饼干", "", "零食", "饼干", "6901000000059", 3d, 6d, 4d },
                 new object[] { "无码", "", "", "", null, 2d, 1d, 0.5d },
                 new object[] { "矿泉水大瓶", "", "", "", "6901000000028", 1d, null, null });
-            ImportHint hint = new ImportHint();
-            T.Get<TextBox>(hint, "textBox_file").Text = file;
             string counts = null, summary = null, afterDelete = null;
             string[] colors = null, after = null;
-            T.Modal(() => T.Click(hint, "button_import_Click"), f => f is ImportExcelView, view =>
+            GoodsDlg goods = new GoodsDlg();
+            goods.Show();
+            // More -> import: ImportHint, the file, then the preview.
+            GoodsTests.Steps(() => T.Click(goods, "button_function_Click"), more => T.Click(Keep(more), "button_import_Click"), hint =>
             {
-                DataGridView grid = T.Get<DataGridView>(view, "dataGridView1");
-                counts = T.Get<Label>(view, "label_check_result").Text;
-                colors = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Color"].Value.ToString()).ToArray();
-                grid.CurrentCell = grid.Rows[3].Cells["Name"];
-                T.Modal(() => T.Call(view, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 3)), f => f is ImportExcelItem, item =>
+                T.Get<TextBox>(Keep(hint), "textBox_file").Text = file;
+                T.Modal(() => T.Click(hint, "button_import_Click"), f => f is ImportExcelView, view =>
                 {
-                    answered.Add(item);
-                    T.Get<TextBox>(item, "textBox_barcode").Text = "6901000000066";
-                    T.Click(item, "button_ok_Click");
+                    DataGridView grid = T.Get<DataGridView>(view, "dataGridView1");
+                    counts = T.Get<Label>(view, "label_check_result").Text;
+                    colors = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Color"].Value.ToString()).ToArray();
+                    grid.CurrentCell = grid.Rows[3].Cells["Name"];
+                    T.Modal(() => T.Call(view, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 3)), f => f is ImportExcelItem, item =>
+                    {
+                        answered.Add(item);
+                        T.Get<TextBox>(item, "textBox_barcode").Text = "6901000000066";
+                        T.Click(item, "button_ok_Click");
+                    });
+                    after = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Color"].Value.ToString()).ToArray();
+                    // The changed name makes the last row an update; it is taken out before the import.
+                    grid.CurrentCell = grid.Rows[4].Cells["Name"];
+                    grid.Rows[4].Selected = true;
+                    T.MessageOf(() => T.Click(view, "button_del_Click"), DialogResult.Yes);
+                    afterDelete = T.Get<Label>(view, "label_check_result").Text + "|" + string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value));
+                    summary = T.MessageOf(() => T.Click(view, "button_import_Click"));
+                    view.Close();
                 });
-                after = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Color"].Value.ToString()).ToArray();
-                // The changed name makes the last row an update; it is taken out before the import.
-                grid.CurrentCell = grid.Rows[4].Cells["Name"];
-                grid.Rows[4].Selected = true;
-                T.MessageOf(() => T.Click(view, "button_del_Click"), DialogResult.Yes);
-                afterDelete = T.Get<Label>(view, "label_check_result").Text + "|" + string.Join(",", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Name"].Value));
-                summary = T.MessageOf(() => T.Click(view, "button_import_Click"));
-                view.Close();
             });
             Assert.Equal(new[] { "0", "1", "0", "2", "3" }, colors);
             Assert.Equal(LanguageResources.importitem_new_cnt + "：2  " + LanguageResources.importitem_old_cnt + "：1  "
@@ -106,7 +117,10 @@ namespace BackOffice.Tests
             Assert.Equal("1", T.Value("select slu_id from menu_item where sjcode_1='6901000000042'"));
             Assert.Equal("15.000", T.Value("select qty from item_inventory where item_id=10001"));
             Assert.Equal("零食", T.Value("select main_group_name from menu_item join item_main_group on slu_id=second_group_id where sjcode_1='6901000000059'"));
-            Assert.Equal("无码", T.Value("select item_name1 from menu_item where sjcode_1='6901000000066'"));
+            // The edited row named no category: it went into the one ImportHint offers first.
+            Assert.Equal("无码 1", T.Value("select concat_ws(' ',item_name1,slu_id) from menu_item where sjcode_1='6901000000066'"));
+            // GoodsDlg rebuilt its tree: the new main group and its sub category are there.
+            Assert.Equal("零食", T.Get<TreeView>(goods, "treeView1").Nodes.Cast<TreeNode>().Select(n => n.Text.Substring(n.Text.IndexOf('-') + 1)).Last());
             Assert.Equal("4", T.Value("select count(*) from menu_item_storage"));
             Assert.Equal("1", T.Value("select count(*) from inventory_head where type=0"));
         }
@@ -165,16 +179,21 @@ namespace BackOffice.Tests
             }
             File.WriteAllText(Path.Combine(dir, "notes.txt"), "no picture");
             string icons = Path.Combine(Application.StartupPath, "Icon");
-            ImportIconHint hint = new ImportIconHint();
-            T.Get<TextBox>(hint, "textBox_folder").Text = dir;
             string counts = null;
             int rows = 0;
-            T.Modal(() => T.Click(hint, "button_import_Click"), f => f is ImportIconView, view =>
+            GoodsDlg goods = new GoodsDlg();
+            goods.Show();
+            // More -> picture import: ImportIconHint, the folder, then the preview.
+            GoodsTests.Steps(() => T.Click(goods, "button_function_Click"), more => T.Click(Keep(more), "button_import_icon_Click"), hint =>
             {
-                counts = T.Get<Label>(view, "label_check_result").Text;
-                rows = T.Get<DataGridView>(view, "dgvImages").Rows.Count;
-                // OK on the summary closes the view.
-                T.MessageOf(() => T.Click(view, "button_import_Click"));
+                T.Get<TextBox>(Keep(hint), "textBox_folder").Text = dir;
+                T.Modal(() => T.Click(hint, "button_import_Click"), f => f is ImportIconView, view =>
+                {
+                    counts = T.Get<Label>(view, "label_check_result").Text;
+                    rows = T.Get<DataGridView>(view, "dgvImages").Rows.Count;
+                    // OK on the summary closes the view.
+                    T.MessageOf(() => T.Click(view, "button_import_Click"));
+                });
             });
             try
             {

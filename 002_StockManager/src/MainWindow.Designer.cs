@@ -60,6 +60,7 @@ namespace StockManager
             this.MaximizeBox = false;
             this.Name = "MainWindow";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Shown += new System.EventHandler(this.MainWindow_Shown);
             this.flowLayoutPanel_menu.ResumeLayout(false);
             this.ResumeLayout(false);
         }

@@ -19,6 +19,12 @@ namespace StockManager
             this.button_goods.Text = LanguageResources.GetValue("btn_goods");
             // Screens of later issues: one button each in flowLayoutPanel_menu (Designer), its
             // text set here, and a Click handler below that calls ShowPanel.
+        }
+
+        // The first screen is made once the window is up: under Mono, ShowDialog disables every
+        // form already open, and a screen is a form too.
+        private void MainWindow_Shown(object sender, EventArgs e)
+        {
             ShowPanel(new GoodsDlg());
         }
 
