@@ -155,9 +155,15 @@ namespace BackOffice.Tests
                 + LanguageResources.str_main_class.Trim() + "'"));
             Assert.Equal("3", tree.SelectedNode.Name);
 
+            // A new id follows the sub category into its products and the links of every main group.
+            T.Sql("insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'饮料',3)");
+            T.Sql("insert into menu_item (item_id,item_name1,slu_id) values (10009,'橙汁',3)");
             Rename(tree.SelectedNode, "30-果汁");
             Assert.Equal("果汁", T.Value("select dmi_slu_name from descriptors_menu_item_slu where dmi_slu_id=30"));
-            Assert.Equal("2", T.Value("select main_group_id from item_main_group where second_group_id=30"));
+            Assert.Equal("1,2", T.Value("select group_concat(main_group_id order by main_group_id) from item_main_group where second_group_id=30"));
+            Assert.Equal("30", T.Value("select slu_id from menu_item where item_id=10009"));
+            T.Sql("delete from item_main_group where main_group_id=1 and second_group_id=30");
+            T.Sql("delete from menu_item where item_id=10009");
             Assert.Equal("30-果汁", tree.SelectedNode.Text);
 
             TreeNode main = Node(goods, "2");
@@ -306,6 +312,11 @@ namespace BackOffice.Tests
                 T.Click(io, "button_ok_Click");
             });
             Assert.Equal(LanguageResources.str_wrong_number, refused);
+            // A product that is gone gets no dialog.
+            InOutStock gone = null;
+            Assert.Equal(LanguageResources.str_not_found, T.MessageOf(() => gone = new InOutStock(1, "", "99999")));
+            Assert.False(gone.isShow);
+            gone.Dispose();
             Assert.Equal("0.000,15.000", T.Value("select group_concat(cur_num order by batch_id) from menu_item_batch"));
             Assert.Equal("2 5.000", T.Value("select concat_ws(' ',menu_item_batch_id,quantity) from menu_item_storage"));
             Assert.Equal("15.00", grid.CurrentRow.Cells["inventory"].Value.ToString());
