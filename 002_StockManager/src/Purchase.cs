@@ -252,8 +252,8 @@ namespace StockManager
             }
             string order_no = this.dataGridView1.CurrentRow.Cells["ORDER_NO"].Value.ToString();
 
-            // Only purchase_head rows matching the order number are deleted here. Reloading
-            // afterwards also drops any search filter.
+            // The order's lines go with it. Reloading afterwards also drops any search filter.
+            StockSql.Execute("DELETE purchase_detail FROM purchase_detail INNER JOIN purchase_head ON purchase_head.head_id=purchase_detail.head_id WHERE order_no=?", order_no);
             pri_db.getTableFromSql("DELETE FROM purchase_head WHERE order_no='" + EscapeSql(order_no) + "'", false);
             this.InitDataGridView();
         }
@@ -351,9 +351,8 @@ namespace StockManager
             this.dataGridView2.Hide();
             this.label_time.Hide();
             this.label_order.Hide();
-            // This restores the captions without the ":" that Globalize added.
-            this.label_time.Text = LanguageResources.str_time;
-            this.label_order.Text= LanguageResources.str_purchase_order;
+            this.label_time.Text = LanguageResources.str_time + ":";
+            this.label_order.Text= LanguageResources.str_purchase_order + ":";
             this.dataGridView1.Show();
             this.button_new.Show();
             this.button_export.Show();
@@ -547,6 +546,7 @@ namespace StockManager
             // 
             // dataGridView1
             // 
+            this.dataGridView1.AllowUserToAddRows = false;
             this.dataGridView1.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dataGridView1.BackgroundColor = System.Drawing.SystemColors.ControlLightLight;
             this.dataGridView1.ColumnHeadersHeight = 41;
@@ -564,6 +564,7 @@ namespace StockManager
             // 
             // dataGridView2
             // 
+            this.dataGridView2.AllowUserToAddRows = false;
             this.dataGridView2.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.AllCells;
             this.dataGridView2.BackgroundColor = System.Drawing.SystemColors.ButtonHighlight;
             this.dataGridView2.ColumnHeadersHeight = 41;
