@@ -21,12 +21,17 @@ namespace BackOffice.Tests
             T.Init();
             login.user_id = "999";
             login.user_name = "管理员";
-            T.Reset("menu_item,item_inventory,descriptors_menu_item_slu,item_main_group,inventory_head,menu_item_storage,menu_item_batch,menu_item_clothes,item_unit,course_group",
-                "insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'饮料',1),(1,'饮料',2)",
-                "insert into descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) values (1,'茶'),(2,'水'),(9999,'回收站')",
-                "insert into menu_item (item_id,item_name1,slu_id,price_1,unit_1,sjcode_1,nlu) values (10001,'绿茶',1,5,'瓶','6901000000011','LC'),(10002,'矿泉水',2,2,'瓶','6901000000028','KQS')",
+            // The seed's sub categories and units stay (other screens' tests use them); these
+            // tests add their own above them.
+            T.Reset("menu_item,item_inventory,item_main_group,inventory_head,menu_item_storage,menu_item_batch,menu_item_clothes,course_group",
+                "delete from descriptors_menu_item_slu where dmi_slu_id>=100 and dmi_slu_id<9999",
+                "delete from item_unit where unit_id=901",
+                "insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'饮料',101),(1,'饮料',102)",
+                "insert into descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) values (101,'茶'),(102,'水')",
+                "insert ignore into descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) values (9999,'回收站')",
+                "insert into menu_item (item_id,item_name1,slu_id,price_1,unit_1,sjcode_1,nlu) values (10001,'绿茶',101,5,'瓶','6901000000011','LC'),(10002,'矿泉水',102,2,'瓶','6901000000028','KQS')",
                 "insert into item_inventory (item_id,qty,last_cost) values (10001,10,3)",
-                "insert into item_unit (unit_id,unit_name) values (1,'瓶'),(2,'盒')");
+                "insert into item_unit (unit_id,unit_name) values (901,'盒')");
         }
 
         // Dialogs the tests answered: disposed at the end, as a dialog that showed a message box
@@ -151,13 +156,14 @@ namespace BackOffice.Tests
             GoodsDlg goods = Open();
             TreeView tree = T.Get<TreeView>(goods, "treeView1");
             T.Call(goods, "NewMainClass_Click", null, EventArgs.Empty);
-            Assert.Equal("2 -1,2 3", T.Value("select group_concat(concat(main_group_id,' ',second_group_id) order by second_group_id) from item_main_group where main_group_name='"
+            string sub = T.Value("select max(dmi_slu_id) from descriptors_menu_item_slu where dmi_slu_id<100");
+            Assert.Equal("2 -1,2 " + sub, T.Value("select group_concat(concat(main_group_id,' ',second_group_id) order by second_group_id) from item_main_group where main_group_name='"
                 + LanguageResources.str_main_class.Trim() + "'"));
-            Assert.Equal("3", tree.SelectedNode.Name);
+            Assert.Equal(sub, tree.SelectedNode.Name);
 
             // A new id follows the sub category into its products and the links of every main group.
-            T.Sql("insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'饮料',3)");
-            T.Sql("insert into menu_item (item_id,item_name1,slu_id) values (10009,'橙汁',3)");
+            T.Sql("insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'饮料'," + sub + ")");
+            T.Sql("insert into menu_item (item_id,item_name1,slu_id) values (10009,'橙汁'," + sub + ")");
             Rename(tree.SelectedNode, "30-果汁");
             Assert.Equal("果汁", T.Value("select dmi_slu_name from descriptors_menu_item_slu where dmi_slu_id=30"));
             Assert.Equal("1,2", T.Value("select group_concat(main_group_id order by main_group_id) from item_main_group where second_group_id=30"));
@@ -192,14 +198,13 @@ namespace BackOffice.Tests
             TreeView tree = T.Get<TreeView>(goods, "treeView1");
             DataGridView grid = Grid(goods);
             Assert.Equal(new[] { "绿茶" }, Column(grid, "goods_name"));
-            tree.SelectedNode = Node(goods, "1").Parent ?? Node(goods, "1");
             tree.SelectedNode = tree.Nodes[0];
             Assert.Equal(new[] { "绿茶", "矿泉水" }, Column(grid, "goods_name"));
             T.Get<TextBox>(goods, "textBox1").Text = "KQS";
             T.Click(goods, "button_search_Click");
             Assert.Equal(new[] { "矿泉水" }, Column(grid, "goods_name"));
 
-            tree.SelectedNode = Node(goods, "2");
+            tree.SelectedNode = Node(goods, "102");
             T.Modal(() => T.Click(goods, "button_add_Click"), f => f is StockManager.AddItem, f =>
             {
                 Form item = Keep(f);
@@ -209,13 +214,14 @@ namespace BackOffice.Tests
                 T.Get<TextBox>(item, "textBox_sell").Text = "3";
                 T.Get<TextBox>(item, "textBox_num").Text = "6";
                 T.Get<TextBox>(item, "textBox_warning").Text = "2";
-                T.Get<ComboBox>(item, "comboBox_unit").SelectedIndex = 1;
+                ComboBox unit = T.Get<ComboBox>(item, "comboBox_unit");
+                unit.SelectedIndex = unit.FindStringExact("盒");
                 T.Click(item, "button_ok_Click");
             });
-            Assert.Equal("10003 2 3.0000 1.5000 盒 1 2.000", T.Value("select concat_ws(' ',item_id,slu_id,price_1,cost_1,unit_1,show_qtywarning,quantity_lowerlimit)"
+            Assert.Equal("10003 102 3 1.5 盒 1 2", T.Value("select concat_ws(' ',item_id,slu_id,price_1+0e0,cost_1+0e0,unit_1,show_qtywarning,quantity_lowerlimit+0e0)"
                 + " from menu_item where sjcode_1='6901000000035'"));
-            Assert.Equal("6.000 1.5000", T.Value("select concat_ws(' ',qty,last_cost) from item_inventory where item_id=10003"));
-            Assert.Equal("0 9.0000 6.000", T.Value("select concat_ws(' ',type,cost_price,quantity) from inventory_head join menu_item_storage using(head_id) where menu_item_id=10003"));
+            Assert.Equal("6 1.5", T.Value("select concat_ws(' ',qty+0e0,last_cost+0e0) from item_inventory where item_id=10003"));
+            Assert.Equal("0 9 6", T.Value("select concat_ws(' ',type,cost_price+0e0,quantity+0e0) from inventory_head join menu_item_storage using(head_id) where menu_item_id=10003"));
             Assert.Equal(new[] { "矿泉水", "苏打水" }, Column(grid, "goods_name"));
 
             // A barcode another product has is refused; the dialog stays open.
@@ -240,7 +246,7 @@ namespace BackOffice.Tests
                     T.Get<TextBox>(item, "textBox_sell").Text = "3.5";
                     T.Click(item, "button_ok_Click");
                 });
-            Assert.Equal("苏打水500ml 3.5000 2", T.Value("select concat_ws(' ',item_name1,price_1,slu_id) from menu_item where item_id=10003"));
+            Assert.Equal("苏打水500ml 3.5 102", T.Value("select concat_ws(' ',item_name1,price_1+0e0,slu_id) from menu_item where item_id=10003"));
             Assert.Equal("苏打水500ml", grid.CurrentRow.Cells["goods_name"].Value.ToString());
 
             Select(grid, "矿泉水");
@@ -263,7 +269,7 @@ namespace BackOffice.Tests
                 T.Click(io, "button_ok_Click");
             });
             Assert.Equal("14.00", grid.CurrentRow.Cells["inventory"].Value.ToString());
-            Assert.Equal("14.000 3.5000", T.Value("select concat_ws(' ',qty,last_cost) from item_inventory where item_id=10001"));
+            Assert.Equal("14 3.5", T.Value("select concat_ws(' ',qty+0e0,last_cost+0e0) from item_inventory where item_id=10001"));
             T.Modal(() => T.Click(goods, "button_out_Click"), f => f is InOutStock, f =>
             {
                 Form io = Keep(f);
@@ -272,7 +278,7 @@ namespace BackOffice.Tests
                 T.Click(io, "button_ok_Click");
             });
             Assert.Equal("11.00", grid.CurrentRow.Cells["inventory"].Value.ToString());
-            Assert.Equal("0 4.000 14.000,6 -3.000 11.000", T.Value("select group_concat(concat_ws(' ',type,quantity,qty_snap) order by head_id)"
+            Assert.Equal("0 4 14,6 -3 11", T.Value("select group_concat(concat_ws(' ',type,quantity+0e0,qty_snap+0e0) order by head_id)"
                 + " from inventory_head join menu_item_storage using(head_id) where menu_item_id=10001"));
 
             T.Click(goods, "button3_Click");
@@ -317,8 +323,8 @@ namespace BackOffice.Tests
             Assert.Equal(LanguageResources.str_not_found, T.MessageOf(() => gone = new InOutStock(1, "", "99999")));
             Assert.False(gone.isShow);
             gone.Dispose();
-            Assert.Equal("0.000,15.000", T.Value("select group_concat(cur_num order by batch_id) from menu_item_batch"));
-            Assert.Equal("2 5.000", T.Value("select concat_ws(' ',menu_item_batch_id,quantity) from menu_item_storage"));
+            Assert.Equal("0,15", T.Value("select group_concat(cur_num+0e0 order by batch_id) from menu_item_batch"));
+            Assert.Equal("2 5", T.Value("select concat_ws(' ',menu_item_batch_id,quantity+0e0) from menu_item_storage"));
             Assert.Equal("15.00", grid.CurrentRow.Cells["inventory"].Value.ToString());
         }
 

@@ -23,10 +23,13 @@ namespace BackOffice.Tests
             login.user_id = "999";
             login.user_name = "管理员";
             Directory.CreateDirectory(dir);
-            T.Reset("menu_item,item_inventory,descriptors_menu_item_slu,item_main_group,inventory_head,menu_item_storage,menu_item_batch,menu_item_clothes,menu_color,menu_size",
-                "insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'饮料',1),(1,'饮料',2)",
-                "insert into descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) values (1,'茶'),(2,'水'),(9999,'回收站')",
-                "insert into menu_item (item_id,item_name1,slu_id,price_1,unit_1,sjcode_1) values (10001,'绿茶',1,5,'瓶','6901000000011'),(10002,'矿泉水',2,2,'瓶','6901000000028')",
+            // The seed's sub categories stay (other screens' tests use them); these tests add
+            // their own above them.
+            T.Reset("menu_item,item_inventory,item_main_group,inventory_head,menu_item_storage,menu_item_batch,menu_item_clothes,menu_color,menu_size",
+                "delete from descriptors_menu_item_slu where dmi_slu_id>=100 and dmi_slu_id<9999",
+                "insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'饮料',101),(1,'饮料',102)",
+                "insert into descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) values (101,'茶'),(102,'水')",
+                "insert into menu_item (item_id,item_name1,slu_id,price_1,unit_1,sjcode_1) values (10001,'绿茶',101,5,'瓶','6901000000011'),(10002,'矿泉水',102,2,'瓶','6901000000028')",
                 "insert into item_inventory (item_id,qty,last_cost) values (10001,10,3)");
         }
 
@@ -114,11 +117,11 @@ namespace BackOffice.Tests
                 + LanguageResources.importitem_up_cnt + "：0  " + LanguageResources.importitem_err_cnt + "：0|红茶,绿茶,饼干,无码", afterDelete);
             Assert.Equal("矿泉水", T.Value("select item_name1 from menu_item where item_id=10002"));
             Assert.NotNull(summary);
-            Assert.Equal("1", T.Value("select slu_id from menu_item where sjcode_1='6901000000042'"));
-            Assert.Equal("15.000", T.Value("select qty from item_inventory where item_id=10001"));
+            Assert.Equal("101", T.Value("select slu_id from menu_item where sjcode_1='6901000000042'"));
+            Assert.Equal("15", T.Value("select qty+0e0 from item_inventory where item_id=10001"));
             Assert.Equal("零食", T.Value("select main_group_name from menu_item join item_main_group on slu_id=second_group_id where sjcode_1='6901000000059'"));
             // The edited row named no category: it went into the one ImportHint offers first.
-            Assert.Equal("无码 1", T.Value("select concat_ws(' ',item_name1,slu_id) from menu_item where sjcode_1='6901000000066'"));
+            Assert.Equal("无码 101", T.Value("select concat_ws(' ',item_name1,slu_id) from menu_item where sjcode_1='6901000000066'"));
             // GoodsDlg rebuilt its tree: the new main group and its sub category are there.
             Assert.Equal("零食", T.Get<TreeView>(goods, "treeView1").Nodes.Cast<TreeNode>().Select(n => n.Text.Substring(n.Text.IndexOf('-') + 1)).Last());
             Assert.Equal("4", T.Value("select count(*) from menu_item_storage"));
@@ -150,7 +153,7 @@ namespace BackOffice.Tests
             Assert.Equal(new[] { "0", "2" }, Import(file, "radioButton_batch"));
             Assert.Equal("7", T.Value("select item_type from menu_item where sjcode_1='6901000000073'"));
             Assert.Equal("DEFAULT,B001", T.Value("select group_concat(batch_code order by batch_id) from menu_item_batch"));
-            Assert.Equal("10.000|2024-05-31", T.Value("select concat(cur_num,'|',expired_date) from menu_item_batch where batch_code='B001'"));
+            Assert.Equal("10|2024-05-31", T.Value("select concat(cur_num+0e0,'|',expired_date) from menu_item_batch where batch_code='B001'"));
             Assert.Equal(T.Value("select batch_id from menu_item_batch where batch_code='B001'"), T.Value("select menu_item_batch_id from menu_item_storage"));
             Assert.Equal("", T.Value("select item_id from menu_item where sjcode_1='6901000000080'"));
         }
@@ -163,9 +166,9 @@ namespace BackOffice.Tests
                 new object[] { "T恤", "6901000000097", 6d, 30d, 12d, "TS000002", "白", "L" });
             Import(file, "radioButton_clothes");
             Assert.Equal("8", T.Value("select group_concat(item_type) from menu_item where sjcode_1='6901000000097'"));
-            Assert.Equal("TS000001 红 M 4.000,TS000002 白 L 6.000", T.Value("select group_concat(concat_ws(' ',sjcode,color_name,size_name,cur_num) order by clothes_id)"
+            Assert.Equal("TS000001 红 M 4,TS000002 白 L 6", T.Value("select group_concat(concat_ws(' ',sjcode,color_name,size_name,cur_num+0e0) order by clothes_id)"
                 + " from menu_item_clothes join menu_color using(color_id) join menu_size using(size_id)"));
-            Assert.Equal("10.000", T.Value("select qty from item_inventory join menu_item using(item_id) where sjcode_1='6901000000097'"));
+            Assert.Equal("10", T.Value("select qty+0e0 from item_inventory join menu_item using(item_id) where sjcode_1='6901000000097'"));
             Assert.Equal("2", T.Value("select count(*) from menu_item_storage where menu_item_clothes_id>0"));
         }
 

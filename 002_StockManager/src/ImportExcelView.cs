@@ -22,7 +22,9 @@ namespace StockManager
 			dt= pri_db.getTableFromSql(sqlsub, false);
 			if (dt != null && dt.Rows.Count > 0) {
 				for (int i = 0; i < dt.Rows.Count; i++) {
-					sub_class.Add(dt.Rows[i][1].ToString().Trim(), Convert.ToInt32(dt.Rows[i][0].ToString()));
+					// A sub category linked to no main group gives the key "" (CONCAT with NULL), so
+					// keys repeat: the last one is kept instead of Add throwing.
+					sub_class[dt.Rows[i][1].ToString().Trim()] = Convert.ToInt32(dt.Rows[i][0].ToString());
 				}
 			}
 			

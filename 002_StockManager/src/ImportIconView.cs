@@ -114,7 +114,9 @@ namespace StockManager
                         string icon = "Icon\\\\" + fileName;
                         // Copying happens before the empty-name check. When the source is missing,
                         // CopyItemImg returns "" and the database is still updated.
-                        CopyItemImg(Path.Combine(this.filePath, fileName), fileName);
+                        // The pictures are drawn on the form's thread: libgdiplus (Mono) breaks when
+                        // two threads draw at once, and the progress dialog draws meanwhile.
+                        Invoke(new MethodInvoker(() => CopyItemImg(Path.Combine(this.filePath, fileName), fileName)));
                         if (fileName != "")
                         {
                             //database of items 
