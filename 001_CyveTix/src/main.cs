@@ -80,7 +80,10 @@ namespace CyveTix
         // issue 10: the stock management window.
         private void button_kcgl_Click(object sender, EventArgs e)
         {
-            new MainWindow().ShowDialog(this);
+            using (MainWindow window = new MainWindow())
+            {
+                window.ShowDialog(this);
+            }
         }
 
         // issue 5: a new menu item; the items chosen, edited one after another (Prev / Next).

@@ -22,7 +22,9 @@ namespace StockManager
 			dt= pri_db.getTableFromSql(sqlsub, false);
 			if (dt != null && dt.Rows.Count > 0) {
 				for (int i = 0; i < dt.Rows.Count; i++) {
-					sub_class.Add(dt.Rows[i][1].ToString().Trim(), Convert.ToInt32(dt.Rows[i][0].ToString()));
+					// A sub category linked to no main group gives the key "" (CONCAT with NULL), so
+					// keys repeat: the last one is kept instead of Add throwing.
+					sub_class[dt.Rows[i][1].ToString().Trim()] = Convert.ToInt32(dt.Rows[i][0].ToString());
 				}
 			}
 			
@@ -1235,7 +1237,8 @@ namespace StockManager
 								}else{
 									oldCnt--;
 								}
-								dataGridView1.Rows.Remove(rowInfo);
+								// The grid is bound: its data row goes (Rows.Remove takes out the last row under Mono).
+								((DataRowView)rowInfo.DataBoundItem).Row.Delete();
 								noList.RemoveAt(ni);
 								break;
 							}
@@ -1246,7 +1249,7 @@ namespace StockManager
                 }
                 else
                 {
-                    dataGridView1.Rows.RemoveAt(dataGridView1.CurrentRow.Index);
+                    ((DataRowView)dataGridView1.CurrentRow.DataBoundItem).Row.Delete();
                 }
             }
             refreshCnt();
