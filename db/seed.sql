@@ -36,3 +36,10 @@ INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
 
 -- issue 10: the recycle bin sub category that GoodsDlg moves products into.
 INSERT INTO descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) VALUES (9999, '回收站');
+
+-- issue 11: this machine (127.0.0.1, the workstation PrintBase falls back to) prints labels on
+-- the label printer, print device 2 (a driver printer, 40 mm labels).
+INSERT INTO print_devices (print_device_id, print_device_name, printer_name, paper_width, check_info_print)
+  VALUES (2, '标签打印机', 'Label Printer', 40, 2) ON DUPLICATE KEY UPDATE print_device_id = print_device_id;
+INSERT INTO user_workstations (ip_address, barcode_printer) VALUES ('127.0.0.1', 2)
+  ON DUPLICATE KEY UPDATE barcode_printer = 2;

@@ -192,7 +192,7 @@ namespace StockManager
 
             int countNum = 0; 
             strSql = "select count(distinct(menu_item_id))as num from menu_item_batch where " +
-                     " DATE(expired_date)>CURDATE() AND " +
+                     " DATE(expired_date)>=CURDATE() AND " +
                     "expired_date < DATE_ADD(CURDATE(), INTERVAL 7 DAY) ;";
             button_7day.Text = "<" + LanguageResources.batch_seven_days;
             DataTable dtView = pri_db.getTableFromSql(strSql,false);
@@ -206,7 +206,7 @@ namespace StockManager
             }
 
             strSql = "select count(distinct(menu_item_id))as num from menu_item_batch where " +
-                     " DATE(expired_date)>CURDATE() AND " +
+                     " DATE(expired_date)>=CURDATE() AND " +
                     "expired_date < DATE_ADD(CURDATE(), INTERVAL 30 DAY) ;";
             button_30day.Text = "<" + LanguageResources.batch_thirty_days;
             dtView = pri_db.getTableFromSql(strSql,false);
@@ -220,7 +220,7 @@ namespace StockManager
             }
 
             strSql = "select count(distinct(menu_item_id))as num from menu_item_batch where " +
-                     " DATE(expired_date)>CURDATE() AND " +
+                     " DATE(expired_date)>=CURDATE() AND " +
                     "expired_date < DATE_ADD(CURDATE(), INTERVAL 90 DAY) ;";
             button_90day.Text = "<" + LanguageResources.batch_ninty_days;
             dtView = pri_db.getTableFromSql(strSql,false);
@@ -602,7 +602,7 @@ namespace StockManager
 
         private void SelectView2()
         {
-            if (dataGridView1.SelectedRows[0].Cells[0].Value == null)
+            if (dataGridView2.SelectedRows[0].Cells[0].Value == null)
             {
                 return;
             }

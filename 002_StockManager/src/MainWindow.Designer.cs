@@ -17,6 +17,7 @@ namespace StockManager
         {
             this.flowLayoutPanel_menu = new System.Windows.Forms.FlowLayoutPanel();
             this.button_goods = new System.Windows.Forms.Button();
+            this.button_batch = new System.Windows.Forms.Button();
             this.panel_main = new System.Windows.Forms.Panel();
             this.flowLayoutPanel_menu.SuspendLayout();
             this.SuspendLayout();
@@ -24,6 +25,7 @@ namespace StockManager
             // flowLayoutPanel_menu
             // 
             this.flowLayoutPanel_menu.Controls.Add(this.button_goods);
+            this.flowLayoutPanel_menu.Controls.Add(this.button_batch);
             this.flowLayoutPanel_menu.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel_menu.Name = "flowLayoutPanel_menu";
             this.flowLayoutPanel_menu.Size = new System.Drawing.Size(1024, 50);
@@ -42,6 +44,20 @@ namespace StockManager
             this.button_goods.TabIndex = 0;
             this.button_goods.UseVisualStyleBackColor = true;
             this.button_goods.Click += new System.EventHandler(this.button_goods_Click);
+            // 
+            // button_batch
+            // 
+            this.button_batch.BackgroundImage = global::StockManager.Properties.Resources.normal;
+            this.button_batch.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button_batch.FlatAppearance.BorderSize = 0;
+            this.button_batch.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button_batch.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.button_batch.Location = new System.Drawing.Point(119, 3);
+            this.button_batch.Name = "button_batch";
+            this.button_batch.Size = new System.Drawing.Size(110, 41);
+            this.button_batch.TabIndex = 1;
+            this.button_batch.UseVisualStyleBackColor = true;
+            this.button_batch.Click += new System.EventHandler(this.button_batch_Click);
             // 
             // panel_main
             // 
@@ -66,6 +82,7 @@ namespace StockManager
 
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_menu;
         private System.Windows.Forms.Button button_goods;
+        private System.Windows.Forms.Button button_batch;
         private System.Windows.Forms.Panel panel_main;
     }
 }

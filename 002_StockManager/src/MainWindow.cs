@@ -18,6 +18,7 @@ namespace StockManager
             this.Icon = StockManager.Properties.Resources.app;
             this.Text = LanguageResources.main_btn_kcgl;
             this.button_goods.Text = LanguageResources.GetValue("btn_goods");
+            this.button_batch.Text = LanguageResources.batch_menu;
             // Screens of later issues: one button each in flowLayoutPanel_menu (Designer), its
             // text set here, and a Click handler below that calls ShowPanel.
             ShowPanel(new GoodsDlg());
@@ -42,6 +43,11 @@ namespace StockManager
         private void button_goods_Click(object sender, EventArgs e)
         {
             ShowPanel(new GoodsDlg());
+        }
+
+        private void button_batch_Click(object sender, EventArgs e)
+        {
+            ShowPanel(new BatchGoodsDlg());
         }
     }
 }

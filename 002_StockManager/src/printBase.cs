@@ -43,7 +43,7 @@ namespace StockManager
             sql = "select * from user_workstations left join print_devices on barcode_printer=print_device_id ";
             // IPv4 addresses are appended as quoted items, so with none found the list is empty,
             // "in ()" is invalid SQL and the query returns null or fails.
-            sql += " where customer_receipt_printer > 0 AND ip_address in (";
+            sql += " where barcode_printer > 0 AND ip_address in (";
 
             System.Net.IPHostEntry e = System.Net.Dns.GetHostEntry(System.Net.Dns.GetHostName());
             for (int i = 0; i < e.AddressList.Length; i++)
@@ -64,7 +64,7 @@ namespace StockManager
             if (dt == null || dt.Rows.Count == 0)
             {
                 sql = "select * from user_workstations left join print_devices on barcode_printer=print_device_id ";
-                sql += " where customer_receipt_printer > 0 AND ip_address='127.0.0.1'";
+                sql += " where barcode_printer > 0 AND ip_address='127.0.0.1'";
                 dt = pri_db.getTableFromSql(sql, false);
                 if (dt == null || dt.Rows.Count == 0)
                 {
