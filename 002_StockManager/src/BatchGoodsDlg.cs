@@ -548,11 +548,6 @@ namespace StockManager
             dataGridView2.Columns[0].Width = 150;
             dataGridView2.Columns[1].Width = 100;
             dataGridView2.Columns[2].Width = 100;
-            dataGridView2.Columns[3].Width = 0;
-            dataGridView2.Columns[4].Width = 0;
-            dataGridView2.Columns[5].Width = 0;
-            dataGridView2.Columns[6].Width = 0;
-            dataGridView2.Columns[7].Width = 0;
             g_bInitGrid2 = false;
         }
 
