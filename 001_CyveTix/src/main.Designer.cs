@@ -19,6 +19,9 @@ namespace CyveTix
             this.button_restaurant = new System.Windows.Forms.Button();
             // issue 10
             this.button_kcgl = new System.Windows.Forms.Button();
+            // issue 5
+            this.button_itemAdd = new System.Windows.Forms.Button();
+            this.button_itemManage = new System.Windows.Forms.Button();
             this.label_user = new System.Windows.Forms.Label();
             this.flowLayoutPanel_menu.SuspendLayout();
             this.SuspendLayout();
@@ -32,6 +35,9 @@ namespace CyveTix
             this.flowLayoutPanel_menu.Controls.Add(this.button_restaurant);
             // issue 10
             this.flowLayoutPanel_menu.Controls.Add(this.button_kcgl);
+            // issue 5
+            this.flowLayoutPanel_menu.Controls.Add(this.button_itemAdd);
+            this.flowLayoutPanel_menu.Controls.Add(this.button_itemManage);
             this.flowLayoutPanel_menu.Location = new System.Drawing.Point(12, 40);
             this.flowLayoutPanel_menu.Name = "flowLayoutPanel_menu";
             this.flowLayoutPanel_menu.Size = new System.Drawing.Size(760, 510);
@@ -45,6 +51,25 @@ namespace CyveTix
             this.button_restaurant.TabIndex = 0;
             this.button_restaurant.UseVisualStyleBackColor = true;
             this.button_restaurant.Click += new System.EventHandler(this.button_restaurant_Click);
+            // issue 5
+            // 
+            // button_itemAdd
+            // 
+            this.button_itemAdd.Location = new System.Drawing.Point(149, 3);
+            this.button_itemAdd.Name = "button_itemAdd";
+            this.button_itemAdd.Size = new System.Drawing.Size(140, 60);
+            this.button_itemAdd.TabIndex = 0;
+            this.button_itemAdd.UseVisualStyleBackColor = true;
+            this.button_itemAdd.Click += new System.EventHandler(this.button_itemAdd_Click);
+            // 
+            // button_itemManage
+            // 
+            this.button_itemManage.Location = new System.Drawing.Point(295, 3);
+            this.button_itemManage.Name = "button_itemManage";
+            this.button_itemManage.Size = new System.Drawing.Size(140, 60);
+            this.button_itemManage.TabIndex = 0;
+            this.button_itemManage.UseVisualStyleBackColor = true;
+            this.button_itemManage.Click += new System.EventHandler(this.button_itemManage_Click);
             // 
             // button_kcgl (issue 10)
             // 
@@ -84,5 +109,8 @@ namespace CyveTix
         // issue 10
         private System.Windows.Forms.Button button_kcgl;
         private System.Windows.Forms.Label label_user;
+        // issue 5
+        private System.Windows.Forms.Button button_itemAdd;
+        private System.Windows.Forms.Button button_itemManage;
     }
 }
