@@ -109,11 +109,13 @@ namespace BackOffice.Tests
             Goods(806, "牛奶", 30);
             LabelPrinter(0, 5);
             BatchGoodsDlg dlg = new BatchGoodsDlg();
-            T.Modal(() => T.Click(dlg, "button_print_Click"), f => f is InputDialog, f =>
+            string message = null;
+            T.Modal(() => message = T.MessageOf(() => T.Click(dlg, "button_print_Click")), f => f is InputDialog, f =>
             {
                 T.Get<TextBox>(f, "textBox_value").Text = "2";
                 T.Click(f, "button_ok_Click");
             });
+            Assert.Null(message);
             JObject[] jobs = Jobs("sjcode");
             Assert.Equal(2, jobs.Length);
             JObject job = jobs[0];
