@@ -34,8 +34,20 @@ INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
   (905, 'HIT_ITEM', '0', '1 = hit items (menu item editor, not the Chinese version)'),
   (906, 'WEIGHT_UNIT', '0', '1 = weight units of weighed items');
 
+-- issue 6: the units and customer class 0 (where members of a deleted class go); the condiment
+-- groups and the condiment editor's lookups are seeded by issue 5.
+INSERT INTO item_unit (unit_id, unit_name) VALUES (0, '份'), (1, '杯'), (2, '瓶');
+INSERT INTO customer_class (customer_class_id, customer_class_name) VALUES (0, '普通客户'), (1, '会员');
 -- issue 10: the recycle bin sub category that GoodsDlg moves products into.
 INSERT INTO descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) VALUES (9999, '回收站');
+
+-- issue 8: the rows the settings screens update (SMS channel, kiosk), the tenders of the payment
+-- list, the workstation that receipt printer step 1 points at its printer.
+INSERT INTO msg_setting (type, com_port, net_server) VALUES (0, 1, '');
+INSERT INTO kiosk_setting (cover_image) VALUES ('');
+INSERT INTO tender_media (tender_media_id, tender_media_name) VALUES
+  (1, '现金'), (2, '银行卡'), (3, '微信支付'), (4, '支付宝'), (5, 'APOS A8');
+INSERT INTO user_workstations (ip_address) VALUES ('127.0.0.1') ON DUPLICATE KEY UPDATE ip_address = ip_address;
 
 -- issue 11: this machine (127.0.0.1, the workstation PrintBase falls back to) prints labels on
 -- the label printer, print device 2 (a driver printer, 40 mm labels).

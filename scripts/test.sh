@@ -8,11 +8,11 @@ export ODBCINI=$("$ROOT/scripts/db.sh" test)
 "$ROOT/stubs/start.sh"
 RUNNER=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48 | head -1)
 OUT=$ROOT/tests/bin/Debug/net48
-export MONO_IOMAP=all LANG=zh_CN.UTF-8
+. "$ROOT/scripts/mono-env.sh" "$OUT"
 XVFB=(); [ -z "$DISPLAY" ] && XVFB=(xvfb-run -a -s "-screen 0 1280x1024x24")
 set +e
 cd "$OUT"
-"${XVFB[@]}" mono "$RUNNER/xunit.console.exe" BackOffice.Tests.dll -noshadow -parallel none "$@" 2>&1 | tee "$ROOT/.data/test.log"
+timeout 1800 "${XVFB[@]}" mono "$RUNNER/xunit.console.exe" BackOffice.Tests.dll -noshadow -parallel none "$@" 2>&1 | tee "$ROOT/.data/test.log"
 rc=${PIPESTATUS[0]}
 set -e
 line=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" "$ROOT/.data/test.log" | tail -1)

@@ -17,6 +17,8 @@ namespace BackOffice.Tests
         {
             T.Init();
             login.gType = 0;
+            T.Reset("menu_color,menu_size", "insert into menu_color (color_id, color_name) values (1, '默认'), (2, '黑色')",
+                "insert into menu_size (size_id, size_name) values (1, '均码'), (2, 'S'), (3, 'M')");
             T.Reset("menu_item,menu_item_takeout,item_inventory,menu_item_batch,menu_item_clothes,menu_item_hit,course_group,course_detail,menu_item_link,menu_item_panama",
                 "insert into menu_item(item_id,item_name1,nlu,price_1,slu_id,item_type,unit_1,sjcode_1) values "
                 + "(101,'可乐','KL',5,3,0,'瓶','2000000001012'),(102,'雪碧','XB',6,3,0,'瓶','2000000001029'),"
@@ -407,7 +409,10 @@ namespace BackOffice.Tests
                     units.SelectedValue = 5;
                     T.Click(f, "button_save_Click");
                 });
+                object reopened = null;
+                Edit("101", f => reopened = T.Get<ComboBox>(f, "comboBox_weightunit").SelectedValue);
                 Assert.True(shown);
+                Assert.Equal(5, reopened);
                 Assert.Equal("10", T.Value("select count(*) from weight_units"));
                 Assert.Equal("5-2", T.Value("select concat(weight_unit_id,'-',class_id) from menu_item where item_id=101"));
             }

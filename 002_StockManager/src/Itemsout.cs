@@ -150,12 +150,9 @@ namespace StockManager
             this.dataGridView1.Columns[1].Width = 140;
             this.dataGridView1.Columns[2].Width = 240;
             this.dataGridView1.Columns["batch_info"].Width = 240;
-            this.dataGridView1.Columns["batch_id"].Width = 0;
-            this.dataGridView1.Columns["batch_code"].Width = 0;
 
 
             this.dataGridView1.Columns["clothes_info"].Width = 200;
-            this.dataGridView1.Columns["clothes_id"].Width = 0;
 
             this.dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
 			
@@ -327,6 +324,7 @@ namespace StockManager
 			{
 				comboBox_unit.Enabled = false;
 				label2.Text = LanguageResources.str_color + "/" + LanguageResources.str_size + ":";
+				label2.Visible = true;
 				label_other_info.Visible = true;
 				button_change.Visible = true;
                 if(!string.IsNullOrEmpty(addStr))
@@ -563,7 +561,7 @@ namespace StockManager
 
 					query = "INSERT INTO item_inventory(item_id,avg_price,qty,update_time,last_update_time) VALUES(";
 					query += itemid + ",0,";
-					query += num;
+					query += curnum;
 					query += ",now(),now())";
 					query += " ON DUPLICATE KEY UPDATE qty=" + curnum + ",update_time=now()";
 					pri_db.getTableFromSql(query);
