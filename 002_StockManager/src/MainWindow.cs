@@ -1,5 +1,4 @@
 using System;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace StockManager
@@ -28,6 +27,12 @@ namespace StockManager
             this.button_batch.Text = LanguageResources.batch_menu;
             // Screens of later issues: one button each in flowLayoutPanel_menu (Designer), its
             // text set here, and a Click handler below that calls ShowPanel.
+        }
+
+        // The first screen is made once the window is up: under Mono, ShowDialog disables every
+        // form already open, and a screen is a form too.
+        private void MainWindow_Shown(object sender, EventArgs e)
+        {
             ShowPanel(new GoodsDlg());
         }
 
@@ -42,7 +47,7 @@ namespace StockManager
             }
             dlg.TopLevel = false;
             dlg.FormBorderStyle = FormBorderStyle.None;
-            dlg.Location = new Point(0, 0);
+            dlg.Dock = DockStyle.Fill;
             panel_main.Controls.Add(dlg);
             dlg.Show();
         }
