@@ -77,7 +77,7 @@ namespace StockManager
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "InputDialog";
-            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.ResumeLayout(false);
             this.PerformLayout();
         }
