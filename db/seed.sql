@@ -48,3 +48,10 @@ INSERT INTO kiosk_setting (cover_image) VALUES ('');
 INSERT INTO tender_media (tender_media_id, tender_media_name) VALUES
   (1, '现金'), (2, '银行卡'), (3, '微信支付'), (4, '支付宝'), (5, 'APOS A8');
 INSERT INTO user_workstations (ip_address) VALUES ('127.0.0.1') ON DUPLICATE KEY UPDATE ip_address = ip_address;
+
+-- issue 11: this machine (127.0.0.1, the workstation PrintBase falls back to) prints labels on
+-- the label printer, print device 2 (a driver printer, 40 mm labels).
+INSERT INTO print_devices (print_device_id, print_device_name, printer_name, paper_width, check_info_print)
+  VALUES (2, '标签打印机', 'Label Printer', 40, 2) ON DUPLICATE KEY UPDATE print_device_id = print_device_id;
+INSERT INTO user_workstations (ip_address, barcode_printer) VALUES ('127.0.0.1', 2)
+  ON DUPLICATE KEY UPDATE barcode_printer = 2;

@@ -192,7 +192,7 @@ namespace StockManager
 
             int countNum = 0; 
             strSql = "select count(distinct(menu_item_id))as num from menu_item_batch where " +
-                     " DATE(expired_date)>CURDATE() AND " +
+                     " DATE(expired_date)>=CURDATE() AND " +
                     "expired_date < DATE_ADD(CURDATE(), INTERVAL 7 DAY) ;";
             button_7day.Text = "<" + LanguageResources.batch_seven_days;
             DataTable dtView = pri_db.getTableFromSql(strSql,false);
@@ -206,7 +206,7 @@ namespace StockManager
             }
 
             strSql = "select count(distinct(menu_item_id))as num from menu_item_batch where " +
-                     " DATE(expired_date)>CURDATE() AND " +
+                     " DATE(expired_date)>=CURDATE() AND " +
                     "expired_date < DATE_ADD(CURDATE(), INTERVAL 30 DAY) ;";
             button_30day.Text = "<" + LanguageResources.batch_thirty_days;
             dtView = pri_db.getTableFromSql(strSql,false);
@@ -220,7 +220,7 @@ namespace StockManager
             }
 
             strSql = "select count(distinct(menu_item_id))as num from menu_item_batch where " +
-                     " DATE(expired_date)>CURDATE() AND " +
+                     " DATE(expired_date)>=CURDATE() AND " +
                     "expired_date < DATE_ADD(CURDATE(), INTERVAL 90 DAY) ;";
             button_90day.Text = "<" + LanguageResources.batch_ninty_days;
             dtView = pri_db.getTableFromSql(strSql,false);
@@ -548,11 +548,6 @@ namespace StockManager
             dataGridView2.Columns[0].Width = 150;
             dataGridView2.Columns[1].Width = 100;
             dataGridView2.Columns[2].Width = 100;
-            dataGridView2.Columns[3].Width = 0;
-            dataGridView2.Columns[4].Width = 0;
-            dataGridView2.Columns[5].Width = 0;
-            dataGridView2.Columns[6].Width = 0;
-            dataGridView2.Columns[7].Width = 0;
             g_bInitGrid2 = false;
         }
 
@@ -602,7 +597,7 @@ namespace StockManager
 
         private void SelectView2()
         {
-            if (dataGridView1.SelectedRows[0].Cells[0].Value == null)
+            if (dataGridView2.SelectedRows[0].Cells[0].Value == null)
             {
                 return;
             }

@@ -23,6 +23,8 @@ namespace StockManager
             this.button_stockout = new System.Windows.Forms.Button();
             this.button_check = new System.Windows.Forms.Button();
             this.button_purchase = new System.Windows.Forms.Button();
+            // issue 11
+            this.button_batch = new System.Windows.Forms.Button();
             this.panel_main = new System.Windows.Forms.Panel();
             this.flowLayoutPanel_menu.SuspendLayout();
             this.SuspendLayout();
@@ -36,6 +38,8 @@ namespace StockManager
             this.flowLayoutPanel_menu.Controls.Add(this.button_stockout);
             this.flowLayoutPanel_menu.Controls.Add(this.button_check);
             this.flowLayoutPanel_menu.Controls.Add(this.button_purchase);
+            // issue 11
+            this.flowLayoutPanel_menu.Controls.Add(this.button_batch);
             this.flowLayoutPanel_menu.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel_menu.Name = "flowLayoutPanel_menu";
             this.flowLayoutPanel_menu.Size = new System.Drawing.Size(1024, 50);
@@ -125,6 +129,20 @@ namespace StockManager
             this.button_purchase.UseVisualStyleBackColor = true;
             this.button_purchase.Click += new System.EventHandler(this.button_purchase_Click);
             // 
+            // button_batch (issue 11)
+            // 
+            this.button_batch.BackgroundImage = global::StockManager.Properties.Resources.normal;
+            this.button_batch.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
+            this.button_batch.FlatAppearance.BorderSize = 0;
+            this.button_batch.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.button_batch.Font = new System.Drawing.Font("微软雅黑", 10F);
+            this.button_batch.Location = new System.Drawing.Point(699, 3);
+            this.button_batch.Name = "button_batch";
+            this.button_batch.Size = new System.Drawing.Size(110, 41);
+            this.button_batch.TabIndex = 14;
+            this.button_batch.UseVisualStyleBackColor = true;
+            this.button_batch.Click += new System.EventHandler(this.button_batch_Click);
+            // 
             // panel_main
             // 
             this.panel_main.Location = new System.Drawing.Point(0, 50);
@@ -155,6 +173,8 @@ namespace StockManager
         private System.Windows.Forms.Button button_stockout;
         private System.Windows.Forms.Button button_check;
         private System.Windows.Forms.Button button_purchase;
+        // issue 11
+        private System.Windows.Forms.Button button_batch;
         private System.Windows.Forms.Panel panel_main;
     }
 }

@@ -23,6 +23,8 @@ namespace StockManager
             this.button_stockout.Text = LanguageResources.GetValue("str_goods_out");
             this.button_check.Text = LanguageResources.GetValue("str_stockcheck_support");
             this.button_purchase.Text = LanguageResources.GetValue("str_purchase");
+            // issue 11
+            this.button_batch.Text = LanguageResources.batch_menu;
             // Screens of later issues: one button each in flowLayoutPanel_menu (Designer), its
             // text set here, and a Click handler below that calls ShowPanel.
         }
@@ -85,6 +87,12 @@ namespace StockManager
         public void Purchase2Stock(string orderNo)
         {
             ShowPanel(new Itemsin(this, orderNo));
+        }
+
+        // issue 11: batch goods.
+        private void button_batch_Click(object sender, EventArgs e)
+        {
+            ShowPanel(new BatchGoodsDlg());
         }
     }
 }
