@@ -9,6 +9,8 @@ export ODBCINI=$("$ROOT/scripts/db.sh" test)
 RUNNER=$(ls -d "${NUGET_PACKAGES:-$HOME/.nuget/packages}"/xunit.runner.console/2.9.3/tools/net48 | head -1)
 OUT=$ROOT/tests/bin/Debug/net48
 . "$ROOT/scripts/mono-env.sh" "$OUT"
+# The tests type no text through an input method; libX11's input method can crash Mono under Xvfb.
+export MONO_WINFORMS_XIM_STYLE=disabled
 XVFB=(); [ -z "$DISPLAY" ] && XVFB=(xvfb-run -a -s "-screen 0 1280x1024x24")
 set +e
 cd "$OUT"

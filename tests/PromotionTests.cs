@@ -24,6 +24,7 @@ namespace BackOffice.Tests
         public void Dispose()
         {
             T.CloseAll();
+            T.Sql("delete from descriptors_menu_item_slu where dmi_slu_id in (10,20,30)");
         }
 
         private static string[] Ids(DataGridView grid)
