@@ -317,7 +317,8 @@ namespace BackOffice.Tests
             Action<Form> look = f =>
             {
                 seen[f.GetType().Name] = string.Join(",", T.AllControls(f).OfType<Button>().Where(x => x.Visible).Select(x => x.Name).OrderBy(x => x))
-                    + "|" + string.Join(",", T.AllControls(f).OfType<TextBox>().Where(x => !x.ReadOnly && x.Name != "textBox_query").Select(x => x.Name));
+                    + "|" + string.Join(",", T.AllControls(f).OfType<TextBox>().Where(x => !x.ReadOnly && x.Name != "textBox_query").Select(x => x.Name))
+                    + string.Join(",", T.AllControls(f).OfType<TreeView>().Where(x => x.ContextMenuStrip != null).Select(x => x.Name));
                 f.Close();
             };
             foreach (string button in new[] { "button_itemunit_Click", "button_customerclass_Click", "button_macros_Click", "button_condiment_Click" })

@@ -549,6 +549,12 @@ namespace CyveTix
                 {
                     ((DataGridView)c).ReadOnly = true;
                 }
+                else if (c is TreeView)
+                {
+                    // the tree can still be browsed, but not edited through its labels or menu
+                    ((TreeView)c).LabelEdit = false;
+                    c.ContextMenuStrip = null;
+                }
                 else if (c is ComboBox || c is ButtonBase || c is NumericUpDown || c is DateTimePicker || c is ListBox)
                 {
                     c.Enabled = false;
