@@ -127,6 +127,18 @@ namespace BackOffice.Tests
         }
 
         [Fact]
+        public void DeleteColumnRemovesTheClickedItem()
+        {
+            PromotionEditor f = NewEditor("招牌菜八折", 1);
+            Pick(f, "101", "102", "201");
+            DataGridView grid = T.Get<DataGridView>(f, "dataGridView_goods");
+            T.Call(f, "dataGridView_goods_CellContentClick", grid, new DataGridViewCellEventArgs(grid.Columns.Count - 1, 0));
+            Assert.Equal(new[] { "102", "201" }, Ids(grid));
+            T.Click(f, "button_save_Click");
+            Assert.Equal("102,201", T.Value("select group_concat(menu_item_id order by menu_item_id) from promotion_detail"));
+        }
+
+        [Fact]
         public void ConflictWithAnotherPromotionIsRefused()
         {
             T.Sql(Cols + "(7,'热菜满减',6,1,now(),now()+interval 9 day,127,now(),999,0.1,0,1),(8,'可乐特价',6,1,now(),now()+interval 9 day,127,now(),999,0.1,0,2)");

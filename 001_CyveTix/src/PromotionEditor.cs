@@ -723,7 +723,7 @@ namespace CyveTix
             //删除列
             if (e.RowIndex >= 0 && e.ColumnIndex == dataGridView_goods.Columns.Count - 1)
             {
-                dataGridView_goods.Rows.Remove(dataGridView_goods.Rows[e.RowIndex]);
+                ((DataRowView)dataGridView_goods.Rows[e.RowIndex].DataBoundItem).Delete();
             }
         }
 
@@ -732,7 +732,7 @@ namespace CyveTix
             //删除列
             if (e.RowIndex >= 0 && e.ColumnIndex == dataGridView_class.Columns.Count - 1)
             {
-                dataGridView_class.Rows.Remove(dataGridView_class.Rows[e.RowIndex]);
+                ((DataRowView)dataGridView_class.Rows[e.RowIndex].DataBoundItem).Delete();
             }
         }
 
@@ -741,7 +741,7 @@ namespace CyveTix
             //删除列
             if (e.RowIndex >= 0 && e.ColumnIndex == dataGridView_gift.Columns.Count - 1)
             {
-                dataGridView_gift.Rows.Remove(dataGridView_gift.Rows[e.RowIndex]);
+                ((DataRowView)dataGridView_gift.Rows[e.RowIndex].DataBoundItem).Delete();
             }
         }
 
