@@ -1,5 +1,8 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Text.RegularExpressions;
 
 namespace BackOffice.Tests
 {
@@ -32,6 +35,26 @@ namespace BackOffice.Tests
             Assert.NotEmpty(LanguageResources.add_goods_name);
             Assert.Equal(StockManager.Properties.Resources.importicon_green, LanguageResources.GetValue("importicon_green"));
             Assert.NotEmpty(LanguageResources.GetValue("importicon_green"));
+        }
+
+        [Fact]
+        public void EveryTextTheScreensReadIsInTheEnglishFileAndNeverEmpty()
+        {
+            string[] english = File.ReadAllLines("Languages/Settings_EN.txt").Where(l => !l.StartsWith(";") && l.Contains("="))
+                .Where(l => l.Substring(l.IndexOf('=') + 1).Trim().Length > 0).Select(l => l.Substring(0, l.IndexOf('=')).Trim()).ToArray();
+            PropertyInfo[] getters = typeof(LanguageResources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
+                .Where(p => p.PropertyType == typeof(string)).ToArray();
+            // the names read by LanguageResources.GetValue("x") and common's Text("x")
+            string[] named = new[] { "001_CyveTix", "002_StockManager" }.SelectMany(d => Directory.GetFiles(Path.Combine("../../../..", d), "*.cs", SearchOption.AllDirectories))
+                .SelectMany(f => Regex.Matches(File.ReadAllText(f), @"(?:LanguageResources\.GetValue|\bText)\(""(\w+)""\)").Cast<Match>().Select(m => m.Groups[1].Value)).Distinct().ToArray();
+            Assert.NotEmpty(named);
+            Assert.Empty(getters.Select(p => p.Name).Concat(named).Except(english));
+            foreach (string file in new[] { "Languages/Settings_EN.txt", path + ".none" })
+            {
+                LanguageResources.init(file);
+                Assert.Empty(getters.Where(p => string.IsNullOrEmpty((string)p.GetValue(null))).Select(p => p.Name));
+                Assert.DoesNotContain(named, n => string.IsNullOrEmpty(LanguageResources.GetValue(n)));
+            }
         }
     }
 }
