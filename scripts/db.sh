@@ -3,6 +3,7 @@
 # program's two databases from db/schema.sql + db/seed.sql and writes their ODBC DSNs.
 #   scripts/db.sh        DSNs agile_pos / agile_pos_training -> databases agile_pos / agile_pos_training
 #   scripts/db.sh test   the same DSN names -> fresh databases agile_pos_test / agile_pos_training_test
+#   scripts/db.sh reset  makes agile_pos / agile_pos_training anew (their data is lost)
 # Prints the odbc.ini to point ODBCINI at.
 set -e
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
@@ -24,12 +25,16 @@ if ! mariadb-admin --socket="$SOCK" -uroot ping >/dev/null 2>&1; then
 fi
 suffix=""; ini=$DATA/odbc.ini
 if [ "$1" = "test" ]; then suffix="_test"; ini=$DATA/odbc-test.ini; fi
+made=$(cat "$ROOT/db/schema.sql" "$ROOT/db/seed.sql" | sha1sum | cut -c1-40)
 for name in agile_pos agile_pos_training; do
   db=$name$suffix
-  if [ -n "$suffix" ]; then mariadb --socket="$SOCK" -uroot -e "DROP DATABASE IF EXISTS $db"; fi
+  if [ -n "$suffix" ] || [ "$1" = "reset" ]; then mariadb --socket="$SOCK" -uroot -e "DROP DATABASE IF EXISTS $db"; fi
   if ! mariadb --socket="$SOCK" -uroot -e "USE $db" 2>/dev/null; then
     mariadb --socket="$SOCK" -uroot -e "CREATE DATABASE $db CHARACTER SET utf8mb4"
     cat "$ROOT/db/schema.sql" "$ROOT/db/seed.sql" | mariadb --socket="$SOCK" -uroot --default-character-set=utf8mb4 "$db"
+    [ -n "$suffix" ] || echo "$made" >"$DATA/$db.schema"
+  elif [ "$(cat "$DATA/$db.schema" 2>/dev/null)" != "$made" ]; then
+    echo "db/schema.sql or db/seed.sql changed since $db was made: scripts/db.sh reset makes it anew (its data is lost)" >&2
   fi
 done
 {
