@@ -52,6 +52,26 @@ namespace CyveTix
         }
 
         /// <summary>
+        /// Runs sql with its ODBC ? parameters, in order; a query gives its rows.
+        /// </summary>
+        public static DataTable Query(string sql, params object[] values)
+        {
+            DataTable dt = new DataTable();
+            using (OdbcCommand cmd = new OdbcCommand(sql, getConn()))
+            {
+                foreach (object value in values)
+                {
+                    cmd.Parameters.Add(new OdbcParameter("?", value ?? DBNull.Value));
+                }
+                using (OdbcDataAdapter adapter = new OdbcDataAdapter(cmd))
+                {
+                    adapter.Fill(dt);
+                }
+            }
+            return dt;
+        }
+
+        /// <summary>
         /// The named column of the first row as text, "" when there is no row.
         /// </summary>
         public static string getValueFromSql(string sql, string column, int type = 0)

@@ -73,7 +73,7 @@ namespace StockManager
             clothes_id = 0;
             label_other_info.Text = "";
             comboBox_unit.Items.Clear();
-            DataTable dt = StockSql.Query("SELECT * FROM menu_item WHERE item_id=?", itemId);
+            DataTable dt = pri_db.Query("SELECT * FROM menu_item WHERE item_id=?", itemId);
             if (dt.Rows.Count > 0)
             {
                 foreach (string unit in new string[] { "unit_1", "unit_2", "unit_3" })
@@ -95,7 +95,7 @@ namespace StockManager
             if (itemType == 7)
             {
                 label_bc.Text = LanguageResources.batch_code + ":";
-                dt = StockSql.Query("SELECT batch_id,batch_code FROM menu_item_batch WHERE menu_item_id=? AND is_default=1", itemId);
+                dt = pri_db.Query("SELECT batch_id,batch_code FROM menu_item_batch WHERE menu_item_id=? AND is_default=1", itemId);
                 if (dt.Rows.Count > 0)
                 {
                     batch_id = Convert.ToInt32(dt.Rows[0]["batch_id"]);
@@ -105,7 +105,7 @@ namespace StockManager
             else if (itemType == 8)
             {
                 label_bc.Text = LanguageResources.str_color + "/" + LanguageResources.str_size + ":";
-                dt = StockSql.Query("SELECT clothes_id,menu_item_clothes.sjcode,color_name,size_name FROM menu_item_clothes"
+                dt = pri_db.Query("SELECT clothes_id,menu_item_clothes.sjcode,color_name,size_name FROM menu_item_clothes"
                     + " LEFT JOIN menu_color ON menu_color.color_id=menu_item_clothes.color_id"
                     + " LEFT JOIN menu_size ON menu_size.size_id=menu_item_clothes.size_id"
                     + " WHERE menu_item_id=? AND is_delete=0 AND menu_item_clothes.sjcode LIKE ?", itemId, "%" + addStr + "%");
@@ -192,13 +192,13 @@ namespace StockManager
                 {
                     total += Convert.ToDouble(row.Cells["NUM"].Value.ToString());
                 }
-                StockSql.Execute("INSERT INTO purchase_head(head_id,order_no,supplier_name,create_at,total_qty,remark) VALUES(?,?,?,?,?,?)",
+                pri_db.Query("INSERT INTO purchase_head(head_id,order_no,supplier_name,create_at,total_qty,remark) VALUES(?,?,?,?,?,?)",
                     headId, "CG-" + DateTime.Now.ToString("yyyyMMdd-HHmmss"), purchaseDlg.supplierName ?? "", purchaseDlg.nowTime, total, purchaseDlg.strMark ?? "");
                 foreach (DataGridViewRow row in dataGridView1.Rows)
                 {
                     int batch = common.Convert2Int(row.Cells["batch_id"].Value.ToString());
                     int clothes = common.Convert2Int(row.Cells["clothes_id"].Value.ToString());
-                    StockSql.Execute("INSERT INTO purchase_detail(head_id,item_id,unit_ori,unit_qty,menu_item_batch_id,menu_item_clothes_id) VALUES(?,?,?,?,?,?)",
+                    pri_db.Query("INSERT INTO purchase_detail(head_id,item_id,unit_ori,unit_qty,menu_item_batch_id,menu_item_clothes_id) VALUES(?,?,?,?,?,?)",
                         headId, Convert.ToInt32(row.Cells["ITEM_ID"].Value.ToString()), row.Cells["UNIT"].Value.ToString(),
                         Convert.ToDouble(row.Cells["NUM"].Value.ToString()), batch > 0 ? (object)batch : DBNull.Value, clothes > 0 ? (object)clothes : DBNull.Value);
                 }

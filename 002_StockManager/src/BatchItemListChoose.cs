@@ -29,7 +29,7 @@ namespace StockManager
             button_ok.Text = LanguageResources.str_ok;
             button_cancel.Text = LanguageResources.str_cancel;
 
-            dataGridView1.DataSource = StockSql.Query("SELECT batch_id,batch_code"
+            dataGridView1.DataSource = pri_db.Query("SELECT batch_id,batch_code"
                 + ",CASE WHEN TIMESTAMPDIFF(DAY, '1970-01-01', production_date) IS NULL THEN '' ELSE DATE_FORMAT(production_date, '%Y-%m-%d') END AS p_date"
                 + ",shelf_life_days,IFNULL(DATE_FORMAT(expired_date, '%Y-%m-%d'),'') AS e_date,cur_num"
                 + " FROM menu_item_batch WHERE menu_item_id=?" + (all ? "" : " AND cur_num>0") + " ORDER BY batch_id", itemId);

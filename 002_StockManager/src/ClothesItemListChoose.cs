@@ -27,7 +27,7 @@ namespace StockManager
             button_ok.Text = LanguageResources.str_ok;
             button_cancel.Text = LanguageResources.str_cancel;
 
-            dataGridView1.DataSource = StockSql.Query("SELECT clothes_id,menu_item_clothes.sjcode,color_name,size_name,cur_num,cur_price FROM menu_item_clothes"
+            dataGridView1.DataSource = pri_db.Query("SELECT clothes_id,menu_item_clothes.sjcode,color_name,size_name,cur_num,cur_price FROM menu_item_clothes"
                 + " LEFT JOIN menu_color ON menu_color.color_id=menu_item_clothes.color_id"
                 + " LEFT JOIN menu_size ON menu_size.size_id=menu_item_clothes.size_id"
                 + " WHERE menu_item_id=? AND is_delete=0 ORDER BY clothes_id", itemId);

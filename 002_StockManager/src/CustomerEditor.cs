@@ -30,7 +30,7 @@ namespace StockManager
             if (customerName != "")
             {
                 this.Text = customerName;
-                DataTable dt = Query("SELECT * FROM customer WHERE customer_name=?", customerName);
+                DataTable dt = pri_db.Query("SELECT * FROM customer WHERE customer_name=?", customerName);
                 if (dt.Rows.Count > 0)
                 {
                     DataRow row = dt.Rows[0];
@@ -44,24 +44,6 @@ namespace StockManager
             }
         }
 
-        /// <summary>
-        /// Runs sql with its ? parameters.
-        /// </summary>
-        private static DataTable Query(string sql, params object[] values)
-        {
-            OdbcCommand cmd = new OdbcCommand(sql, pri_db.getConn());
-            foreach (object v in values)
-            {
-                cmd.Parameters.AddWithValue("?", v);
-            }
-            DataTable dt = new DataTable();
-            using (OdbcDataAdapter da = new OdbcDataAdapter(cmd))
-            {
-                da.Fill(dt);
-            }
-            return dt;
-        }
-
         private void button_ok_Click(object sender, EventArgs e)
         {
             string name = textBox_name.Text.Trim();
@@ -70,20 +52,20 @@ namespace StockManager
                 MessageBox.Show(LanguageResources.str_full_input, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (Query("SELECT customer_id FROM customer WHERE customer_name=? AND customer_id<>?", name, customer_id).Rows.Count > 0)
+            if (pri_db.Query("SELECT customer_id FROM customer WHERE customer_name=? AND customer_id<>?", name, customer_id).Rows.Count > 0)
             {
                 MessageBox.Show(LanguageResources.code_repeate, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             if (customer_id == 0)
             {
-                int id = Convert.ToInt32(Query("SELECT IFNULL(MAX(customer_id),0)+1 FROM customer").Rows[0][0]);
-                Query("INSERT INTO customer(customer_id,customer_name,contact,telephone_1,email,description,debt) VALUES(?,?,?,?,?,?,0)",
+                int id = Convert.ToInt32(pri_db.Query("SELECT IFNULL(MAX(customer_id),0)+1 FROM customer").Rows[0][0]);
+                pri_db.Query("INSERT INTO customer(customer_id,customer_name,contact,telephone_1,email,description,debt) VALUES(?,?,?,?,?,?,0)",
                     id, name, textBox_contact.Text.Trim(), textBox_phone.Text.Trim(), textBox_email.Text.Trim(), textBox_remark.Text.Trim());
             }
             else
             {
-                Query("UPDATE customer SET customer_name=?,contact=?,telephone_1=?,email=?,description=? WHERE customer_id=?",
+                pri_db.Query("UPDATE customer SET customer_name=?,contact=?,telephone_1=?,email=?,description=? WHERE customer_id=?",
                     name, textBox_contact.Text.Trim(), textBox_phone.Text.Trim(), textBox_email.Text.Trim(), textBox_remark.Text.Trim(), customer_id);
             }
             new_name = name;

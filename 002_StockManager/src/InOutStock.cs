@@ -36,7 +36,7 @@ namespace StockManager
             textBox_price.KeyPress += common.textBox_KeyPress;
             Globalize();
 
-            DataTable dt = Query("SELECT menu_item.item_id,item_name1,item_type,sjcode_1,unit_1,price_1,item_inventory.qty,item_inventory.last_cost"
+            DataTable dt = pri_db.Query("SELECT menu_item.item_id,item_name1,item_type,sjcode_1,unit_1,price_1,item_inventory.qty,item_inventory.last_cost"
                 + " FROM menu_item LEFT JOIN item_inventory ON menu_item.item_id=item_inventory.item_id WHERE menu_item.item_id=?", itemId);
             if (dt.Rows.Count == 0)
             {
@@ -59,12 +59,12 @@ namespace StockManager
             if (itemType == 7)
             {
                 label_sub.Text = LanguageResources.batch_code + "：";
-                comboBox_sub.DataSource = Query("SELECT batch_id AS id,batch_code AS name FROM menu_item_batch WHERE menu_item_id=? ORDER BY batch_id", itemId);
+                comboBox_sub.DataSource = pri_db.Query("SELECT batch_id AS id,batch_code AS name FROM menu_item_batch WHERE menu_item_id=? ORDER BY batch_id", itemId);
             }
             else if (itemType == 8)
             {
                 label_sub.Text = LanguageResources.str_color + "/" + LanguageResources.str_size + "：";
-                comboBox_sub.DataSource = Query("SELECT clothes_id AS id,CONCAT(IFNULL(color_name,''),'/',IFNULL(size_name,''),' ',sjcode) AS name FROM menu_item_clothes"
+                comboBox_sub.DataSource = pri_db.Query("SELECT clothes_id AS id,CONCAT(IFNULL(color_name,''),'/',IFNULL(size_name,''),' ',sjcode) AS name FROM menu_item_clothes"
                     + " LEFT JOIN menu_color ON menu_color.color_id=menu_item_clothes.color_id"
                     + " LEFT JOIN menu_size ON menu_size.size_id=menu_item_clothes.size_id"
                     + " WHERE menu_item_id=? AND is_delete=0 ORDER BY clothes_id", itemId);
@@ -150,9 +150,9 @@ namespace StockManager
             DateTime now = DateTime.Now;
             string headId = common.GetInventoryHeadID().ToString();
 
-            Execute("INSERT INTO inventory_head(head_id,order_no,creator_id,creator_name,create_time,type,cost_price) VALUES(?,?,?,?,?,?,?)",
+            pri_db.Query("INSERT INTO inventory_head(head_id,order_no,creator_id,creator_name,create_time,type,cost_price) VALUES(?,?,?,?,?,?,?)",
                 headId, "KC-" + now.ToString("yyyyMMdd-HHmmss"), login.user_id, login.user_name, now.ToString("yyyy-MM-dd HH:mm:ss"), inoutType, num * price);
-            Execute("INSERT INTO menu_item_storage(head_id,menu_item_id,reason,price,quantity,unit,radio,create_time,employee_id,remark,qty_snap,menu_item_batch_id,menu_item_clothes_id)"
+            pri_db.Query("INSERT INTO menu_item_storage(head_id,menu_item_id,reason,price,quantity,unit,radio,create_time,employee_id,remark,qty_snap,menu_item_batch_id,menu_item_clothes_id)"
                 + " VALUES(?,?,?,?,?,?,1,now(),?,?,?,?,?)",
                 headId, id, comboBox_type.Text, price, delta, label_unit_value.Text, login.user_id, textBox_mark.Text, after,
                 itemType == 7 ? (object)subId : DBNull.Value, itemType == 8 ? (object)subId : DBNull.Value);
@@ -162,7 +162,7 @@ namespace StockManager
             }
             else
             {
-                Execute("INSERT INTO item_inventory(item_id,qty,update_time,last_update_time) VALUES(?,?,now(),now())"
+                pri_db.Query("INSERT INTO item_inventory(item_id,qty,update_time,last_update_time) VALUES(?,?,now(),now())"
                     + " ON DUPLICATE KEY UPDATE qty=qty+VALUES(qty),update_time=now()", id, delta);
             }
             if (itemType == 7)
@@ -189,7 +189,7 @@ namespace StockManager
         /// </summary>
         public static void UpdateInventory(int itemId, double unitCost, float qty)
         {
-            Execute("INSERT INTO item_inventory(item_id,last_cost,qty,avg_price,agg_sum,update_time,last_update_time) VALUES(?,?,?,?,?,now(),now())"
+            pri_db.Query("INSERT INTO item_inventory(item_id,last_cost,qty,avg_price,agg_sum,update_time,last_update_time) VALUES(?,?,?,?,?,now(),now())"
                 + " ON DUPLICATE KEY UPDATE"
                 + " avg_price=IF(IFNULL(agg_sum,0)+VALUES(qty)>0,(IFNULL(avg_price,0)*IFNULL(agg_sum,0)+VALUES(last_cost)*VALUES(qty))/(IFNULL(agg_sum,0)+VALUES(qty)),VALUES(last_cost)),"
                 + " agg_sum=IFNULL(agg_sum,0)+VALUES(qty),qty=IFNULL(qty,0)+VALUES(qty),last_cost=VALUES(last_cost),update_time=now()",
@@ -217,45 +217,16 @@ namespace StockManager
             string where = " WHERE " + idColumn + "=? AND menu_item_id=?";
             if (isCheck)
             {
-                Execute("UPDATE " + table + " SET cur_num=?,update_time=now()" + where, qty, id, itemId);
+                pri_db.Query("UPDATE " + table + " SET cur_num=?,update_time=now()" + where, qty, id, itemId);
             }
             else if (isOut)
             {
-                Execute("UPDATE " + table + " SET cur_num=IFNULL(cur_num,0)+?,update_time=now()" + where, delta, id, itemId);
+                pri_db.Query("UPDATE " + table + " SET cur_num=IFNULL(cur_num,0)+?,update_time=now()" + where, delta, id, itemId);
             }
             else
             {
-                Execute("UPDATE " + table + " SET cur_num=IFNULL(cur_num,0)+?,sum_num=IFNULL(sum_num,0)+?,cur_cost=IF(?>0,?,cur_cost),update_time=now()" + where,
+                pri_db.Query("UPDATE " + table + " SET cur_num=IFNULL(cur_num,0)+?,sum_num=IFNULL(sum_num,0)+?,cur_cost=IF(?>0,?,cur_cost),update_time=now()" + where,
                     delta, delta, price, price, id, itemId);
-            }
-        }
-
-        private static OdbcCommand Command(string sql, object[] values)
-        {
-            OdbcCommand cmd = new OdbcCommand(sql, pri_db.getConn());
-            foreach (object value in values)
-            {
-                cmd.Parameters.Add(new OdbcParameter("?", value ?? DBNull.Value));
-            }
-            return cmd;
-        }
-
-        private static DataTable Query(string sql, params object[] values)
-        {
-            DataTable dt = new DataTable();
-            using (OdbcCommand cmd = Command(sql, values))
-            using (OdbcDataAdapter adapter = new OdbcDataAdapter(cmd))
-            {
-                adapter.Fill(dt);
-            }
-            return dt;
-        }
-
-        private static void Execute(string sql, params object[] values)
-        {
-            using (OdbcCommand cmd = Command(sql, values))
-            {
-                cmd.ExecuteNonQuery();
             }
         }
     }

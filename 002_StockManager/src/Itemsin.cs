@@ -114,7 +114,7 @@ namespace StockManager
         private void LoadPurchase(string orderNo)
         {
             this.comboBox1.SelectedIndex = 1;
-            DataTable dt = StockSql.Query("SELECT purchase_detail.*,item_name1,sjcode_1,menu_item_clothes.sjcode AS skucode,color_name,size_name,batch_code,shelf_life_days"
+            DataTable dt = pri_db.Query("SELECT purchase_detail.*,item_name1,sjcode_1,menu_item_clothes.sjcode AS skucode,color_name,size_name,batch_code,shelf_life_days"
                 + ",CASE WHEN TIMESTAMPDIFF(DAY, '1970-01-01', production_date) IS NULL THEN '' ELSE DATE_FORMAT(production_date, '%Y-%m-%d') END AS p_date"
                 + ",IFNULL(DATE_FORMAT(expired_date, '%Y-%m-%d'),'') AS e_date,IFNULL(item_inventory.last_cost,0) AS last_cost"
                 + " FROM purchase_head INNER JOIN purchase_detail ON purchase_head.head_id=purchase_detail.head_id"
@@ -194,7 +194,7 @@ namespace StockManager
             this.textBox_code.Text = barcode;
             ClearOtherTypeInfo();
 
-            DataTable dt = StockSql.Query("SELECT * FROM menu_item WHERE item_id=?", itemId);
+            DataTable dt = pri_db.Query("SELECT * FROM menu_item WHERE item_id=?", itemId);
             if (dt.Rows.Count > 0)
             {
                 foreach (string unit in new string[] { "unit_1", "unit_2", "unit_3" })
@@ -215,7 +215,7 @@ namespace StockManager
                 label2.Visible = true;
                 label_other_info.Visible = true;
                 button_change.Visible = true;
-                dt = StockSql.Query("SELECT *,CASE WHEN TIMESTAMPDIFF(DAY, '1970-01-01', production_date) IS NULL THEN '' ELSE DATE_FORMAT(production_date, '%Y-%m-%d') END AS p_date"
+                dt = pri_db.Query("SELECT *,CASE WHEN TIMESTAMPDIFF(DAY, '1970-01-01', production_date) IS NULL THEN '' ELSE DATE_FORMAT(production_date, '%Y-%m-%d') END AS p_date"
                     + ",IFNULL(DATE_FORMAT(expired_date,'%Y-%m-%d'),'') AS e_date FROM menu_item_batch WHERE menu_item_id=? AND is_default=1", itemId);
                 if (dt.Rows.Count > 0)
                 {
@@ -231,7 +231,7 @@ namespace StockManager
                 label2.Visible = true;
                 label_other_info.Visible = true;
                 button_change.Visible = true;
-                dt = StockSql.Query("SELECT menu_item_clothes.*,color_name,size_name FROM menu_item_clothes"
+                dt = pri_db.Query("SELECT menu_item_clothes.*,color_name,size_name FROM menu_item_clothes"
                     + " LEFT JOIN menu_color ON menu_color.color_id=menu_item_clothes.color_id"
                     + " LEFT JOIN menu_size ON menu_size.size_id=menu_item_clothes.size_id"
                     + " WHERE menu_item_id=? AND is_delete=0 AND sjcode LIKE ?", itemId, "%" + addStr + "%");
@@ -355,7 +355,7 @@ namespace StockManager
                 int type = inTypes[comboBox1.SelectedIndex];
                 string reason = common.GetStockoutType(type);
                 DateTime now = DateTime.Now;
-                StockSql.Execute("INSERT INTO inventory_head(head_id,order_no,creator_id,creator_name,create_time,type,remark) VALUES(?,?,?,?,?,?,?)",
+                pri_db.Query("INSERT INTO inventory_head(head_id,order_no,creator_id,creator_name,create_time,type,remark) VALUES(?,?,?,?,?,?,?)",
                     headId, "KC-" + now.ToString("yyyyMMdd-HHmmss"), login.user_id, login.user_name, now.ToString("yyyy-MM-dd HH:mm:ss"), type, purOrder);
 
                 double totalNum = 0;
@@ -372,7 +372,7 @@ namespace StockManager
                     totalCost += num * cost;
 
                     // The quantity in the item's base unit: a line in unit_2 / unit_3 counts conv_2 / conv_3 each.
-                    DataTable dt = StockSql.Query("SELECT menu_item.*,item_inventory.qty FROM menu_item LEFT JOIN item_inventory ON menu_item.item_id=item_inventory.item_id WHERE menu_item.item_id=?", id);
+                    DataTable dt = pri_db.Query("SELECT menu_item.*,item_inventory.qty FROM menu_item LEFT JOIN item_inventory ON menu_item.item_id=item_inventory.item_id WHERE menu_item.item_id=?", id);
                     double radio = 1;
                     for (int u = 1; u <= 3 && unit != ""; u++)
                     {
@@ -385,7 +385,7 @@ namespace StockManager
                     double realNum = num * radio;
                     double after = (dt.Rows[0]["qty"] == DBNull.Value ? 0 : Convert.ToDouble(dt.Rows[0]["qty"])) + realNum;
 
-                    StockSql.Execute("INSERT INTO menu_item_storage(menu_item_id,reason,price,quantity,unit,radio,create_time,employee_id,qty_snap,remark,head_id,menu_item_batch_id,menu_item_clothes_id)"
+                    pri_db.Query("INSERT INTO menu_item_storage(menu_item_id,reason,price,quantity,unit,radio,create_time,employee_id,qty_snap,remark,head_id,menu_item_batch_id,menu_item_clothes_id)"
                         + " VALUES(?,?,?,?,?,?,now(),?,?,?,?,?,?)",
                         id, reason, cost, num, unit, radio, login.user_id, after, row.Cells["REMARK"].Value.ToString(), headId,
                         batch > 0 ? (object)batch : DBNull.Value, clothes > 0 ? (object)clothes : DBNull.Value);
@@ -399,7 +399,7 @@ namespace StockManager
                         InOutStock.UpdateClothesNum(id, clothes, cost, after, realNum, false, false);
                     }
                 }
-                StockSql.Execute("UPDATE inventory_head SET total_sum=?,cost_price=? WHERE head_id=?", totalNum, totalCost, headId);
+                pri_db.Query("UPDATE inventory_head SET total_sum=?,cost_price=? WHERE head_id=?", totalNum, totalCost, headId);
                 Done();
             }
             catch (Exception ex)

@@ -253,7 +253,7 @@ namespace StockManager
             string order_no = this.dataGridView1.CurrentRow.Cells["ORDER_NO"].Value.ToString();
 
             // The order's lines go with it. Reloading afterwards also drops any search filter.
-            StockSql.Execute("DELETE purchase_detail FROM purchase_detail INNER JOIN purchase_head ON purchase_head.head_id=purchase_detail.head_id WHERE order_no=?", order_no);
+            pri_db.Query("DELETE purchase_detail FROM purchase_detail INNER JOIN purchase_head ON purchase_head.head_id=purchase_detail.head_id WHERE order_no=?", order_no);
             pri_db.getTableFromSql("DELETE FROM purchase_head WHERE order_no='" + EscapeSql(order_no) + "'", false);
             this.InitDataGridView();
         }

@@ -33,7 +33,7 @@ namespace StockManager
         public void InitDataGridView()
         {
             dataGridView1.Rows.Clear();
-            DataTable dt = StockSql.Query("SELECT order_no,DATE_FORMAT(create_time,'%Y-%m-%d %H:%i:%s') AS createTime,creator_name,status"
+            DataTable dt = pri_db.Query("SELECT order_no,DATE_FORMAT(create_time,'%Y-%m-%d %H:%i:%s') AS createTime,creator_name,status"
                 + " FROM invcheck_head ORDER BY create_time DESC,head_id DESC");
             foreach (DataRow dr in dt.Rows)
             {

@@ -45,7 +45,7 @@ namespace StockManager
         public void InitDataGridView()
         {
             dataGridView1.Rows.Clear();
-            DataTable dt = StockSql.Query("SELECT order_no,DATE_FORMAT(create_time,'%Y-%m-%d %H:%i:%s') AS createTime,type,total_sum,creator_name,remark"
+            DataTable dt = pri_db.Query("SELECT order_no,DATE_FORMAT(create_time,'%Y-%m-%d %H:%i:%s') AS createTime,type,total_sum,creator_name,remark"
                 + " FROM inventory_head WHERE type BETWEEN 4 AND 7 ORDER BY create_time DESC,head_id DESC");
             foreach (DataRow dr in dt.Rows)
             {
