@@ -1,6 +1,4 @@
 using System;
-using System.Data;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace StockManager
@@ -11,7 +9,7 @@ namespace StockManager
     /// reads the batch's batch_id, batch_code, production_date, shelf_life_days, expired_date
     /// (dates as yyyy-MM-dd) and inventory.
     /// </summary>
-    public partial class BatchItemListChoose : Form
+    public class BatchItemListChoose : ItemListChoose
     {
         public int batch_id = 0;
         public string batch_code = "";
@@ -21,57 +19,28 @@ namespace StockManager
         public string inventory = "";
 
         public BatchItemListChoose(string itemId, string itemName, bool all)
-        {
-            InitializeComponent();
-            this.Icon = Properties.Resources.app;
-            this.Text = LanguageResources.GetValue("batch_item_select");
-            label_name.Text = LanguageResources.str_goods_name + ":" + itemName;
-            button_ok.Text = LanguageResources.str_ok;
-            button_cancel.Text = LanguageResources.str_cancel;
-
-            dataGridView1.DataSource = pri_db.Query("SELECT batch_id,batch_code"
+            : base(itemName, pri_db.Query("SELECT batch_id,batch_code"
                 + ",CASE WHEN TIMESTAMPDIFF(DAY, '1970-01-01', production_date) IS NULL THEN '' ELSE DATE_FORMAT(production_date, '%Y-%m-%d') END AS p_date"
                 + ",shelf_life_days,IFNULL(DATE_FORMAT(expired_date, '%Y-%m-%d'),'') AS e_date,cur_num"
-                + " FROM menu_item_batch WHERE menu_item_id=?" + (all ? "" : " AND cur_num>0") + " ORDER BY batch_id", itemId);
+                + " FROM menu_item_batch WHERE menu_item_id=?" + (all ? "" : " AND cur_num>0") + " ORDER BY batch_id", itemId))
+        {
+            this.Text = LanguageResources.GetValue("batch_item_select");
             dataGridView1.Columns["batch_id"].Visible = false;
             dataGridView1.Columns["batch_code"].HeaderText = LanguageResources.batch_code;
             dataGridView1.Columns["p_date"].HeaderText = LanguageResources.batch_production_date;
             dataGridView1.Columns["shelf_life_days"].HeaderText = LanguageResources.batch_shelf_lifedays + "(" + LanguageResources.batch_days + ")";
             dataGridView1.Columns["e_date"].HeaderText = LanguageResources.batch_expired_date;
             dataGridView1.Columns["cur_num"].HeaderText = LanguageResources.str_inventory;
-            dataGridView1.RowsDefaultCellStyle.Font = new Font("微软雅黑", 11);
-            dataGridView1.ColumnHeadersDefaultCellStyle.Font = new Font("微软雅黑", 11);
         }
 
-        private void button_ok_Click(object sender, EventArgs e)
+        protected override void Pick(DataGridViewRow row)
         {
-            if (dataGridView1.CurrentRow == null)
-            {
-                return;
-            }
-            DataGridViewRow row = dataGridView1.CurrentRow;
             batch_id = Convert.ToInt32(row.Cells["batch_id"].Value);
             batch_code = row.Cells["batch_code"].Value.ToString();
             production_date = row.Cells["p_date"].Value.ToString();
             shelf_life_days = row.Cells["shelf_life_days"].Value.ToString();
             expired_date = row.Cells["e_date"].Value.ToString();
             inventory = row.Cells["cur_num"].Value.ToString();
-            this.DialogResult = DialogResult.OK;
-            this.Close();
-        }
-
-        private void button_cancel_Click(object sender, EventArgs e)
-        {
-            this.DialogResult = DialogResult.Cancel;
-            this.Close();
-        }
-
-        private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
-        {
-            if (e.RowIndex >= 0)
-            {
-                button_ok_Click(sender, e);
-            }
         }
     }
 }

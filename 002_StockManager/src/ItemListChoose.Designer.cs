@@ -1,6 +1,6 @@
 namespace StockManager
 {
-    partial class BatchItemListChoose
+    partial class ItemListChoose
     {
         /// <summary>
         /// Required designer variable.
@@ -83,7 +83,7 @@ namespace StockManager
             this.button_cancel.UseVisualStyleBackColor = true;
             this.button_cancel.Click += new System.EventHandler(this.button_cancel_Click);
             // 
-            // BatchItemListChoose
+            // ItemListChoose
             // 
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(600, 410);
@@ -95,9 +95,8 @@ namespace StockManager
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
-            this.Name = "BatchItemListChoose";
+            this.Name = "ItemListChoose";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterParent;
-            this.Text = "选择批次";
             ((System.ComponentModel.ISupportInitialize)(this.dataGridView1)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -107,7 +106,7 @@ namespace StockManager
         #endregion
 
         private System.Windows.Forms.Label label_name;
-        private System.Windows.Forms.DataGridView dataGridView1;
+        protected System.Windows.Forms.DataGridView dataGridView1;
         private System.Windows.Forms.Button button_ok;
         private System.Windows.Forms.Button button_cancel;
     }
