@@ -646,16 +646,8 @@ CREATE TABLE IF NOT EXISTS invcheck_detail_temp (
   menu_item_clothes_id INT NULL
 );
 
-CREATE TABLE IF NOT EXISTS invcheck_detail (
-  head_id INT NOT NULL,
-  item_id INT NOT NULL,
-  old_qty DECIMAL(14,3) NOT NULL DEFAULT 0,
-  qty DECIMAL(14,3) NOT NULL DEFAULT 0,
-  create_time DATETIME NULL,
-  remark VARCHAR(255) NOT NULL DEFAULT '',
-  menu_item_batch_id INT NULL,
-  menu_item_clothes_id INT NULL
-);
+-- A confirmed stock check keeps its lines in the same shape as a held one.
+CREATE TABLE IF NOT EXISTS invcheck_detail LIKE invcheck_detail_temp;
 
 -- A purchase order (head_id given by the program) and its lines.
 CREATE TABLE IF NOT EXISTS purchase_head (
