@@ -14,7 +14,8 @@ export MONO_WINFORMS_XIM_STYLE=disabled
 XVFB=(); [ -z "$DISPLAY" ] && XVFB=(xvfb-run -a -s "-screen 0 1280x1024x24")
 set +e
 cd "$OUT"
-timeout 1800 "${XVFB[@]}" mono "$RUNNER/xunit.console.exe" BackOffice.Tests.dll -noshadow -parallel none "$@" 2>&1 | tee "$ROOT/.data/test.log"
+# A run that hangs (a native crash under Mono can) is ended after 30 minutes.
+timeout -k 60 1800 "${XVFB[@]}" mono "$RUNNER/xunit.console.exe" BackOffice.Tests.dll -noshadow -parallel none "$@" 2>&1 | tee "$ROOT/.data/test.log"
 rc=${PIPESTATUS[0]}
 set -e
 line=$(grep -E "Total: [0-9]+, Errors: [0-9]+, Failed: [0-9]+" "$ROOT/.data/test.log" | tail -1)

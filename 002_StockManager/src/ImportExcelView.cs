@@ -163,6 +163,7 @@ namespace StockManager
 			
 			brefresh = true;
 			InitSub();
+            CreateHandle(); // the worker works through Invoke, which needs the handle
             RefreshList();            
         }
 
@@ -673,8 +674,9 @@ namespace StockManager
         {
             common.SetResource();
             BackgroundWorker worker = sender as BackgroundWorker;
-            refreshGrid(worker, e);
-            run_import(worker, e);
+            // The grid and the message boxes are used on the form's thread: under Mono,
+            // libgdiplus breaks when two threads draw at once.
+            Invoke(new MethodInvoker(() => { refreshGrid(worker, e); run_import(worker, e); }));
         }
 
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)

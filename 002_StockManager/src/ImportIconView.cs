@@ -114,9 +114,7 @@ namespace StockManager
                         string icon = "Icon\\\\" + fileName;
                         // Copying happens before the empty-name check. When the source is missing,
                         // CopyItemImg returns "" and the database is still updated.
-                        // The pictures are drawn on the form's thread: libgdiplus (Mono) breaks when
-                        // two threads draw at once, and the progress dialog draws meanwhile.
-                        Invoke(new MethodInvoker(() => CopyItemImg(Path.Combine(this.filePath, fileName), fileName)));
+                        CopyItemImg(Path.Combine(this.filePath, fileName), fileName);
                         if (fileName != "")
                         {
                             //database of items 
@@ -171,7 +169,9 @@ namespace StockManager
         {
             common.SetResource();
             BackgroundWorker bw = sender as BackgroundWorker;
-            run_import(bw, e);
+            // The import draws (pictures, grid, message boxes): under Mono that is done on the
+            // form's thread, as libgdiplus breaks when two threads draw at once.
+            Invoke(new MethodInvoker(() => run_import(bw, e)));
         }
 
         private void backgroundWorker1_ProgressChanged(object sender, ProgressChangedEventArgs e)
