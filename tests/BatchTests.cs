@@ -57,9 +57,13 @@ namespace BackOffice.Tests
             Goods(803, "已过期", -3);
             Goods(804, "六十天", 60);
             MainWindow window = new MainWindow();
+            window.Show();
             T.Click(window, "button_batch_Click");
             BatchGoodsDlg dlg = (BatchGoodsDlg)T.Get<Panel>(window, "panel_main").Controls[0];
             DataGridView grid = T.Get<DataGridView>(dlg, "dataGridView1");
+            Application.DoEvents();
+            Assert.Equal(LanguageResources.str_goods_name, grid.Columns["goods_name"].HeaderText);
+            Assert.False(grid.Columns["item_id"].Visible);
             Assert.Equal(4, grid.Rows.Count);
             Assert.Equal("10.00/2", grid.Rows[0].Cells["item_num"].Value.ToString());
             Assert.Equal("0", grid.Rows[0].Cells["left_days"].Value.ToString());

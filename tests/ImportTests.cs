@@ -80,6 +80,7 @@ namespace BackOffice.Tests
                 new object[] { "无码", "", "", "", null, 2d, 1d, 0.5d },
                 new object[] { "矿泉水大瓶", "", "", "", "6901000000028", 1d, null, null });
             string counts = null, summary = null, afterDelete = null;
+            bool hiddenShown = true;
             string[] colors = null, after = null;
             GoodsDlg goods = new GoodsDlg();
             goods.Show();
@@ -91,6 +92,7 @@ namespace BackOffice.Tests
                 {
                     DataGridView grid = T.Get<DataGridView>(view, "dataGridView1");
                     counts = T.Get<Label>(view, "label_check_result").Text;
+                    hiddenShown = grid.Columns["Color"].Visible;
                     colors = grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Color"].Value.ToString()).ToArray();
                     grid.CurrentCell = grid.Rows[3].Cells["Name"];
                     T.Modal(() => T.Call(view, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 3)), f => f is ImportExcelItem, item =>
@@ -109,6 +111,7 @@ namespace BackOffice.Tests
                     view.Close();
                 });
             });
+            Assert.False(hiddenShown);
             Assert.Equal(new[] { "0", "1", "0", "2", "3" }, colors);
             Assert.Equal(LanguageResources.importitem_new_cnt + "：2  " + LanguageResources.importitem_old_cnt + "：1  "
                 + LanguageResources.importitem_up_cnt + "：1  " + LanguageResources.importitem_err_cnt + "：1", counts);
@@ -184,6 +187,7 @@ namespace BackOffice.Tests
             string icons = Path.Combine(Application.StartupPath, "Icon");
             string counts = null;
             int rows = 0;
+            bool hiddenShown = true;
             GoodsDlg goods = new GoodsDlg();
             goods.Show();
             // More -> picture import: ImportIconHint, the folder, then the preview.
@@ -194,6 +198,7 @@ namespace BackOffice.Tests
                 {
                     counts = T.Get<Label>(view, "label_check_result").Text;
                     rows = T.Get<DataGridView>(view, "dgvImages").Rows.Count;
+                    hiddenShown = T.Get<DataGridView>(view, "dgvImages").Columns["FileName"].Visible;
                     // OK on the summary closes the view.
                     T.MessageOf(() => T.Click(view, "button_import_Click"));
                 });
@@ -201,6 +206,7 @@ namespace BackOffice.Tests
             try
             {
                 Assert.Equal(2, rows);
+                Assert.False(hiddenShown);
                 Assert.Equal(LanguageResources.GetValue("importicon_green_item") + "：1  " + LanguageResources.GetValue("importicon_red_item") + "：1", counts);
                 Assert.Equal("Icon\\6901000000011.png", T.Value("select icon from menu_item where item_id=10001"));
                 Assert.True(File.Exists(Path.Combine(icons, "6901000000011.png")));

@@ -207,14 +207,17 @@ namespace BackOffice.Tests
             Assert.Equal("未找到商品", T.MessageOf(() => Pick(sheet, "nothing")));
             Pick(sheet, "6900002");
             int rows = -1;
+            string header = null;
             T.Modal(() => T.Click(sheet, "button_change_Click"), f => f is BatchItemListChoose, f =>
             {
                 DataGridView g = (DataGridView)T.AllControls(f).First(c => c is DataGridView);
                 rows = g.Rows.Count;
+                header = g.Columns["batch_code"].HeaderText;
                 g.CurrentCell = g.Rows[0].Cells["batch_code"];
                 T.Click(f, "button_ok_Click");
             });
             Assert.Equal(1, rows);
+            Assert.Equal(LanguageResources.batch_code, header);
             Assert.Equal("B2", T.Get<Label>(sheet, "label_other_info").Text);
             Assert.Equal(2, T.Get<int>(sheet, "batch_id"));
         }

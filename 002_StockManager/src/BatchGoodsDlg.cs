@@ -44,6 +44,8 @@ namespace StockManager
             Icon = Properties.Resources.app;
              
             dataGridView1.Focus();
+            // Mono binds a grid anew when its handle is made, which drops the column settings below.
+            IntPtr grid1 = dataGridView1.Handle, grid2 = dataGridView2.Handle;
             InitData();
 		}
 

@@ -129,6 +129,8 @@ namespace StockManager
                                     + LanguageResources.importitem_up_cnt + "：" + upCnt.ToString() + "  "
                                     + LanguageResources.importitem_err_cnt + "：" + errCnt.ToString();
 
+            // Mono binds a grid anew when its handle is made, which drops the column settings below.
+            IntPtr grid = dataGridView1.Handle;
             dataGridView1.DataSource = dtItems.Copy();
             dataGridView1.RowsDefaultCellStyle.BackColor = Color.White;
             dataGridView1.BackgroundColor = Color.Ivory;

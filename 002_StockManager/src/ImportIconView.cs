@@ -55,6 +55,8 @@ namespace StockManager
                 dt.Rows.Add(dr);
             }
             dgvImages.AllowUserToAddRows = false;
+            // Mono binds a grid anew when its handle is made, which drops the column settings below.
+            IntPtr grid = dgvImages.Handle;
             dgvImages.DataSource = dt;
             // Color and FileName are hidden but must stay in the grid, because run_import reads
             // them.

@@ -18,6 +18,8 @@ namespace StockManager
             label_name.Text = LanguageResources.str_goods_name + ":" + itemName;
             button_ok.Text = LanguageResources.str_ok;
             button_cancel.Text = LanguageResources.str_cancel;
+            // Mono binds a grid anew when its handle is made, which drops the column settings of the pickers.
+            IntPtr grid = dataGridView1.Handle;
             dataGridView1.DataSource = rows;
             dataGridView1.RowsDefaultCellStyle.Font = new Font("微软雅黑", 11);
             dataGridView1.ColumnHeadersDefaultCellStyle.Font = new Font("微软雅黑", 11);
