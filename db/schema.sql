@@ -1,6 +1,11 @@
 -- Schema of the back office database (DSN agile_pos; agile_pos_training has the same).
 -- Column types follow how the code compares them: BIT(1) where it compares "True", int where "1".
-
+-- The code writes "" into DATE columns, double-quoted strings and non-aggregated GROUP BY
+-- columns: the server runs with sql_mode NO_ENGINE_SUBSTITUTION (scripts/db.sh), i.e. without
+-- STRICT, NO_ZERO_DATE, ONLY_FULL_GROUP_BY and ANSI_QUOTES.
+-- The trees of units, condiments and customer classes read "select *" and take column 0 as the id.
+-- weight_units and menu_item.weight_unit_id are made by AddItem itself when the macro
+-- WEIGHT_UNIT is above 0.
 CREATE TABLE employee (
   employee_id INT NOT NULL PRIMARY KEY,
   employee_last_name VARCHAR(64) NOT NULL DEFAULT '',
@@ -20,11 +25,12 @@ CREATE TABLE webreport_setting (
   register_server_url VARCHAR(255) NOT NULL DEFAULT ''
 );
 
+-- the remark box of the system parameters has no length limit
 CREATE TABLE macros (
   macros_id INT NOT NULL PRIMARY KEY,
   macros_name VARCHAR(64) NOT NULL DEFAULT '',
   macros_value VARCHAR(255) NOT NULL DEFAULT '',
-  remark VARCHAR(255) NOT NULL DEFAULT ''
+  remark TEXT
 );
 
 CREATE TABLE country (
@@ -61,14 +67,66 @@ CREATE TABLE restaurant_takeout_info (
   description TEXT
 );
 
--- issue 3: the shared helpers (common, pri_db): barcodes, clothes (SKU) codes, batches and the
--- next stock sheet ids. Only the columns these helpers read or write; the screens' issues add
--- theirs with ALTER TABLE.
+-- a condiment is a menu_item with item_type 1 (column 1 is the name: ChooseCondimentItem shows it)
 CREATE TABLE menu_item (
   item_id INT NOT NULL PRIMARY KEY,
+  item_name1 VARCHAR(50) NOT NULL DEFAULT '',
   sjcode_1 VARCHAR(32) NOT NULL DEFAULT '',
   sjcode_2 VARCHAR(32) NOT NULL DEFAULT '',
-  sjcode_3 VARCHAR(32) NOT NULL DEFAULT ''
+  sjcode_3 VARCHAR(32) NOT NULL DEFAULT '',
+  item_name2 VARCHAR(50) NOT NULL DEFAULT '',
+  nlu VARCHAR(20) NOT NULL DEFAULT '',
+  slu_priority INT NOT NULL DEFAULT 0,
+  item_type INT NOT NULL DEFAULT 0,
+  class_id INT NOT NULL DEFAULT 6,
+  slu_id INT NOT NULL DEFAULT -1,
+  required_condiment INT NOT NULL DEFAULT -1,
+  print_class INT NOT NULL DEFAULT -1,
+  ticket_class INT NOT NULL DEFAULT -1,
+  tax_group INT NOT NULL DEFAULT -1,
+  major_group INT NOT NULL DEFAULT -1,
+  family_group INT NOT NULL DEFAULT -1,
+  price_1 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  unit_1 VARCHAR(20) NOT NULL DEFAULT '',
+  price_2 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  unit_2 VARCHAR(20) NOT NULL DEFAULT '',
+  price_3 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  unit_3 VARCHAR(20) NOT NULL DEFAULT '',
+  price_4 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  unit_4 VARCHAR(20) NOT NULL DEFAULT '',
+  price_5 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  unit_5 VARCHAR(20) NOT NULL DEFAULT '',
+  disc_price_2 DECIMAL(12,2) NOT NULL DEFAULT -1,
+  disc_price_3 DECIMAL(12,2) NOT NULL DEFAULT -1,
+  disc_price_4 DECIMAL(12,2) NOT NULL DEFAULT -1,
+  disc_price_5 DECIMAL(12,2) NOT NULL DEFAULT -1,
+  icon VARCHAR(255) NOT NULL DEFAULT '',
+  sjcode VARCHAR(32) NOT NULL DEFAULT '',
+  show_qty INT NOT NULL DEFAULT 0,
+  show_qtywarning INT NOT NULL DEFAULT 0,
+  quantity_lowerlimit DECIMAL(12,2) NOT NULL DEFAULT 0,
+  quantity_upperlimit DECIMAL(12,2) NOT NULL DEFAULT 0,
+  allow_stockout INT NOT NULL DEFAULT 1,
+  commission_type INT NOT NULL DEFAULT 0,
+  commission_value DECIMAL(12,2) NOT NULL DEFAULT 0,
+  cost_1 DECIMAL(12,2) NOT NULL DEFAULT 0,
+  no_access_mgr BIT(1) NOT NULL DEFAULT b'0',
+  surcharge_1 DECIMAL(14,4) NULL,
+  surcharge_2 DECIMAL(14,4) NULL,
+  surcharge_3 DECIMAL(14,4) NULL,
+  conv_1 DECIMAL(14,4) NULL,
+  conv_2 DECIMAL(14,4) NULL,
+  conv_3 DECIMAL(14,4) NULL,
+  memo VARCHAR(255) NOT NULL DEFAULT '',
+  shelf VARCHAR(32) NOT NULL DEFAULT '',
+  tare_weight_1 DECIMAL(14,3) NOT NULL DEFAULT 0,
+  default_cost DECIMAL(12,2) NOT NULL DEFAULT 0,
+  brand VARCHAR(64) NOT NULL DEFAULT '',
+  made_in VARCHAR(64) NOT NULL DEFAULT '',
+  product_brand VARCHAR(64) NOT NULL DEFAULT '',
+  producer VARCHAR(64) NOT NULL DEFAULT '',
+  supplier VARCHAR(64) NOT NULL DEFAULT '',
+  color VARCHAR(32) NOT NULL DEFAULT ''
 );
 
 CREATE TABLE menu_color (
@@ -86,7 +144,15 @@ CREATE TABLE menu_item_clothes (
   menu_item_id INT NOT NULL,
   sjcode VARCHAR(32) NOT NULL DEFAULT '',
   color_id INT NOT NULL DEFAULT 1,
-  size_id INT NOT NULL DEFAULT 1
+  size_id INT NOT NULL DEFAULT 1,
+  cur_price DECIMAL(12,2) NOT NULL DEFAULT 0,
+  vip_price DECIMAL(12,2) NOT NULL DEFAULT 0,
+  is_delete INT NOT NULL DEFAULT 0,
+  create_time DATETIME NULL,
+  update_time DATETIME NULL,
+  cur_num DECIMAL(14,3) NOT NULL DEFAULT 0,
+  sum_num DECIMAL(14,3) NOT NULL DEFAULT 0,
+  cur_cost DECIMAL(14,4) NULL
 );
 
 CREATE TABLE menu_item_batch (
@@ -95,60 +161,83 @@ CREATE TABLE menu_item_batch (
   batch_code VARCHAR(50) NOT NULL DEFAULT '',
   production_date DATE NULL,
   expired_date DATE NULL,
-  shelf_life_days INT NOT NULL DEFAULT 0
+  shelf_life_days INT NOT NULL DEFAULT 0,
+  is_default INT NOT NULL DEFAULT 0,
+  remark VARCHAR(255) NOT NULL DEFAULT '',
+  show_type INT NOT NULL DEFAULT 0,
+  create_time DATETIME NULL,
+  update_time DATETIME NULL,
+  cur_num DECIMAL(14,3) NOT NULL DEFAULT 0,
+  sum_num DECIMAL(14,3) NOT NULL DEFAULT 0,
+  cur_price DECIMAL(14,4) NULL,
+  cur_cost DECIMAL(14,4) NULL
 );
 
+-- A stock sheet: type 0-3 and 8 in, 4-7 out (3 stock check gain, 5 stock check loss);
+-- total_sum is the sum of its quantities; its lines are menu_item_storage rows.
 CREATE TABLE inventory_head (
-  head_id INT NOT NULL PRIMARY KEY
+  head_id INT NOT NULL PRIMARY KEY,
+  order_no VARCHAR(32) NOT NULL DEFAULT '',
+  creator_id INT NOT NULL DEFAULT 0,
+  creator_name VARCHAR(64) NOT NULL DEFAULT '',
+  create_time DATETIME NULL,
+  type INT NOT NULL DEFAULT 0,
+  cost_price DECIMAL(14,4) NULL,
+  remark VARCHAR(255) NOT NULL DEFAULT '',
+  total_sum DECIMAL(14,3) NOT NULL DEFAULT 0
 );
 
+-- A stock check sheet: status 0 held (lines in invcheck_detail_temp), 1 done (invcheck_detail).
 CREATE TABLE invcheck_head (
-  head_id INT NOT NULL PRIMARY KEY
+  head_id INT NOT NULL PRIMARY KEY,
+  order_no VARCHAR(32) NOT NULL DEFAULT '',
+  creator_id INT NOT NULL DEFAULT 0,
+  creator_name VARCHAR(64) NOT NULL DEFAULT '',
+  create_time DATETIME NULL,
+  status INT NOT NULL DEFAULT 0
 );
 
--- issue 5: menu item editor (AddItem and its dialogs). menu_item_takeout keeps the online-mall
--- settings (AddItemTakeout), menu_item_link the bundle sale (LinkItems), menu_item_panama the
--- Panama tax parameters (AddItemPanamaPara). weight_units and menu_item.weight_unit_id are made by
--- AddItem itself when the macro WEIGHT_UNIT is above 0.
-ALTER TABLE menu_item
-  ADD COLUMN IF NOT EXISTS item_name1 VARCHAR(50) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS item_name2 VARCHAR(50) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS nlu VARCHAR(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS slu_priority INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS item_type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS class_id INT NOT NULL DEFAULT 6,
-  ADD COLUMN IF NOT EXISTS slu_id INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS required_condiment INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS print_class INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS ticket_class INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS tax_group INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS major_group INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS family_group INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS price_1 DECIMAL(12,2) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS unit_1 VARCHAR(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS price_2 DECIMAL(12,2) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS unit_2 VARCHAR(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS price_3 DECIMAL(12,2) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS unit_3 VARCHAR(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS price_4 DECIMAL(12,2) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS unit_4 VARCHAR(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS price_5 DECIMAL(12,2) NOT NULL DEFAULT 0, ADD COLUMN IF NOT EXISTS unit_5 VARCHAR(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS disc_price_2 DECIMAL(12,2) NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS disc_price_3 DECIMAL(12,2) NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS disc_price_4 DECIMAL(12,2) NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS disc_price_5 DECIMAL(12,2) NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS icon VARCHAR(255) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS sjcode VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS show_qty INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS show_qtywarning INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS quantity_lowerlimit DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS quantity_upperlimit DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS allow_stockout INT NOT NULL DEFAULT 1;
+CREATE TABLE descriptors_menu_item_slu (
+  dmi_slu_id INT NOT NULL PRIMARY KEY,
+  dmi_slu_name VARCHAR(50) NOT NULL DEFAULT '',
+  ticket_class INT NOT NULL DEFAULT 0,
+  major_group INT NOT NULL DEFAULT 0
+);
 
-CREATE TABLE descriptors_menu_item_slu (dmi_slu_id INT NOT NULL PRIMARY KEY, dmi_slu_name VARCHAR(50) NOT NULL DEFAULT '');
-CREATE TABLE condiment_groups (scomdiment_groups_id INT NOT NULL PRIMARY KEY, comdiment_groups_name VARCHAR(50) NOT NULL DEFAULT '');
-CREATE TABLE print_class (print_class_id INT NOT NULL PRIMARY KEY, print_class_name VARCHAR(50) NOT NULL DEFAULT '');
-CREATE TABLE major_group (major_group_id INT NOT NULL PRIMARY KEY, major_group_name VARCHAR(50) NOT NULL DEFAULT '');
-CREATE TABLE family_group (family_group_id INT NOT NULL PRIMARY KEY, family_group_name VARCHAR(50) NOT NULL DEFAULT '');
-CREATE TABLE ticket_class (ticket_class_id INT NOT NULL PRIMARY KEY, ticket_class_name VARCHAR(50) NOT NULL DEFAULT '');
-CREATE TABLE tax_group (tax_group_id INT NOT NULL PRIMARY KEY, tax_group_name VARCHAR(50) NOT NULL DEFAULT '');
-CREATE TABLE rvc_class (rvc_class_id INT NOT NULL PRIMARY KEY, rvc_class_name VARCHAR(50) NOT NULL DEFAULT '');
+CREATE TABLE condiment_groups (
+  scomdiment_groups_id INT NOT NULL PRIMARY KEY,
+  comdiment_groups_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE print_class (
+  print_class_id INT NOT NULL PRIMARY KEY,
+  print_class_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE major_group (
+  major_group_id INT NOT NULL PRIMARY KEY,
+  major_group_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE family_group (
+  family_group_id INT NOT NULL PRIMARY KEY,
+  family_group_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE ticket_class (
+  ticket_class_id INT NOT NULL PRIMARY KEY,
+  ticket_class_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE tax_group (
+  tax_group_id INT NOT NULL PRIMARY KEY,
+  tax_group_name VARCHAR(50) NOT NULL DEFAULT ''
+);
+
+CREATE TABLE rvc_class (
+  rvc_class_id INT NOT NULL PRIMARY KEY,
+  rvc_class_name VARCHAR(50) NOT NULL DEFAULT ''
+);
 
 CREATE TABLE item_inventory (
   item_id INT NOT NULL PRIMARY KEY,
@@ -160,6 +249,8 @@ CREATE TABLE item_inventory (
   last_update_time DATETIME NULL
 );
 
+-- The online-mall settings of an item (AddItemTakeout); menu_item_link is the bundle sale
+-- (LinkItems), menu_item_panama the Panama tax parameters (AddItemPanamaPara).
 CREATE TABLE menu_item_takeout (
   takeout_id INT NOT NULL PRIMARY KEY,
   item_id INT NOT NULL,
@@ -172,20 +263,6 @@ CREATE TABLE menu_item_takeout (
   item_index INT NOT NULL DEFAULT 0,
   show_sales INT NOT NULL DEFAULT 0
 );
-
-ALTER TABLE menu_item_batch
-  ADD COLUMN IF NOT EXISTS is_default INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS remark VARCHAR(255) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS show_type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS create_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS update_time DATETIME NULL;
-
-ALTER TABLE menu_item_clothes
-  ADD COLUMN IF NOT EXISTS cur_price DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS vip_price DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS is_delete INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS create_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS update_time DATETIME NULL;
 
 CREATE TABLE menu_item_hit (
   hit_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
@@ -207,6 +284,7 @@ CREATE TABLE course_group (
   menu_item_id INT NOT NULL,
   slu_id INT NOT NULL DEFAULT -1
 );
+
 CREATE TABLE course_detail (
   detail_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   course_group_id INT NOT NULL,
@@ -230,18 +308,9 @@ CREATE TABLE menu_item_panama (
   itbms_rate INT NOT NULL DEFAULT 7
 );
 
--- issue 6: units, condiments (condiment groups and their members), customer classes, system
--- parameters. Tables another section may also create use IF NOT EXISTS, and the columns these
--- screens use are added with ADD COLUMN IF NOT EXISTS, so the sections stay additive.
--- The trees read "select *" and take column 0 as the id.
 CREATE TABLE item_unit (
   unit_id INT NOT NULL PRIMARY KEY,
   unit_name VARCHAR(30) NOT NULL DEFAULT ''
-);
-
-CREATE TABLE IF NOT EXISTS condiment_groups (
-  scomdiment_groups_id INT NOT NULL PRIMARY KEY,
-  comdiment_groups_name VARCHAR(50) NOT NULL DEFAULT ''
 );
 
 CREATE TABLE condiment_membership (
@@ -255,207 +324,41 @@ CREATE TABLE customer_class (
   customer_class_name VARCHAR(30) NOT NULL DEFAULT ''
 );
 
-CREATE TABLE IF NOT EXISTS customer (
-  customer_id INT NOT NULL PRIMARY KEY
+CREATE TABLE customer (
+  customer_id INT NOT NULL PRIMARY KEY,
+  customer_class INT NOT NULL DEFAULT 0,
+  customer_name VARCHAR(64) NOT NULL DEFAULT '',
+  contact VARCHAR(64) NOT NULL DEFAULT '',
+  telephone_1 VARCHAR(32) NOT NULL DEFAULT '',
+  email VARCHAR(128) NOT NULL DEFAULT '',
+  description VARCHAR(255) NOT NULL DEFAULT '',
+  debt DECIMAL(12,2) NOT NULL DEFAULT 0
 );
-ALTER TABLE customer ADD COLUMN IF NOT EXISTS customer_class INT NOT NULL DEFAULT 0;
-
--- the remark box of the system parameters has no length limit
-ALTER TABLE macros MODIFY remark TEXT;
-
--- lookups of the condiment editor
-CREATE TABLE IF NOT EXISTS major_group (
-  major_group_id INT NOT NULL PRIMARY KEY,
-  major_group_name VARCHAR(50) NOT NULL DEFAULT ''
-);
-CREATE TABLE IF NOT EXISTS family_group (
-  family_group_id INT NOT NULL PRIMARY KEY,
-  family_group_name VARCHAR(50) NOT NULL DEFAULT ''
-);
-CREATE TABLE IF NOT EXISTS ticket_class (
-  ticket_class_id INT NOT NULL PRIMARY KEY,
-  ticket_class_name VARCHAR(50) NOT NULL DEFAULT ''
-);
-CREATE TABLE IF NOT EXISTS tax_group (
-  tax_group_id INT NOT NULL PRIMARY KEY,
-  tax_group_name VARCHAR(50) NOT NULL DEFAULT ''
-);
-
--- a condiment is a menu_item with item_type 1 (column 1 is the name: ChooseCondimentItem shows it)
-ALTER TABLE menu_item
-  ADD COLUMN IF NOT EXISTS item_name1 VARCHAR(50) NOT NULL DEFAULT '',
-  MODIFY item_name1 VARCHAR(50) NOT NULL DEFAULT '' AFTER item_id,
-  ADD COLUMN IF NOT EXISTS nlu VARCHAR(20) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS slu_priority INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS item_type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS class_id INT NOT NULL DEFAULT 6,
-  ADD COLUMN IF NOT EXISTS slu_id INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS ticket_class INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS tax_group INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS major_group INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS family_group INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS commission_type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS commission_value DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS price_1 DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS cost_1 DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS unit_1 VARCHAR(30) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS no_access_mgr BIT(1) NOT NULL DEFAULT b'0';
--- issue 10: goods and categories, quick stock in / out, Excel and picture import.
--- Written as CREATE TABLE IF NOT EXISTS + ADD COLUMN IF NOT EXISTS, so that it adds only what
--- is missing when another section already made the table. The code writes "" into DATE
--- columns, double-quoted strings and non-aggregated GROUP BY columns: the server runs with
--- sql_mode NO_ENGINE_SUBSTITUTION (scripts/db.sh), i.e. without STRICT, NO_ZERO_DATE,
--- ONLY_FULL_GROUP_BY and ANSI_QUOTES.
-CREATE TABLE IF NOT EXISTS menu_item (item_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE menu_item
-  ADD COLUMN IF NOT EXISTS item_name1 VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS item_name2 VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS item_type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS slu_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS class_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS nlu VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS price_1 DECIMAL(14,4) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS price_2 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS price_3 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS cost_1 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS surcharge_1 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS surcharge_2 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS surcharge_3 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS unit_1 VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS unit_2 VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS unit_3 VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS conv_1 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS conv_2 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS conv_3 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS sjcode VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS sjcode_1 VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS sjcode_2 VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS sjcode_3 VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS memo VARCHAR(255) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS shelf VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS show_qty INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS show_qtywarning INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS quantity_lowerlimit DECIMAL(14,3) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS quantity_upperlimit INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS tax_group INT NOT NULL DEFAULT -1,
-  ADD COLUMN IF NOT EXISTS ticket_class INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS print_class INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS major_group INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS family_group INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS commission_type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS commission_value DECIMAL(14,4) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS tare_weight_1 DECIMAL(14,3) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS icon VARCHAR(255) NOT NULL DEFAULT '';
-
-CREATE TABLE IF NOT EXISTS item_inventory (item_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE item_inventory
-  ADD COLUMN IF NOT EXISTS last_cost DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS qty DECIMAL(14,3) NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS avg_price DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS agg_sum DECIMAL(14,3) NULL,
-  ADD COLUMN IF NOT EXISTS update_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS last_update_time DATETIME NULL;
-
-CREATE TABLE IF NOT EXISTS descriptors_menu_item_slu (dmi_slu_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE descriptors_menu_item_slu
-  ADD COLUMN IF NOT EXISTS dmi_slu_name VARCHAR(30) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS ticket_class INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS major_group INT NOT NULL DEFAULT 0;
 
 -- One row per main group / sub category link; second_group_id -1 holds a main group alone.
-CREATE TABLE IF NOT EXISTS item_main_group (main_group_id INT NOT NULL);
-ALTER TABLE item_main_group
-  ADD COLUMN IF NOT EXISTS main_group_name VARCHAR(30) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS second_group_id INT NOT NULL DEFAULT -1;
-
-CREATE TABLE IF NOT EXISTS major_group (major_group_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE major_group ADD COLUMN IF NOT EXISTS major_group_name VARCHAR(64) NOT NULL DEFAULT '';
-CREATE TABLE IF NOT EXISTS family_group (family_group_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE family_group ADD COLUMN IF NOT EXISTS family_group_name VARCHAR(64) NOT NULL DEFAULT '';
-CREATE TABLE IF NOT EXISTS ticket_class (ticket_class_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE ticket_class ADD COLUMN IF NOT EXISTS ticket_class_name VARCHAR(64) NOT NULL DEFAULT '';
-CREATE TABLE IF NOT EXISTS tax_group (tax_group_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE tax_group ADD COLUMN IF NOT EXISTS tax_group_name VARCHAR(64) NOT NULL DEFAULT '';
-CREATE TABLE IF NOT EXISTS print_class (print_class_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE print_class ADD COLUMN IF NOT EXISTS print_class_name VARCHAR(64) NOT NULL DEFAULT '';
-CREATE TABLE IF NOT EXISTS course_group (slu_id INT NOT NULL DEFAULT 0);
-CREATE TABLE IF NOT EXISTS item_unit (unit_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE item_unit ADD COLUMN IF NOT EXISTS unit_name VARCHAR(32) NOT NULL DEFAULT '';
-
--- Stock movements: one head per order (type 0-3 and 8 in, 4-7 out), one storage row per line.
-CREATE TABLE IF NOT EXISTS inventory_head (head_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE inventory_head
-  ADD COLUMN IF NOT EXISTS order_no VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS creator_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS creator_name VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS create_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS cost_price DECIMAL(14,4) NULL;
-
-CREATE TABLE IF NOT EXISTS menu_item_storage (head_id INT NOT NULL);
-ALTER TABLE menu_item_storage
-  ADD COLUMN IF NOT EXISTS menu_item_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS reason VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS price DECIMAL(14,4) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS quantity DECIMAL(14,3) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS unit VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS radio DECIMAL(14,4) NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS create_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS employee_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS remark VARCHAR(255) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS qty_snap DECIMAL(14,3) NULL,
-  ADD COLUMN IF NOT EXISTS menu_item_batch_id INT NULL,
-  ADD COLUMN IF NOT EXISTS menu_item_clothes_id INT NULL;
-
-CREATE TABLE IF NOT EXISTS menu_item_batch (batch_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY);
-ALTER TABLE menu_item_batch
-  ADD COLUMN IF NOT EXISTS menu_item_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS batch_code VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS is_default INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS expired_date DATE NULL,
-  ADD COLUMN IF NOT EXISTS production_date DATE NULL,
-  ADD COLUMN IF NOT EXISTS shelf_life_days INT NULL,
-  ADD COLUMN IF NOT EXISTS remark VARCHAR(255) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS show_type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS create_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS update_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS cur_num DECIMAL(14,3) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS sum_num DECIMAL(14,3) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS cur_price DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS cur_cost DECIMAL(14,4) NULL;
-
-CREATE TABLE IF NOT EXISTS menu_item_clothes (clothes_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY);
-ALTER TABLE menu_item_clothes
-  ADD COLUMN IF NOT EXISTS menu_item_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS color_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS size_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS sjcode VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS cur_num DECIMAL(14,3) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS sum_num DECIMAL(14,3) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS cur_price DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS cur_cost DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS is_delete INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS create_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS update_time DATETIME NULL;
-
-CREATE TABLE IF NOT EXISTS menu_color (color_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY);
-ALTER TABLE menu_color ADD COLUMN IF NOT EXISTS color_name VARCHAR(32) NOT NULL DEFAULT '';
-CREATE TABLE IF NOT EXISTS menu_size (size_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY);
-ALTER TABLE menu_size ADD COLUMN IF NOT EXISTS size_name VARCHAR(32) NOT NULL DEFAULT '';
-
--- issue 13: customers with their debt, and their debt / payment entries (customer_fund).
--- customer may also be created by another section (customer_class): the columns are additive.
-CREATE TABLE IF NOT EXISTS customer (
-  customer_id INT NOT NULL PRIMARY KEY
+CREATE TABLE item_main_group (
+  main_group_id INT NOT NULL,
+  main_group_name VARCHAR(30) NOT NULL DEFAULT '',
+  second_group_id INT NOT NULL DEFAULT -1
 );
-ALTER TABLE customer
-  ADD COLUMN IF NOT EXISTS customer_name VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS contact VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS telephone_1 VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS email VARCHAR(128) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS description VARCHAR(255) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS debt DECIMAL(12,2) NOT NULL DEFAULT 0;
 
+CREATE TABLE menu_item_storage (
+  head_id INT NOT NULL,
+  menu_item_id INT NOT NULL DEFAULT 0,
+  reason VARCHAR(64) NOT NULL DEFAULT '',
+  price DECIMAL(14,4) NOT NULL DEFAULT 0,
+  quantity DECIMAL(14,3) NOT NULL DEFAULT 0,
+  unit VARCHAR(32) NOT NULL DEFAULT '',
+  radio DECIMAL(14,4) NOT NULL DEFAULT 1,
+  create_time DATETIME NULL,
+  employee_id INT NOT NULL DEFAULT 0,
+  remark VARCHAR(255) NOT NULL DEFAULT '',
+  qty_snap DECIMAL(14,3) NULL,
+  menu_item_batch_id INT NULL,
+  menu_item_clothes_id INT NULL
+);
+
+-- A customer's debt and payment entries.
 CREATE TABLE customer_fund (
   fund_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   customer_id INT NOT NULL,
@@ -468,10 +371,7 @@ CREATE TABLE customer_fund (
   operate_time DATETIME NULL
 );
 
--- issue 8: kiosk, SMS, payment, printer and online-ordering settings. msg_setting and
--- kiosk_setting hold one row that the screens update. print_devices / user_workstations are also
--- read by the label printing (printBase), item_main_group is the goods screen's: IF NOT EXISTS, so
--- another section may make them too.
+-- msg_setting and kiosk_setting hold one row that the screens update.
 CREATE TABLE msg_setting (
   type INT NOT NULL DEFAULT 0,
   com_port INT NOT NULL DEFAULT 1,
@@ -507,28 +407,32 @@ CREATE TABLE muggle_keys (
   pay_type INT NOT NULL DEFAULT 0
 );
 
-CREATE TABLE IF NOT EXISTS print_devices (print_device_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE print_devices
-  ADD COLUMN IF NOT EXISTS print_device_name VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS printer_name VARCHAR(128) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS paper_width INT NOT NULL DEFAULT 80,
-  ADD COLUMN IF NOT EXISTS check_info_print INT NOT NULL DEFAULT 2,
-  ADD COLUMN IF NOT EXISTS header INT NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS trailer INT NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS com_port INT NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS baud_rate INT NOT NULL DEFAULT 9600,
-  ADD COLUMN IF NOT EXISTS parity_type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS num_data_bit INT NOT NULL DEFAULT 8,
-  ADD COLUMN IF NOT EXISTS num_stop_bits INT NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS flow_control INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS redirection_device_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS print_table_number BIT(1) NOT NULL DEFAULT b'0';
+-- A workstation (user_workstations, found by its IP address) prints labels on the print device
+-- its barcode_printer names; print_table_number is BIT(1) (the code compares "true").
+CREATE TABLE print_devices (
+  print_device_id INT NOT NULL PRIMARY KEY,
+  print_device_name VARCHAR(64) NOT NULL DEFAULT '',
+  printer_name VARCHAR(128) NOT NULL DEFAULT '',
+  paper_width INT NOT NULL DEFAULT 80,
+  check_info_print INT NOT NULL DEFAULT 2,
+  header INT NOT NULL DEFAULT 1,
+  trailer INT NOT NULL DEFAULT 1,
+  com_port INT NOT NULL DEFAULT 1,
+  baud_rate INT NOT NULL DEFAULT 9600,
+  parity_type INT NOT NULL DEFAULT 0,
+  num_data_bit INT NOT NULL DEFAULT 8,
+  num_stop_bits INT NOT NULL DEFAULT 1,
+  flow_control INT NOT NULL DEFAULT 0,
+  redirection_device_id INT NOT NULL DEFAULT 0,
+  print_table_number BIT(1) NOT NULL DEFAULT b'0'
+);
 
-CREATE TABLE IF NOT EXISTS user_workstations (ip_address VARCHAR(64) NOT NULL PRIMARY KEY);
-ALTER TABLE user_workstations
-  ADD COLUMN IF NOT EXISTS customer_receipt_printer INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS guest_check_printer INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS barcode_printer INT NOT NULL DEFAULT 0;
+CREATE TABLE user_workstations (
+  ip_address VARCHAR(64) NOT NULL PRIMARY KEY,
+  customer_receipt_printer INT NOT NULL DEFAULT 0,
+  guest_check_printer INT NOT NULL DEFAULT 0,
+  barcode_printer INT NOT NULL DEFAULT 0
+);
 
 CREATE TABLE descriptors_headers (
   descriptors_headers_id INT NOT NULL PRIMARY KEY,
@@ -553,89 +457,12 @@ CREATE TABLE kiosk_setting (
   default_takeaway_item INT NOT NULL DEFAULT 0
 );
 
-CREATE TABLE IF NOT EXISTS item_main_group (main_group_id INT NOT NULL);
-ALTER TABLE item_main_group
-  ADD COLUMN IF NOT EXISTS main_group_name VARCHAR(30) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS second_group_id INT NOT NULL DEFAULT -1;
-
 CREATE TABLE kiosk_class_image (
   main_group_id INT NOT NULL PRIMARY KEY,
   image VARCHAR(255) NOT NULL DEFAULT ''
 );
 
--- issue 12: stock in / out / check and purchase orders (Itemsin, Itemsout, InvCheck, dataset,
--- Purchase, AddPurchase). CREATE TABLE IF NOT EXISTS + ADD COLUMN IF NOT EXISTS like issue 10,
--- so it adds only what the sections before it lack.
-CREATE TABLE IF NOT EXISTS menu_item (item_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE menu_item
-  ADD COLUMN IF NOT EXISTS item_name1 VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS item_name2 VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS item_type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS slu_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS major_group INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS family_group INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS nlu VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS sjcode VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS sjcode_1 VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS sjcode_2 VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS sjcode_3 VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS price_1 DECIMAL(14,4) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS price_2 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS price_3 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS unit_1 VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS unit_2 VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS unit_3 VARCHAR(32) NULL,
-  ADD COLUMN IF NOT EXISTS conv_1 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS conv_2 DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS conv_3 DECIMAL(14,4) NULL;
-
-CREATE TABLE IF NOT EXISTS descriptors_menu_item_slu (dmi_slu_id INT NOT NULL PRIMARY KEY);
-CREATE TABLE IF NOT EXISTS major_group (major_group_id INT NOT NULL PRIMARY KEY);
-CREATE TABLE IF NOT EXISTS family_group (family_group_id INT NOT NULL PRIMARY KEY);
-
-CREATE TABLE IF NOT EXISTS menu_item_batch (batch_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY);
-ALTER TABLE menu_item_batch
-  ADD COLUMN IF NOT EXISTS menu_item_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS batch_code VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS is_default INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS production_date DATE NULL,
-  ADD COLUMN IF NOT EXISTS expired_date DATE NULL,
-  ADD COLUMN IF NOT EXISTS shelf_life_days INT NULL,
-  ADD COLUMN IF NOT EXISTS cur_num DECIMAL(14,3) NOT NULL DEFAULT 0;
-
-CREATE TABLE IF NOT EXISTS menu_item_clothes (clothes_id INT NOT NULL AUTO_INCREMENT PRIMARY KEY);
-ALTER TABLE menu_item_clothes
-  ADD COLUMN IF NOT EXISTS menu_item_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS color_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS size_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS sjcode VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS is_delete INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS cur_num DECIMAL(14,3) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS cur_price DECIMAL(14,4) NULL;
-
--- A stock sheet: type 0-3 and 8 in, 4-7 out (3 stock check gain, 5 stock check loss);
--- total_sum is the sum of its quantities.
-CREATE TABLE IF NOT EXISTS inventory_head (head_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE inventory_head
-  ADD COLUMN IF NOT EXISTS order_no VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS creator_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS creator_name VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS create_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS cost_price DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS remark VARCHAR(255) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS total_sum DECIMAL(14,3) NOT NULL DEFAULT 0;
-
--- A stock check sheet: status 0 held (lines in invcheck_detail_temp), 1 done (invcheck_detail).
-CREATE TABLE IF NOT EXISTS invcheck_head (head_id INT NOT NULL PRIMARY KEY);
-ALTER TABLE invcheck_head
-  ADD COLUMN IF NOT EXISTS order_no VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS creator_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS creator_name VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS create_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS status INT NOT NULL DEFAULT 0;
-
-CREATE TABLE IF NOT EXISTS invcheck_detail_temp (
+CREATE TABLE invcheck_detail_temp (
   head_id INT NOT NULL,
   item_id INT NOT NULL,
   old_qty DECIMAL(14,3) NOT NULL DEFAULT 0,
@@ -647,10 +474,10 @@ CREATE TABLE IF NOT EXISTS invcheck_detail_temp (
 );
 
 -- A confirmed stock check keeps its lines in the same shape as a held one.
-CREATE TABLE IF NOT EXISTS invcheck_detail LIKE invcheck_detail_temp;
+CREATE TABLE invcheck_detail LIKE invcheck_detail_temp;
 
 -- A purchase order (head_id given by the program) and its lines.
-CREATE TABLE IF NOT EXISTS purchase_head (
+CREATE TABLE purchase_head (
   head_id INT NOT NULL PRIMARY KEY,
   order_no VARCHAR(32) NOT NULL DEFAULT '',
   supplier_name VARCHAR(64) NOT NULL DEFAULT '',
@@ -659,7 +486,7 @@ CREATE TABLE IF NOT EXISTS purchase_head (
   remark VARCHAR(255) NOT NULL DEFAULT ''
 );
 
-CREATE TABLE IF NOT EXISTS purchase_detail (
+CREATE TABLE purchase_detail (
   head_id INT NOT NULL,
   item_id INT NOT NULL,
   unit_ori VARCHAR(32) NOT NULL DEFAULT '',
@@ -668,8 +495,6 @@ CREATE TABLE IF NOT EXISTS purchase_detail (
   menu_item_clothes_id INT NULL
 );
 
--- issue 7: promotions (Promotion, PromotionEditor, ChooseSubclass). The list joins employee
--- (employee_id, employee_last_name); the editor reads items, their units / SKUs and sub-classes.
 CREATE TABLE promotion (
   promotion_id INT NOT NULL PRIMARY KEY,
   promotion_name VARCHAR(100) NOT NULL DEFAULT '',
@@ -709,48 +534,3 @@ CREATE TABLE sku_item (
   sku_name VARCHAR(64) NOT NULL DEFAULT '',
   price DECIMAL(12,2) NOT NULL DEFAULT 0
 );
-
-CREATE TABLE IF NOT EXISTS descriptors_menu_item_slu (
-  dmi_slu_id INT NOT NULL PRIMARY KEY
-);
-ALTER TABLE descriptors_menu_item_slu
-  ADD COLUMN IF NOT EXISTS dmi_slu_name VARCHAR(64) NOT NULL DEFAULT '';
-
-ALTER TABLE menu_item
-  ADD COLUMN IF NOT EXISTS item_name1 VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS sjcode VARCHAR(32) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS slu_id INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS item_type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS unit_1 VARCHAR(16) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS unit_2 VARCHAR(16) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS unit_3 VARCHAR(16) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS unit_4 VARCHAR(16) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS unit_5 VARCHAR(16) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS price_1 DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS price_2 DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS price_3 DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS price_4 DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS price_5 DECIMAL(12,2) NOT NULL DEFAULT 0;
-
--- issue 11: batch goods (BatchGoodsDlg, BatchItemEdit) and label print jobs (PrintBase and its
--- SjcodePrintData / SkuPrintData / CmPrintData). Written as IF NOT EXISTS so that it adds only
--- what the sections above lack. A workstation (found by its IP address) prints labels on the
--- print device its barcode_printer names; print_table_number is BIT(1) (the code compares "true").
-ALTER TABLE menu_item
-  ADD COLUMN IF NOT EXISTS default_cost DECIMAL(12,2) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS brand VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS made_in VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS product_brand VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS producer VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS supplier VARCHAR(64) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS color VARCHAR(32) NOT NULL DEFAULT '';
-
-ALTER TABLE menu_item_batch
-  ADD COLUMN IF NOT EXISTS is_default INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS remark VARCHAR(255) NOT NULL DEFAULT '',
-  ADD COLUMN IF NOT EXISTS show_type INT NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS create_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS update_time DATETIME NULL,
-  ADD COLUMN IF NOT EXISTS cur_num DECIMAL(14,3) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS cur_price DECIMAL(14,4) NULL,
-  ADD COLUMN IF NOT EXISTS cur_cost DECIMAL(14,4) NULL;
