@@ -7,16 +7,16 @@ PUT <path> with "Authorization: Bearer <access token>" issued here and not expir
 body under the path (fields of an earlier PUT to the same path stay unless sent again) and answers
 the stored object with its "_id" (the last part of the path); no or another token gets 401.
 Usage: fiskaly_server.py [port]   (default 8933, 127.0.0.1 only)"""
-import json, os, secrets, sys, time
-from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
+import json, secrets, time
+from json_server import JsonHandler, data, serve
 
-CLIENTS = json.load(open(os.path.join(os.path.dirname(os.path.abspath(__file__)), "fiskaly_data.json"), encoding="utf-8"))["clients"]
+CLIENTS = data("fiskaly_data.json")["clients"]
 ACCESS_SECONDS, REFRESH_SECONDS = 3600, 86400
 tokens = {}     # access token -> (expires_at, client)
 resources = {}  # path -> stored object
 
 
-class Handler(BaseHTTPRequestHandler):
+class Handler(JsonHandler):
     def body(self):
         try:
             return json.loads(self.rfile.read(int(self.headers.get("Content-Length", 0))).decode("utf-8"))
@@ -50,17 +50,6 @@ class Handler(BaseHTTPRequestHandler):
         stored.update(body)
         self.answer(200, stored)
 
-    def answer(self, code, body):
-        data = json.dumps(body, ensure_ascii=False).encode("utf-8")
-        self.send_response(code)
-        self.send_header("Content-Type", "application/json; charset=utf-8")
-        self.send_header("Content-Length", str(len(data)))
-        self.end_headers()
-        self.wfile.write(data)
-
-    def log_message(self, *args):
-        pass
-
 
 if __name__ == "__main__":
-    ThreadingHTTPServer(("127.0.0.1", int(sys.argv[1]) if len(sys.argv) > 1 else 8933), Handler).serve_forever()
+    serve(Handler, 8933)

@@ -6,14 +6,13 @@ places it holds (stubs/place_data.json) of that country (and district, when one 
 address holds the keyword (no case), as [{"full_address", "longitude", "latitude"}, ...];
 an empty keyword finds nothing.
 Usage: place_server.py [port]   (default 8932, 127.0.0.1 only)"""
-import json, os, sys
-from http.server import BaseHTTPRequestHandler, ThreadingHTTPServer
 from urllib.parse import urlparse, parse_qs
+from json_server import JsonHandler, data, serve
 
-PLACES = json.load(open(os.path.join(os.path.dirname(os.path.abspath(__file__)), "place_data.json"), encoding="utf-8"))
+PLACES = data("place_data.json")
 
 
-class Handler(BaseHTTPRequestHandler):
+class Handler(JsonHandler):
     def do_GET(self):
         url = urlparse(self.path)
         if url.path != "/api/v1/merchant/orgs/search-place":
@@ -28,17 +27,6 @@ class Handler(BaseHTTPRequestHandler):
                  and (not district or p.get("district_id") == district)]
         self.answer(200, found)
 
-    def answer(self, code, body):
-        data = json.dumps(body, ensure_ascii=False).encode("utf-8")
-        self.send_response(code)
-        self.send_header("Content-Type", "application/json; charset=utf-8")
-        self.send_header("Content-Length", str(len(data)))
-        self.end_headers()
-        self.wfile.write(data)
-
-    def log_message(self, *args):
-        pass
-
 
 if __name__ == "__main__":
-    ThreadingHTTPServer(("127.0.0.1", int(sys.argv[1]) if len(sys.argv) > 1 else 8932), Handler).serve_forever()
+    serve(Handler, 8932)
