@@ -33,6 +33,24 @@ namespace StockManager
             }
         }
 
+        /// <summary>
+        /// Shows a sheet inside a host's panel, as Purchase shows AddPurchase: the sheet fills the
+        /// panel, its controls rescaled to fit.
+        /// </summary>
+        public void ShowIn(Panel panel, Form sheet)
+        {
+            controllInitializeSize(sheet);
+            panel.Controls.Clear();
+            sheet.TopLevel = false;
+            sheet.Dock = DockStyle.Fill;
+            panel.Controls.Add(sheet);
+            panel.Show();
+            panel.BringToFront();
+            sheet.Size = panel.ClientSize;
+            controlAutoSize(sheet);
+            sheet.Show();
+        }
+
         public void controlAutoSize(Form form)
         {
             if (oldSize.Width == 0 || oldSize.Height == 0)

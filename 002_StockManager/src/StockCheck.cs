@@ -43,24 +43,9 @@ namespace StockManager
             }
         }
 
-        private void ShowSheet(InvCheck dlg)
-        {
-            // As Purchase shows AddPurchase: the sheet fills the panel, its controls rescaled to fit.
-            asc.controllInitializeSize(dlg);
-            panel1.Controls.Clear();
-            dlg.TopLevel = false;
-            dlg.Dock = DockStyle.Fill;
-            panel1.Controls.Add(dlg);
-            panel1.Show();
-            panel1.BringToFront();
-            dlg.Size = panel1.ClientSize;
-            asc.controlAutoSize(dlg);
-            dlg.Show();
-        }
-
         private void button_new_Click(object sender, EventArgs e)
         {
-            ShowSheet(new InvCheck(this));
+            asc.ShowIn(panel1, new InvCheck(this));
         }
 
         // A held sheet (status 0) opens again to go on counting.
@@ -70,7 +55,7 @@ namespace StockManager
             {
                 return;
             }
-            ShowSheet(new InvCheck(this, dataGridView1.Rows[e.RowIndex].Cells["ORDER_NO"].Value.ToString()));
+            asc.ShowIn(panel1, new InvCheck(this, dataGridView1.Rows[e.RowIndex].Cells["ORDER_NO"].Value.ToString()));
         }
 
         /// <summary>Back from the embedded sheet to the list, which is read again.</summary>

@@ -60,19 +60,7 @@ namespace StockManager
             inoutType = 4 + comboBox_type.SelectedIndex;
             orderTime = dateTimePicker1.Value.ToString("yyyy-MM-dd HH:mm:ss");
             strMark = textBox_mark.Text;
-
-            // As Purchase shows AddPurchase: the sheet fills the panel, its controls rescaled to fit.
-            Itemsout dlg = new Itemsout(this);
-            asc.controllInitializeSize(dlg);
-            panel1.Controls.Clear();
-            dlg.TopLevel = false;
-            dlg.Dock = DockStyle.Fill;
-            panel1.Controls.Add(dlg);
-            panel1.Show();
-            panel1.BringToFront();
-            dlg.Size = panel1.ClientSize;
-            asc.controlAutoSize(dlg);
-            dlg.Show();
+            asc.ShowIn(panel1, new Itemsout(this));
         }
 
         /// <summary>Back from the embedded sheet to the list, which is read again.</summary>
