@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Odbc;
 using System.Windows.Forms;
 
 namespace CyveTix
@@ -29,10 +28,7 @@ namespace CyveTix
             this.button_close.Text = LanguageResources.btn_close;
             this.comboBox_tax.Items.AddRange(new object[] { "0", "7", "10", "15" });
             this.comboBox_tax.SelectedIndex = 1;
-            OdbcCommand cmd = new OdbcCommand("select cpbs_code,itbms_rate from menu_item_panama where item_id=?", pri_db.getConn());
-            cmd.Parameters.AddWithValue("@item_id", gItemId);
-            DataTable dt = new DataTable();
-            new OdbcDataAdapter(cmd).Fill(dt);
+            DataTable dt = pri_db.Query("select cpbs_code,itbms_rate from menu_item_panama where item_id=?", gItemId);
             if (dt.Rows.Count > 0)
             {
                 textBox_code.Text = dt.Rows[0]["cpbs_code"].ToString();
@@ -42,13 +38,8 @@ namespace CyveTix
 
         private void button_save_Click(object sender, EventArgs e)
         {
-            using (OdbcCommand cmd = new OdbcCommand("replace into menu_item_panama(item_id,cpbs_code,itbms_rate) values(?,?,?)", pri_db.getConn()))
-            {
-                cmd.Parameters.AddWithValue("@item_id", gItemId);
-                cmd.Parameters.AddWithValue("@cpbs_code", textBox_code.Text.Trim());
-                cmd.Parameters.AddWithValue("@itbms_rate", int.Parse(comboBox_tax.SelectedItem.ToString()));
-                cmd.ExecuteNonQuery();
-            }
+            pri_db.Query("replace into menu_item_panama(item_id,cpbs_code,itbms_rate) values(?,?,?)",
+                gItemId, textBox_code.Text.Trim(), int.Parse(comboBox_tax.SelectedItem.ToString()));
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

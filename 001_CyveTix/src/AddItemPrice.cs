@@ -1,6 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
-using System.Data.Odbc;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -37,10 +37,7 @@ namespace CyveTix
             {
                 tb.KeyPress += new KeyPressEventHandler(common.textBox_KeyPress);
             }
-            OdbcCommand cmd = new OdbcCommand("select * from menu_item where item_id=?", pri_db.getConn());
-            cmd.Parameters.AddWithValue("@item_id", pri_db.ParseInt(itemId));
-            DataTable dt = new DataTable();
-            new OdbcDataAdapter(cmd).Fill(dt);
+            DataTable dt = pri_db.Query("select * from menu_item where item_id=?", pri_db.ParseInt(itemId));
             if (dt.Rows.Count > 0)
             {
                 for (int i = 0; i < 5; i++)
@@ -64,16 +61,14 @@ namespace CyveTix
                     return;
                 }
             }
-            using (OdbcCommand cmd = new OdbcCommand("update menu_item set unit_1=?,price_1=?,unit_2=?,price_2=?,unit_3=?,price_3=?,unit_4=?,price_4=?,unit_5=?,price_5=? where item_id=?", pri_db.getConn()))
+            List<object> values = new List<object>();
+            for (int i = 0; i < 5; i++)
             {
-                for (int i = 0; i < 5; i++)
-                {
-                    cmd.Parameters.AddWithValue("@unit_" + (i + 1), gUnits[i].Text.Trim());
-                    cmd.Parameters.AddWithValue("@price_" + (i + 1), prices[i]);
-                }
-                cmd.Parameters.AddWithValue("@item_id", pri_db.ParseInt(gItemId));
-                cmd.ExecuteNonQuery();
+                values.Add(gUnits[i].Text.Trim());
+                values.Add(prices[i]);
             }
+            values.Add(pri_db.ParseInt(gItemId));
+            pri_db.Query("update menu_item set unit_1=?,price_1=?,unit_2=?,price_2=?,unit_3=?,price_3=?,unit_4=?,price_4=?,unit_5=?,price_5=? where item_id=?", values.ToArray());
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

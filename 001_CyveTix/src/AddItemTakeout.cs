@@ -1,6 +1,6 @@
 using System;
+using System.Collections.Generic;
 using System.Data;
-using System.Data.Odbc;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -44,7 +44,7 @@ namespace CyveTix
 
         private void InitData()
         {
-            DataTable dt = Query("select * from menu_item_takeout where item_id=?");
+            DataTable dt = pri_db.Query("select * from menu_item_takeout where item_id=?", pri_db.ParseInt(gItemId));
             if (dt.Rows.Count > 0)
             {
                 DataRow row = dt.Rows[0];
@@ -67,15 +67,6 @@ namespace CyveTix
             }
         }
 
-        private DataTable Query(string sql)
-        {
-            OdbcCommand cmd = new OdbcCommand(sql, pri_db.getConn());
-            cmd.Parameters.AddWithValue("@item_id", pri_db.ParseInt(gItemId));
-            DataTable dt = new DataTable();
-            new OdbcDataAdapter(cmd).Fill(dt);
-            return dt;
-        }
-
         private void button_pic_Click(object sender, EventArgs e)
         {
             OpenFileDialog dlg = new OpenFileDialog();
@@ -91,26 +82,16 @@ namespace CyveTix
             decimal boxFee;
             decimal.TryParse(textBox_boxfee.Text.Trim(), NumberStyles.Number, CultureInfo.InvariantCulture, out boxFee);
             int itemId = pri_db.ParseInt(gItemId);
-            bool isNew = Query("select takeout_id from menu_item_takeout where item_id=?").Rows.Count == 0;
+            bool isNew = pri_db.Query("select takeout_id from menu_item_takeout where item_id=?", itemId).Rows.Count == 0;
             string sql = isNew ? "insert into menu_item_takeout(item_name,description,pic,box_fee,item_index,takeout_status,eatin_status,show_sales,item_id,takeout_id) values(?,?,?,?,?,?,?,?,?,?)"
                 : "update menu_item_takeout set item_name=?,description=?,pic=?,box_fee=?,item_index=?,takeout_status=?,eatin_status=?,show_sales=? where item_id=?";
-            using (OdbcCommand cmd = new OdbcCommand(sql, pri_db.getConn()))
+            List<object> values = new List<object> { textBox_name.Text.Trim(), textBox_description.Text, textBox_pic.Text.Trim(), boxFee,
+                pri_db.ParseInt(textBox_index.Text), checkBox_takeout.Checked ? 1 : 0, checkBox_eatin.Checked ? 1 : 0, checkBox_show_sales.Checked ? 1 : 0, itemId };
+            if (isNew)
             {
-                cmd.Parameters.AddWithValue("@item_name", textBox_name.Text.Trim());
-                cmd.Parameters.AddWithValue("@description", textBox_description.Text);
-                cmd.Parameters.AddWithValue("@pic", textBox_pic.Text.Trim());
-                cmd.Parameters.AddWithValue("@box_fee", boxFee);
-                cmd.Parameters.AddWithValue("@item_index", pri_db.ParseInt(textBox_index.Text));
-                cmd.Parameters.AddWithValue("@takeout_status", checkBox_takeout.Checked ? 1 : 0);
-                cmd.Parameters.AddWithValue("@eatin_status", checkBox_eatin.Checked ? 1 : 0);
-                cmd.Parameters.AddWithValue("@show_sales", checkBox_show_sales.Checked ? 1 : 0);
-                cmd.Parameters.AddWithValue("@item_id", itemId);
-                if (isNew)
-                {
-                    cmd.Parameters.AddWithValue("@takeout_id", pri_db.getUnusedMaxId("menu_item_takeout", "takeout_id", 10000));
-                }
-                cmd.ExecuteNonQuery();
+                values.Add(pri_db.getUnusedMaxId("menu_item_takeout", "takeout_id", 10000));
             }
+            pri_db.Query(sql, values.ToArray());
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

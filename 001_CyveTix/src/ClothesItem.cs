@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Odbc;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -45,21 +44,9 @@ namespace CyveTix
             InitData();
         }
 
-        private DataTable Query(string sql, params object[] args)
-        {
-            OdbcCommand cmd = new OdbcCommand(sql, pri_db.getConn());
-            foreach (object arg in args)
-            {
-                cmd.Parameters.AddWithValue("@p" + cmd.Parameters.Count, arg);
-            }
-            DataTable dt = new DataTable();
-            new OdbcDataAdapter(cmd).Fill(dt);
-            return dt;
-        }
-
         private void InitData()
         {
-            dataGridView1.DataSource = Query("select clothes_id,sjcode,color_name,size_name,cur_price,vip_price from menu_item_clothes"
+            dataGridView1.DataSource = pri_db.Query("select clothes_id,sjcode,color_name,size_name,cur_price,vip_price from menu_item_clothes"
                 + " left join menu_color on menu_color.color_id=menu_item_clothes.color_id"
                 + " left join menu_size on menu_size.size_id=menu_item_clothes.size_id"
                 + " where menu_item_id=? and is_delete=0 order by clothes_id", gItemId);
@@ -94,17 +81,17 @@ namespace CyveTix
             }
             int color = Convert.ToInt32(comboBox_color.SelectedValue);
             int size = Convert.ToInt32(comboBox_size.SelectedValue);
-            if (Query("select clothes_id from menu_item_clothes where menu_item_id=? and color_id=? and size_id=? and is_delete=0", gItemId, color, size).Rows.Count > 0)
+            if (pri_db.Query("select clothes_id from menu_item_clothes where menu_item_id=? and color_id=? and size_id=? and is_delete=0", gItemId, color, size).Rows.Count > 0)
             {
                 MessageBox.Show(LanguageResources.str_err_repeatsize, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
             string sjcode = common.GenerateSkuCode(0);
-            for (int n = 1; Query("select clothes_id from menu_item_clothes where sjcode=?", sjcode).Rows.Count > 0; n++)
+            for (int n = 1; pri_db.Query("select clothes_id from menu_item_clothes where sjcode=?", sjcode).Rows.Count > 0; n++)
             {
                 sjcode = common.GenerateSkuCode(n);
             }
-            Query("insert into menu_item_clothes(menu_item_id,sjcode,color_id,size_id,cur_price,vip_price,create_time,update_time) values(?,?,?,?,?,?,now(),now())",
+            pri_db.Query("insert into menu_item_clothes(menu_item_id,sjcode,color_id,size_id,cur_price,vip_price,create_time,update_time) values(?,?,?,?,?,?,now(),now())",
                 gItemId, sjcode, color, size, ToPrice(textBox_price.Text), ToPrice(textBox_vipprice.Text));
             InitData();
         }
@@ -121,7 +108,7 @@ namespace CyveTix
             }
             foreach (DataGridViewRow row in dataGridView1.SelectedRows)
             {
-                Query("update menu_item_clothes set is_delete=1,update_time=now() where clothes_id=?", Convert.ToInt32(row.Cells["clothes_id"].Value));
+                pri_db.Query("update menu_item_clothes set is_delete=1,update_time=now() where clothes_id=?", Convert.ToInt32(row.Cells["clothes_id"].Value));
             }
             InitData();
         }
@@ -129,7 +116,7 @@ namespace CyveTix
         private void dataGridView1_CellEndEdit(object sender, DataGridViewCellEventArgs e)
         {
             DataGridViewRow row = dataGridView1.Rows[e.RowIndex];
-            Query("update menu_item_clothes set cur_price=?,vip_price=?,update_time=now() where clothes_id=?",
+            pri_db.Query("update menu_item_clothes set cur_price=?,vip_price=?,update_time=now() where clothes_id=?",
                 ToPrice(row.Cells["cur_price"].Value), ToPrice(row.Cells["vip_price"].Value), Convert.ToInt32(row.Cells["clothes_id"].Value));
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Odbc;
 using System.Windows.Forms;
 
 namespace CyveTix
@@ -37,14 +36,8 @@ namespace CyveTix
         // The condiments of the chosen group, shown as "id-name".
         private void LoadItems()
         {
-            DataTable dt = new DataTable();
-            OdbcCommand cmd = new OdbcCommand("select m.item_id,concat(m.item_id,'-',m.item_name1) item_text from condiment_membership c"
-                + " join menu_item m on m.item_id=c.menu_item_id where c.condiment_groups_id=? order by m.item_id", pri_db.getConn());
-            cmd.Parameters.AddWithValue("@group", GroupId());
-            using (OdbcDataAdapter da = new OdbcDataAdapter(cmd))
-            {
-                da.Fill(dt);
-            }
+            DataTable dt = pri_db.Query("select m.item_id,concat(m.item_id,'-',m.item_name1) item_text from condiment_membership c"
+                + " join menu_item m on m.item_id=c.menu_item_id where c.condiment_groups_id=? order by m.item_id", GroupId());
             listBox_items.DisplayMember = "item_text";
             listBox_items.ValueMember = "item_id";
             listBox_items.DataSource = dt;
@@ -79,11 +72,7 @@ namespace CyveTix
             if (!dlg.gIsOk) return;
             foreach (string itemId in dlg.gItemList)
             {
-                OdbcCommand cmd = new OdbcCommand("insert into condiment_membership(condiment_groups_id,menu_item_id) values(?,?)", pri_db.getConn());
-                cmd.Parameters.AddWithValue("@group", GroupId());
-                cmd.Parameters.AddWithValue("@item", itemId);
-                cmd.ExecuteNonQuery();
-                cmd.Dispose();
+                pri_db.Query("insert into condiment_membership(condiment_groups_id,menu_item_id) values(?,?)", GroupId(), itemId);
             }
             LoadItems();
         }

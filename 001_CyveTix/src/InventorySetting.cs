@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Odbc;
 using System.Globalization;
 using System.Windows.Forms;
 
@@ -35,11 +34,8 @@ namespace CyveTix
             this.button_close.Text = LanguageResources.btn_close;
             this.textBox_lower.KeyPress += new KeyPressEventHandler(common.textBox_KeyPress);
             this.textBox_upper.KeyPress += new KeyPressEventHandler(common.textBox_KeyPress);
-            OdbcCommand cmd = new OdbcCommand("select quantity_lowerlimit,quantity_upperlimit,show_qtywarning,allow_stockout,ifnull(qty,0) as qty"
-                + " from menu_item left join item_inventory on item_inventory.item_id=menu_item.item_id where menu_item.item_id=?", pri_db.getConn());
-            cmd.Parameters.AddWithValue("@item_id", gItemId);
-            DataTable dt = new DataTable();
-            new OdbcDataAdapter(cmd).Fill(dt);
+            DataTable dt = pri_db.Query("select quantity_lowerlimit,quantity_upperlimit,show_qtywarning,allow_stockout,ifnull(qty,0) as qty"
+                + " from menu_item left join item_inventory on item_inventory.item_id=menu_item.item_id where menu_item.item_id=?", gItemId);
             if (dt.Rows.Count > 0)
             {
                 textBox_qty.Text = Convert.ToDecimal(dt.Rows[0]["qty"]).ToString(common.DecimalQtyFormat(), CultureInfo.InvariantCulture);
@@ -59,15 +55,8 @@ namespace CyveTix
                 MessageBox.Show(LanguageResources.str_note_wrong_number, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
-            using (OdbcCommand cmd = new OdbcCommand("update menu_item set quantity_lowerlimit=?,quantity_upperlimit=?,show_qtywarning=?,allow_stockout=? where item_id=?", pri_db.getConn()))
-            {
-                cmd.Parameters.AddWithValue("@lower", lower);
-                cmd.Parameters.AddWithValue("@upper", upper);
-                cmd.Parameters.AddWithValue("@show_qtywarning", checkBox_show_warning.Checked ? 1 : 0);
-                cmd.Parameters.AddWithValue("@allow_stockout", checkBox_stockout.Checked ? 1 : 0);
-                cmd.Parameters.AddWithValue("@item_id", gItemId);
-                cmd.ExecuteNonQuery();
-            }
+            pri_db.Query("update menu_item set quantity_lowerlimit=?,quantity_upperlimit=?,show_qtywarning=?,allow_stockout=? where item_id=?",
+                lower, upper, checkBox_show_warning.Checked ? 1 : 0, checkBox_stockout.Checked ? 1 : 0, gItemId);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Odbc;
 using System.Windows.Forms;
 
 namespace CyveTix
@@ -31,12 +30,8 @@ namespace CyveTix
 
         private void InitData()
         {
-            OdbcCommand cmd = new OdbcCommand("select item_id,item_name1,price_1 from menu_item_link"
-                + " join menu_item on item_id=link_item_id where menu_item_id=? order by item_id", pri_db.getConn());
-            cmd.Parameters.AddWithValue("@menu_item_id", pri_db.ParseInt(gItemId));
-            DataTable dt = new DataTable();
-            new OdbcDataAdapter(cmd).Fill(dt);
-            dataGridView1.DataSource = dt;
+            dataGridView1.DataSource = pri_db.Query("select item_id,item_name1,price_1 from menu_item_link"
+                + " join menu_item on item_id=link_item_id where menu_item_id=? order by item_id", pri_db.ParseInt(gItemId));
         }
 
         private void dataGridView1_DataBindingComplete(object sender, DataGridViewBindingCompleteEventArgs e)
@@ -54,7 +49,7 @@ namespace CyveTix
             {
                 if (id != gItemId)
                 {
-                    Exec("insert ignore into menu_item_link(menu_item_id,link_item_id) values(?,?)", id);
+                    pri_db.Query("insert ignore into menu_item_link(menu_item_id,link_item_id) values(?,?)", pri_db.ParseInt(gItemId), pri_db.ParseInt(id));
                 }
             }
             InitData();
@@ -72,19 +67,9 @@ namespace CyveTix
             }
             foreach (DataGridViewRow row in dataGridView1.SelectedRows)
             {
-                Exec("delete from menu_item_link where menu_item_id=? and link_item_id=?", row.Cells[0].Value.ToString());
+                pri_db.Query("delete from menu_item_link where menu_item_id=? and link_item_id=?", pri_db.ParseInt(gItemId), pri_db.ParseInt(row.Cells[0].Value.ToString()));
             }
             InitData();
-        }
-
-        private void Exec(string sql, string linkItemId)
-        {
-            using (OdbcCommand cmd = new OdbcCommand(sql, pri_db.getConn()))
-            {
-                cmd.Parameters.AddWithValue("@menu_item_id", pri_db.ParseInt(gItemId));
-                cmd.Parameters.AddWithValue("@link_item_id", pri_db.ParseInt(linkItemId));
-                cmd.ExecuteNonQuery();
-            }
         }
 
         private void button_close_Click(object sender, EventArgs e)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Odbc;
 using System.Diagnostics;
 using System.Drawing;
 using System.Globalization;
@@ -339,13 +338,8 @@ namespace CyveTix
         /// <summary>The product with this barcode (sjcode_1..3), 0 when none.</summary>
         private static int BarcodeItem(string code)
         {
-            OdbcCommand cmd = new OdbcCommand("select item_id from menu_item where sjcode_1=? or sjcode_2=? or sjcode_3=? limit 1", pri_db.getConn());
-            for (int i = 0; i < 3; i++)
-            {
-                cmd.Parameters.AddWithValue("@c" + i, code);
-            }
-            object id = cmd.ExecuteScalar();
-            return id == null || id == DBNull.Value ? 0 : Convert.ToInt32(id);
+            DataTable dt = pri_db.Query("select item_id from menu_item where sjcode_1=? or sjcode_2=? or sjcode_3=? limit 1", code, code, code);
+            return dt.Rows.Count == 0 ? 0 : Convert.ToInt32(dt.Rows[0][0]);
         }
 
         /// <summary>
@@ -365,12 +359,9 @@ namespace CyveTix
             }
             if (clothesCode.Length < 6 || clothesCode.Length > 16) return -5;
             if (BarcodeItem(clothesCode) > 0) return -2;
-            OdbcCommand cmd = new OdbcCommand("select clothes_id,menu_item_id,color_name,size_name from menu_item_clothes"
+            DataTable dt = pri_db.Query("select clothes_id,menu_item_id,color_name,size_name from menu_item_clothes"
                 + " left join menu_color on menu_color.color_id=menu_item_clothes.color_id"
-                + " left join menu_size on menu_size.size_id=menu_item_clothes.size_id where sjcode=?", pri_db.getConn());
-            cmd.Parameters.AddWithValue("@code", clothesCode);
-            DataTable dt = new DataTable();
-            new OdbcDataAdapter(cmd).Fill(dt);
+                + " left join menu_size on menu_size.size_id=menu_item_clothes.size_id where sjcode=?", clothesCode);
             if (dt.Rows.Count == 0)
             {
                 return string.IsNullOrEmpty(color) || string.IsNullOrEmpty(size) ? -4 : 0;
@@ -396,12 +387,8 @@ namespace CyveTix
             if (string.IsNullOrEmpty(batchCode)) return 0;
             int item = string.IsNullOrEmpty(barcode) ? 0 : BarcodeItem(barcode);
             if (item <= 0) item = itemId;
-            OdbcCommand cmd = new OdbcCommand("select batch_id,DATE_FORMAT(production_date,'%Y-%m-%d') as pd,DATE_FORMAT(expired_date,'%Y-%m-%d') as ed,shelf_life_days"
-                + " from menu_item_batch where menu_item_id=? and batch_code=?", pri_db.getConn());
-            cmd.Parameters.AddWithValue("@item", item);
-            cmd.Parameters.AddWithValue("@code", batchCode);
-            DataTable dt = new DataTable();
-            new OdbcDataAdapter(cmd).Fill(dt);
+            DataTable dt = pri_db.Query("select batch_id,DATE_FORMAT(production_date,'%Y-%m-%d') as pd,DATE_FORMAT(expired_date,'%Y-%m-%d') as ed,shelf_life_days"
+                + " from menu_item_batch where menu_item_id=? and batch_code=?", item, batchCode);
             if (dt.Rows.Count == 0) return 0;
             itemId = item;
             prodDate = dt.Rows[0]["pd"].ToString();

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Odbc;
 using System.IO;
 using System.Windows.Forms;
 
@@ -80,11 +79,8 @@ namespace CyveTix.KIOSK
         {
             for (int i = 0; i < m_ids.Count; i++)
             {
-                OdbcCommand cmd = new OdbcCommand("insert into kiosk_class_image (main_group_id,image) values (?,?)"
-                    + " on duplicate key update image=values(image)", pri_db.getConn());
-                cmd.Parameters.AddWithValue("@main_group_id", int.Parse(m_ids[i]));
-                cmd.Parameters.AddWithValue("@image", m_images[i]);
-                cmd.ExecuteNonQuery();
+                pri_db.Query("insert into kiosk_class_image (main_group_id,image) values (?,?)"
+                    + " on duplicate key update image=values(image)", int.Parse(m_ids[i]), m_images[i]);
             }
         }
 

@@ -1,6 +1,5 @@
 using System;
 using System.Data;
-using System.Data.Odbc;
 using System.IO;
 using System.Windows.Forms;
 
@@ -50,9 +49,7 @@ namespace CyveTix.KIOSK
         /// </summary>
         public void save(object sender, EventArgs e)
         {
-            OdbcCommand cmd = new OdbcCommand("update kiosk_setting set cover_image=?", pri_db.getConn());
-            cmd.Parameters.AddWithValue("@cover_image", pictureBox_cover.ImageLocation ?? "");
-            cmd.ExecuteNonQuery();
+            pri_db.Query("update kiosk_setting set cover_image=?", pictureBox_cover.ImageLocation ?? "");
         }
 
         protected override void Dispose(bool disposing)

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
-using System.Data.Odbc;
 using System.Windows.Forms;
 
 namespace CyveTix.KIOSK
@@ -57,10 +56,8 @@ namespace CyveTix.KIOSK
         /// </summary>
         public void save(object sender, EventArgs e)
         {
-            OdbcCommand cmd = new OdbcCommand("update kiosk_setting set default_eatin_item=?,default_takeaway_item=?", pri_db.getConn());
-            cmd.Parameters.AddWithValue("@default_eatin_item", m_ids[comboBox_eatin.SelectedIndex]);
-            cmd.Parameters.AddWithValue("@default_takeaway_item", m_ids[comboBox_takeaway.SelectedIndex]);
-            cmd.ExecuteNonQuery();
+            pri_db.Query("update kiosk_setting set default_eatin_item=?,default_takeaway_item=?",
+                m_ids[comboBox_eatin.SelectedIndex], m_ids[comboBox_takeaway.SelectedIndex]);
         }
 
         protected override void Dispose(bool disposing)
