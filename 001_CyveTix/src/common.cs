@@ -76,7 +76,8 @@ namespace CyveTix
         {
             try
             {
-                return pri_db.queryValue("select macros_value from macros where macros_name='" + DbFormatStr(name) + "'").Trim();
+                DataTable dt = pri_db.Query("select macros_value from macros where macros_name=?", name);
+                return dt.Rows.Count > 0 ? dt.Rows[0][0].ToString().Trim() : "";
             }
             catch (Exception ex)
             {
