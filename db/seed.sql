@@ -11,14 +11,14 @@ INSERT INTO country (country_id, code, name, name_cn, ccTLD, flag, currency_name
 INSERT INTO restaurant (restaurant_name) VALUES ('');
 INSERT INTO restaurant_takeout_info (country_id) VALUES (NULL);
 
--- issue 3: the system parameters the shared helpers read (common.GetMacro), at their defaults.
+-- The system parameters the shared helpers read (common.GetMacro), at their defaults.
 INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
   (901, 'CHAIN_STORE', '0', '1 = chain-store mode: the screens are view-only'),
-  (902, 'PHILIPPINE', '0', '1 = Philippines mode'),
+  (902, 'PHILIPPINE', '0', 'read by common.setPhilippine and kept; nothing uses it'),
   (903, 'PANAMA', '0', '1 = Panama fiscal parameters of the items'),
   (904, 'DECIMAL_PLACES', '2', 'decimals of money amounts');
 
--- issue 5: the lookup lists of the menu item editor, the colour and size 1 that a new clothes item
+-- The lookup lists of the menu item editor, the colour and size 1 that a new clothes item
 -- gets, and the editor's system parameters.
 INSERT INTO descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) VALUES (1, '热菜'), (2, '凉菜'), (3, '饮料'), (4, '套餐');
 INSERT INTO print_class (print_class_id, print_class_name) VALUES (1, '厨房'), (2, '吧台');
@@ -34,14 +34,14 @@ INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
   (905, 'HIT_ITEM', '0', '1 = hit items (menu item editor, not the Chinese version)'),
   (906, 'WEIGHT_UNIT', '0', '1 = weight units of weighed items');
 
--- issue 6: the units and customer class 0 (where members of a deleted class go); the condiment
--- groups and the condiment editor's lookups are seeded by issue 5.
+-- The units and customer class 0 (where members of a deleted class go); the condiment groups
+-- and the condiment editor's lookups are seeded with the menu item editor's above.
 INSERT INTO item_unit (unit_id, unit_name) VALUES (0, '份'), (1, '杯'), (2, '瓶');
 INSERT INTO customer_class (customer_class_id, customer_class_name) VALUES (0, '普通客户'), (1, '会员');
--- issue 10: the recycle bin sub category that GoodsDlg moves products into.
+-- The recycle bin sub category that GoodsDlg moves products into.
 INSERT INTO descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) VALUES (9999, '回收站');
 
--- issue 8: the rows the settings screens update (SMS channel, kiosk), the tenders of the payment
+-- The rows the settings screens update (SMS channel, kiosk), the tenders of the payment
 -- list, the workstation that receipt printer step 1 points at its printer.
 INSERT INTO msg_setting (type, com_port, net_server) VALUES (0, 1, '');
 INSERT INTO kiosk_setting (cover_image) VALUES ('');
@@ -49,7 +49,7 @@ INSERT INTO tender_media (tender_media_id, tender_media_name) VALUES
   (1, '现金'), (2, '银行卡'), (3, '微信支付'), (4, '支付宝'), (5, 'APOS A8');
 INSERT INTO user_workstations (ip_address) VALUES ('127.0.0.1') ON DUPLICATE KEY UPDATE ip_address = ip_address;
 
--- issue 11: this machine (127.0.0.1, the workstation PrintBase falls back to) prints labels on
+-- This machine (127.0.0.1, the workstation PrintBase falls back to) prints labels on
 -- the label printer, print device 2 (a driver printer, 40 mm labels).
 INSERT INTO print_devices (print_device_id, print_device_name, printer_name, paper_width, check_info_print)
   VALUES (2, '标签打印机', 'Label Printer', 40, 2) ON DUPLICATE KEY UPDATE print_device_id = print_device_id;

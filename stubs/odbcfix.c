@@ -5,7 +5,8 @@
  * Here wide data never reaches the driver: SQLGetData asks it for UTF-8 (SQL_C_CHAR) and converts
  * to UTF-16, SQLBindParameter converts wide values to UTF-8 and binds them as SQL_C_CHAR.
  * Every other ODBC call goes straight to unixODBC (libodbc, which this library is linked against).
- * Built into libodbcfix.so beside the program; scripts/mono-env.sh maps odbc32.dll to it. */
+ * Built into libodbcfix.so beside the program; scripts/mono-env.sh maps libodbc.so.2 (the library
+ * Mono loads for ODBC) to it. */
 #define _GNU_SOURCE
 #include <dlfcn.h>
 #include <pthread.h>

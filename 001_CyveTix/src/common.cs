@@ -23,7 +23,7 @@ namespace CyveTix
 
         /// <summary>Chain-store (HQ) mode: the macro CHAIN_STORE is 1. Screens become view-only.</summary>
         public static bool b_chainStore = false;
-        /// <summary>Philippines mode: the macro PHILIPPINE is 1.</summary>
+        /// <summary>The macro PHILIPPINE is 1 (read at login and kept).</summary>
         public static bool b_philippine = false;
         /// <summary>Money decimals: the macro DECIMAL_PLACES (default 2), read by Init.</summary>
         public static int DECIMAL_PLACES = 2;

@@ -17,23 +17,18 @@ namespace CyveTix
         {
             this.flowLayoutPanel_menu = new System.Windows.Forms.FlowLayoutPanel();
             this.button_restaurant = new System.Windows.Forms.Button();
-            // issue 6
             this.button_itemunit = new System.Windows.Forms.Button();
             this.button_condiment = new System.Windows.Forms.Button();
             this.button_customerclass = new System.Windows.Forms.Button();
             this.button_macros = new System.Windows.Forms.Button();
-            // issue 10
             this.button_kcgl = new System.Windows.Forms.Button();
-            // issue 5
             this.button_itemAdd = new System.Windows.Forms.Button();
             this.button_itemManage = new System.Windows.Forms.Button();
-            // issue 8
             this.button_kiosk = new System.Windows.Forms.Button();
             this.button_msgSetting = new System.Windows.Forms.Button();
             this.button_pay = new System.Windows.Forms.Button();
             this.button_printerstep = new System.Windows.Forms.Button();
             this.button_wm_settings = new System.Windows.Forms.Button();
-            // issue 7
             this.button_promotion = new System.Windows.Forms.Button();
             this.label_user = new System.Windows.Forms.Label();
             this.flowLayoutPanel_menu.SuspendLayout();
@@ -46,23 +41,18 @@ namespace CyveTix
             | System.Windows.Forms.AnchorStyles.Right)));
             this.flowLayoutPanel_menu.AutoScroll = true;
             this.flowLayoutPanel_menu.Controls.Add(this.button_restaurant);
-            // issue 6
             this.flowLayoutPanel_menu.Controls.Add(this.button_itemunit);
             this.flowLayoutPanel_menu.Controls.Add(this.button_condiment);
             this.flowLayoutPanel_menu.Controls.Add(this.button_customerclass);
             this.flowLayoutPanel_menu.Controls.Add(this.button_macros);
-            // issue 10
             this.flowLayoutPanel_menu.Controls.Add(this.button_kcgl);
-            // issue 5
             this.flowLayoutPanel_menu.Controls.Add(this.button_itemAdd);
             this.flowLayoutPanel_menu.Controls.Add(this.button_itemManage);
-            // issue 8
             this.flowLayoutPanel_menu.Controls.Add(this.button_kiosk);
             this.flowLayoutPanel_menu.Controls.Add(this.button_msgSetting);
             this.flowLayoutPanel_menu.Controls.Add(this.button_pay);
             this.flowLayoutPanel_menu.Controls.Add(this.button_printerstep);
             this.flowLayoutPanel_menu.Controls.Add(this.button_wm_settings);
-            // issue 7
             this.flowLayoutPanel_menu.Controls.Add(this.button_promotion);
             this.flowLayoutPanel_menu.Location = new System.Drawing.Point(12, 40);
             this.flowLayoutPanel_menu.Name = "flowLayoutPanel_menu";
@@ -77,7 +67,6 @@ namespace CyveTix
             this.button_restaurant.TabIndex = 0;
             this.button_restaurant.UseVisualStyleBackColor = true;
             this.button_restaurant.Click += new System.EventHandler(this.button_restaurant_Click);
-            // issue 6
             // 
             // button_itemunit
             // 
@@ -115,7 +104,7 @@ namespace CyveTix
             this.button_macros.UseVisualStyleBackColor = true;
             this.button_macros.Click += new System.EventHandler(this.button_macros_Click);
             // 
-            // button_kcgl (issue 10)
+            // button_kcgl
             // 
             this.button_kcgl.Location = new System.Drawing.Point(149, 3);
             this.button_kcgl.Name = "button_kcgl";
@@ -123,7 +112,6 @@ namespace CyveTix
             this.button_kcgl.TabIndex = 10;
             this.button_kcgl.UseVisualStyleBackColor = true;
             this.button_kcgl.Click += new System.EventHandler(this.button_kcgl_Click);
-            // issue 5
             // 
             // button_itemAdd
             // 
@@ -143,42 +131,42 @@ namespace CyveTix
             this.button_itemManage.UseVisualStyleBackColor = true;
             this.button_itemManage.Click += new System.EventHandler(this.button_itemManage_Click);
             // 
-            // button_kiosk (issue 8)
+            // button_kiosk
             // 
             this.button_kiosk.Name = "button_kiosk";
             this.button_kiosk.Size = new System.Drawing.Size(140, 60);
             this.button_kiosk.UseVisualStyleBackColor = true;
             this.button_kiosk.Click += new System.EventHandler(this.button_kiosk_Click);
             // 
-            // button_msgSetting (issue 8)
+            // button_msgSetting
             // 
             this.button_msgSetting.Name = "button_msgSetting";
             this.button_msgSetting.Size = new System.Drawing.Size(140, 60);
             this.button_msgSetting.UseVisualStyleBackColor = true;
             this.button_msgSetting.Click += new System.EventHandler(this.button_msgSetting_Click);
             // 
-            // button_pay (issue 8)
+            // button_pay
             // 
             this.button_pay.Name = "button_pay";
             this.button_pay.Size = new System.Drawing.Size(140, 60);
             this.button_pay.UseVisualStyleBackColor = true;
             this.button_pay.Click += new System.EventHandler(this.button_pay_Click);
             // 
-            // button_printerstep (issue 8)
+            // button_printerstep
             // 
             this.button_printerstep.Name = "button_printerstep";
             this.button_printerstep.Size = new System.Drawing.Size(140, 60);
             this.button_printerstep.UseVisualStyleBackColor = true;
             this.button_printerstep.Click += new System.EventHandler(this.button_printerstep_Click);
             // 
-            // button_wm_settings (issue 8)
+            // button_wm_settings
             // 
             this.button_wm_settings.Name = "button_wm_settings";
             this.button_wm_settings.Size = new System.Drawing.Size(140, 60);
             this.button_wm_settings.UseVisualStyleBackColor = true;
             this.button_wm_settings.Click += new System.EventHandler(this.button_wm_settings_Click);
             // 
-            // button_promotion (issue 7)
+            // button_promotion
             // 
             this.button_promotion.Name = "button_promotion";
             this.button_promotion.Size = new System.Drawing.Size(140, 60);
@@ -211,23 +199,18 @@ namespace CyveTix
 
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_menu;
         private System.Windows.Forms.Button button_restaurant;
-        // issue 6
         private System.Windows.Forms.Button button_itemunit;
         private System.Windows.Forms.Button button_condiment;
         private System.Windows.Forms.Button button_customerclass;
         private System.Windows.Forms.Button button_macros;
-        // issue 10
         private System.Windows.Forms.Button button_kcgl;
-        // issue 8
         private System.Windows.Forms.Button button_kiosk;
         private System.Windows.Forms.Button button_msgSetting;
         private System.Windows.Forms.Button button_pay;
         private System.Windows.Forms.Button button_printerstep;
         private System.Windows.Forms.Button button_wm_settings;
-        // issue 7
         private System.Windows.Forms.Button button_promotion;
         private System.Windows.Forms.Label label_user;
-        // issue 5
         private System.Windows.Forms.Button button_itemAdd;
         private System.Windows.Forms.Button button_itemManage;
     }

@@ -26,23 +26,18 @@ namespace CyveTix
             this.Icon = Properties.Resources.cyveTix;
             this.label_user.Text = login.user_id + " " + login.user_name;
             this.button_restaurant.Text = LanguageResources.main_btn_restaurant;
-            // issue 6
             this.button_itemunit.Text = LanguageResources.iu_title;
             this.button_condiment.Text = LanguageResources.main_btn_condiment;
             this.button_customerclass.Text = LanguageResources.main_btn_vipclass;
             this.button_macros.Text = LanguageResources.main_btn_macros;
-            // issue 10
             this.button_kcgl.Text = LanguageResources.main_btn_kcgl;
-            // issue 5
             this.button_itemAdd.Text = LanguageResources.itemList_btn_additem;
             this.button_itemManage.Text = LanguageResources.main_btn_itemManage;
-            // issue 8
             this.button_kiosk.Text = LanguageResources.kiosk_setting;
             this.button_msgSetting.Text = LanguageResources.main_btn_msgSetting;
             this.button_pay.Text = LanguageResources.main_btn_pay;
             this.button_printerstep.Text = LanguageResources.main_btn_printerstep;
             this.button_wm_settings.Text = LanguageResources.main_btn_wm_settings;
-            // issue 7
             this.button_promotion.Text = LanguageResources.main_btn_promotion;
         }
 
@@ -56,7 +51,6 @@ namespace CyveTix
             new RestCountry().ShowDialog(this);
         }
 
-        // issue 6
         private void button_itemunit_Click(object sender, EventArgs e)
         {
             new ItemUnit().ShowDialog(this);
@@ -77,7 +71,7 @@ namespace CyveTix
             new macros().ShowDialog(this);
         }
 
-        // issue 10: the stock management window.
+        // The stock management window.
         private void button_kcgl_Click(object sender, EventArgs e)
         {
             using (MainWindow window = new MainWindow())
@@ -86,7 +80,7 @@ namespace CyveTix
             }
         }
 
-        // issue 5: a new menu item; the items chosen, edited one after another (Prev / Next).
+        // A new menu item; the items chosen, edited one after another (Prev / Next).
         private void button_itemAdd_Click(object sender, EventArgs e)
         {
             new AddItem(0, "", "-1").ShowDialog(this);
@@ -103,13 +97,13 @@ namespace CyveTix
             }
         }
 
-        // issue 7: the promotion list
+        // The promotion list
         private void button_promotion_Click(object sender, EventArgs e)
         {
             new Promotion().ShowDialog(this);
         }
 
-        // issue 8: kiosk, SMS, payment, printer and online-ordering settings
+        // Kiosk, SMS, payment, printer and online-ordering settings
         private void button_kiosk_Click(object sender, EventArgs e)
         {
             new KioskSetting().ShowDialog(this);

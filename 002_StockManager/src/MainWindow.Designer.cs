@@ -18,12 +18,10 @@ namespace StockManager
             this.flowLayoutPanel_menu = new System.Windows.Forms.FlowLayoutPanel();
             this.button_goods = new System.Windows.Forms.Button();
             this.button_customer = new System.Windows.Forms.Button();
-            // issue 12
             this.button_stockin = new System.Windows.Forms.Button();
             this.button_stockout = new System.Windows.Forms.Button();
             this.button_check = new System.Windows.Forms.Button();
             this.button_purchase = new System.Windows.Forms.Button();
-            // issue 11
             this.button_batch = new System.Windows.Forms.Button();
             this.panel_main = new System.Windows.Forms.Panel();
             this.flowLayoutPanel_menu.SuspendLayout();
@@ -33,12 +31,10 @@ namespace StockManager
             // 
             this.flowLayoutPanel_menu.Controls.Add(this.button_goods);
             this.flowLayoutPanel_menu.Controls.Add(this.button_customer);
-            // issue 12
             this.flowLayoutPanel_menu.Controls.Add(this.button_stockin);
             this.flowLayoutPanel_menu.Controls.Add(this.button_stockout);
             this.flowLayoutPanel_menu.Controls.Add(this.button_check);
             this.flowLayoutPanel_menu.Controls.Add(this.button_purchase);
-            // issue 11
             this.flowLayoutPanel_menu.Controls.Add(this.button_batch);
             this.flowLayoutPanel_menu.Location = new System.Drawing.Point(0, 0);
             this.flowLayoutPanel_menu.Name = "flowLayoutPanel_menu";
@@ -129,7 +125,7 @@ namespace StockManager
             this.button_purchase.UseVisualStyleBackColor = true;
             this.button_purchase.Click += new System.EventHandler(this.button_purchase_Click);
             // 
-            // button_batch (issue 11)
+            // button_batch
             // 
             this.button_batch.BackgroundImage = global::StockManager.Properties.Resources.normal;
             this.button_batch.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
@@ -168,12 +164,10 @@ namespace StockManager
         private System.Windows.Forms.FlowLayoutPanel flowLayoutPanel_menu;
         private System.Windows.Forms.Button button_goods;
         private System.Windows.Forms.Button button_customer;
-        // issue 12
         private System.Windows.Forms.Button button_stockin;
         private System.Windows.Forms.Button button_stockout;
         private System.Windows.Forms.Button button_check;
         private System.Windows.Forms.Button button_purchase;
-        // issue 11
         private System.Windows.Forms.Button button_batch;
         private System.Windows.Forms.Panel panel_main;
     }

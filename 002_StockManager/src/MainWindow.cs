@@ -18,15 +18,11 @@ namespace StockManager
             this.Text = LanguageResources.main_btn_kcgl;
             this.button_goods.Text = LanguageResources.GetValue("btn_goods");
             this.button_customer.Text = LanguageResources.GetValue("str_customer");
-            // issue 12
             this.button_stockin.Text = LanguageResources.GetValue("str_goods_in");
             this.button_stockout.Text = LanguageResources.GetValue("str_goods_out");
             this.button_check.Text = LanguageResources.GetValue("str_stockcheck_support");
             this.button_purchase.Text = LanguageResources.GetValue("str_purchase");
-            // issue 11
             this.button_batch.Text = LanguageResources.batch_menu;
-            // Screens of later issues: one button each in flowLayoutPanel_menu (Designer), its
-            // text set here, and a Click handler below that calls ShowPanel.
         }
 
         // The first screen is made once the window is up: under Mono, ShowDialog disables every
@@ -62,7 +58,7 @@ namespace StockManager
             ShowPanel(new Customer());
         }
 
-        // issue 12: stock in, stock out, stock check, purchase orders.
+        // Stock in, stock out, stock check, purchase orders.
         private void button_stockin_Click(object sender, EventArgs e)
         {
             ShowPanel(new Itemsin(this));
@@ -89,7 +85,7 @@ namespace StockManager
             ShowPanel(new Itemsin(this, orderNo));
         }
 
-        // issue 11: batch goods.
+        // Batch goods.
         private void button_batch_Click(object sender, EventArgs e)
         {
             ShowPanel(new BatchGoodsDlg());
