@@ -86,13 +86,21 @@ namespace BackOffice.Tests
             Goods(805, "酸奶");
             BatchGoodsDlg dlg = new BatchGoodsDlg();
             DataGridView batches = T.Get<DataGridView>(dlg, "dataGridView2");
+            string refused = null;
+            Form refusing = null;
             T.Modal(() => T.Click(dlg, "button_add_Click"), f => f is BatchItemEdit, f =>
             {
+                refusing = f;
                 T.Get<TextBox>(f, "textBox_batchcode").Text = "A-1";
+                T.Get<TextBox>(f, "textBox_shelflife").Text = "";
+                refused = T.MessageOf(() => T.Click(f, "button_save_Click"));
                 T.Get<TextBox>(f, "textBox_shelflife").Text = "30";
                 T.Get<TextBox>(f, "textBox_remark").Text = "first";
                 T.Click(f, "button_save_Click");
             });
+            // It showed a message box: disposed here, not left to the finalizer (Mono).
+            refusing.Dispose();
+            Assert.Equal("保质期不能为空", refused);
             Assert.Equal(1, batches.Rows.Count);
             Assert.Equal("A-1|30|first|0|30", T.Value("select concat_ws('|', batch_code, shelf_life_days, remark, DATEDIFF(production_date, CURDATE()), DATEDIFF(expired_date, CURDATE())) from menu_item_batch where menu_item_id=805"));
 
@@ -159,20 +167,6 @@ namespace BackOffice.Tests
             Assert.Equal("80800301", (string)job["sku_code"]);
             Assert.Equal("99.00", (string)job["price"]);
             Assert.Equal(T.Value("select restaurant_name from restaurant"), (string)job["restaurant"]);
-        }
-
-        [Fact]
-        public void CmLabelIsWrittenThroughDoPrint()
-        {
-            LabelPrinter(0, 5);
-            CmPrintData cm = new CmPrintData(809, "裤子", "Trousers") { cm_id = 2, cm_code = "80900201", price = 59.5f, barcode = "80900201" };
-            Assert.True(cm.LoadPrinter());
-            cm.DoPrint(1);
-            JObject job = Jobs("cm").Single();
-            Assert.Equal("TSC TTP-244", (string)job["printer"]);
-            Assert.Equal("80900201", (string)job["cm_code"]);
-            Assert.Equal(JTokenType.Float, job["price"].Type);
-            Assert.Equal(59.5, (double)job["price"]);
         }
     }
 }

@@ -112,12 +112,12 @@ namespace BackOffice.Tests
             Form owner = new Form();
             main window = new main(owner);
             List<string> seen = new List<string>();
-            Modal<Item>(() => Modal<ChooseItem>(() => T.Click(window, "button_itemManage_Click"), Choose("101", "201")), f =>
+            Modal<Item>(() => Modal<ChooseItem>(() => T.Click(window, "button_itemManage_Click"), c => { seen.Add(c.Text); Choose("101", "201")(c); }), f =>
             {
                 seen.Add(Box(f, "textBox_name").Text);
                 T.Click(f, "button_next_Click");
                 seen.Add(Box(f, "textBox_id").Text + Box(f, "textBox_name").Text);
-                Box(f, "textBox_name").Text = "百事可乐";
+                Box(f, "textBox_name").Text = "付款可乐";
                 T.Click(f, "button_save_Click");
                 T.Click(f, "button_pre_Click");
                 seen.Add(Box(f, "textBox_id").Text);
@@ -125,9 +125,27 @@ namespace BackOffice.Tests
             });
             window.Dispose();
             owner.Dispose();
-            Assert.Equal(new[] { "红烧肉", "101可乐", "201" }, seen);
-            Assert.Equal("百事可乐", T.Value("select item_name1 from menu_item where item_id=101"));
-            Assert.Equal("BSKL", T.Value("select nlu from menu_item where item_id=101"));
+            Assert.Equal(new[] { "选择商品", "红烧肉", "101可乐", "201" }, seen);
+            Assert.Equal("付款可乐", T.Value("select item_name1 from menu_item where item_id=101"));
+            Assert.Equal("FKKL", T.Value("select nlu from menu_item where item_id=101"));
+        }
+
+        [Fact]
+        public void EnglishEditorTitlesItsAdvancedAndTypeBoxesApart()
+        {
+            LanguageResources.init("Languages/Settings_EN.txt");
+            try
+            {
+                using (Item editor = new Item(0, "", "-1"))
+                {
+                    Assert.Equal("Type", T.Get<GroupBox>(editor, "groupBox_type").Text);
+                    Assert.Equal("Advanced options", T.Get<GroupBox>(editor, "groupBox_addvanced").Text);
+                }
+            }
+            finally
+            {
+                LanguageResources.init("Languages/Settings_CHS.txt");
+            }
         }
 
         [Fact]

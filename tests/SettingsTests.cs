@@ -161,6 +161,7 @@ namespace BackOffice.Tests
         {
             T.Reset("tender_media", "insert into tender_media (tender_media_id, tender_media_name) values (1, '现金'), (2, '银行卡'), (5, 'APOS A8')");
             bool allCheckedAtFirst = false;
+            int defaultPictures = 0;
             FromMain("button_pay_Click", f =>
             {
                 ListBox list = Find<ListBox>(f, "listBox_tender");
@@ -175,6 +176,8 @@ namespace BackOffice.Tests
                 list.SelectedIndex = 1;
                 Open<itemPayKiosk>(f, "button_kiosk", kiosk =>
                 {
+                    defaultPictures = new[] { "pictureBox_kiosk", "pictureBox_kiosk_picture" }
+                        .Count(n => File.Exists(T.Get<PictureBox>(kiosk, n).ImageLocation.Replace('\\', Path.DirectorySeparatorChar)));
                     T.PickFile(() => T.Click(kiosk, "pictureBox_kiosk_Click"), picture);
                     T.Get<TextBox>(kiosk, "textBox_kiosk_hint1").Text = "请选择银行卡";
                     T.Get<TextBox>(kiosk, "textBox_kiosk_hint2").Text = "请刷卡";
@@ -183,6 +186,7 @@ namespace BackOffice.Tests
                 });
             });
             Assert.True(allCheckedAtFirst);
+            Assert.Equal(2, defaultPictures);
             Assert.Equal("0|19", T.Value("select group_concat(param1 order by tender_media_id separator '|') from tender_media where tender_media_id in (2, 5)"));
             Assert.Equal("请选择银行卡|请刷卡|谢谢|" + picture + "|",
                 T.Value("select concat_ws('|', kiosk_hint_1, kiosk_hint_2, kiosk_hint_3, kiosk_icon, kiosk_picture) from tender_media where tender_media_id=2"));

@@ -182,6 +182,11 @@ namespace BackOffice.Tests
             T.Call(host, "dataGridView1_CellDoubleClick", list, new DataGridViewCellEventArgs(0, 0));
             sheet = Embedded(host);
             Assert.Equal(2, T.Get<DataGridView>(sheet, "dataGridView1").Rows.Count);
+            Pick(sheet, "690000");
+            T.Call(sheet, "textBox_code_Enter", null, EventArgs.Empty);
+            DataGridView picker = T.Get<DataGridView>(T.Get<dataset>(sheet, "dataDlg"), "dataGridView1");
+            Assert.Equal(LanguageResources.str_goods_name, picker.Columns["ITEM_NAME"].HeaderText);
+            Assert.False(picker.Columns["ITEM_ID"].Visible);
             Pick(sheet, "6900003-02");
             Line(sheet, "5");
             T.Click(sheet, "button_ok_Click");

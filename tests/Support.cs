@@ -144,8 +144,31 @@ namespace BackOffice.Tests
         {
             Modal(action, f => f.GetType().FullName == "System.Windows.Forms.CommonDialog+DialogForm", f =>
             {
-                AllControls(f).OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
-                AllControls(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                // Mono's file view makes picture thumbnails on a thread that waits for this one while
+                // it holds a lock, and closing the dialog takes that lock and ends the view: let the
+                // thread finish its pictures first, then hold the lock while closing.
+                ListView view = AllControls(f).OfType<ListView>().First(c => c.GetType().Name == "MWFFileView");
+                BindingFlags any = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+                object[] pictures = view.Items.Cast<ListViewItem>().Select(i => i.GetType().GetProperty("FSEntry", any)?.GetValue(i))
+                    .Where(e => e != null && (bool)e.GetType().GetMethod("IsImageFile", any).Invoke(e, null)).ToArray();
+                for (int i = 0, settled = 0; i < 250 && settled < 10; i++)
+                {
+                    Application.DoEvents();
+                    System.Threading.Thread.Sleep(20);
+                    settled = pictures.All(e => e.GetType().GetProperty("Image", any).GetValue(e) != null) ? settled + 1 : 0;
+                }
+                object creator = view.GetType().GetField("thumbCreator", any).GetValue(view);
+                object thumbLock = creator?.GetType().GetField("lockobject", any).GetValue(creator) ?? new object();
+                while (!System.Threading.Monitor.TryEnter(thumbLock)) Application.DoEvents();
+                try
+                {
+                    AllControls(f).OfType<ComboBox>().Last(c => c.GetType() == typeof(ComboBox)).Text = path;
+                    AllControls(f).OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                }
+                finally
+                {
+                    System.Threading.Monitor.Exit(thumbLock);
+                }
             });
         }
     }

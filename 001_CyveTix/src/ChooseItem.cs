@@ -34,7 +34,7 @@ namespace CyveTix
             this.button_cancel.Text = LanguageResources.ci_btn_cancel;
             this.button_query.Text = LanguageResources.btn_query;
             this.Icon = Properties.Resources.cyveTix;
-            this.Text = LanguageResources.cci_title;
+            this.Text = LanguageResources.ci_title;
             this.textBox_query.Text = query;
             InitTree();
         }

@@ -40,7 +40,7 @@ namespace StockManager
             label_main.Text = LanguageResources.str_main_class + "：";
             label_sub.Text = LanguageResources.str_sub_class + "：";
             button_browse.Text = LanguageResources.GetValue("importitem_browser");
-            button_import.Text = LanguageResources.GetValue("importexcel_hint_btn");
+            button_import.Text = LanguageResources.importexcel_view;
             button_cancel.Text = LanguageResources.str_cancel;
 
             comboBox_main.DataSource = pri_db.getTableFromSql("SELECT main_group_id,main_group_name FROM item_main_group GROUP BY main_group_id", false);

@@ -49,6 +49,7 @@ namespace StockManager
                 dataGridView1.RowsDefaultCellStyle.Font = new Font("微软雅黑", 11, FontStyle.Regular);
                 dataGridView1.ColumnHeadersDefaultCellStyle.Font = new Font("微软雅黑", 11, FontStyle.Regular);
                 this.dataGridView1.AllowUserToAddRows = false;
+                IntPtr grid = dataGridView1.Handle; // Mono binds a grid anew when its handle is made, dropping the column settings
                 if (type != 4)
                 {
                     typeTimer = new System.Windows.Forms.Timer();
