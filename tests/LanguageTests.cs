@@ -38,9 +38,17 @@ namespace BackOffice.Tests
         }
 
         [Fact]
-        public void EveryTextTheScreensReadIsInTheEnglishFileAndNeverEmpty()
+        public void EveryTextTheScreensReadIsInEachLanguageFileAndNeverEmpty()
         {
-            string[] english = File.ReadAllLines("Languages/Settings_EN.txt").Where(l => !l.StartsWith(";") && l.Contains("="))
+            foreach (string language in new[] { "EN", "CHT", "ES" })
+            {
+                EveryTextTheScreensReadIsIn("Languages/Settings_" + language + ".txt");
+            }
+        }
+
+        private void EveryTextTheScreensReadIsIn(string languageFile)
+        {
+            string[] texts = File.ReadAllLines(languageFile).Where(l => !l.StartsWith(";") && l.Contains("="))
                 .Where(l => l.Substring(l.IndexOf('=') + 1).Trim().Length > 0).Select(l => l.Substring(0, l.IndexOf('=')).Trim()).ToArray();
             PropertyInfo[] getters = typeof(LanguageResources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
                 .Where(p => p.PropertyType == typeof(string)).ToArray();
@@ -48,8 +56,8 @@ namespace BackOffice.Tests
             string[] named = new[] { "001_CyveTix", "002_StockManager" }.SelectMany(d => Directory.GetFiles(Path.Combine("../../../..", d), "*.cs", SearchOption.AllDirectories))
                 .SelectMany(f => Regex.Matches(File.ReadAllText(f), @"(?:LanguageResources\.GetValue|\bText)\(""(\w+)""\)").Cast<Match>().Select(m => m.Groups[1].Value)).Distinct().ToArray();
             Assert.NotEmpty(named);
-            Assert.Empty(getters.Select(p => p.Name).Concat(named).Except(english));
-            foreach (string file in new[] { "Languages/Settings_EN.txt", path + ".none" })
+            Assert.Empty(getters.Select(p => p.Name).Concat(named).Except(texts));
+            foreach (string file in new[] { languageFile, path + ".none" })
             {
                 LanguageResources.init(file);
                 Assert.Empty(getters.Where(p => string.IsNullOrEmpty((string)p.GetValue(null))).Select(p => p.Name));
