@@ -100,23 +100,39 @@ namespace BackOffice.Tests
                 f => f is CustomerEditor, f =>
                 {
                     shown = T.AllControls(f).Single(c => c.Name == "textBox_phone").Text;
-                    Enter(f, "textBox_name", "张三丰");
+                    Enter(f, "textBox_name", "张付四");
                     Enter(f, "textBox_phone", "13800000009");
                     T.Click(f, "button_ok_Click");
                 });
             Assert.Equal("13800000001", shown);
-            Assert.Equal("张三丰|13800000009|50.00", T.Value("select concat_ws('|', customer_name, telephone_1, debt) from customer where customer_id=1"));
-            Assert.Equal("13800000009", Row(form, "张三丰").Cells["PHONE"].Value);
+            Assert.Equal("张付四|13800000009|50.00", T.Value("select concat_ws('|', customer_name, telephone_1, debt) from customer where customer_id=1"));
+            Assert.Equal("13800000009", Row(form, "张付四").Cells["PHONE"].Value);
         }
 
         [Fact]
-        public void EditorRefusesAnEmptyOrTakenName()
+        public void EditorRefusesAnEmptyOrTakenNameAndLeavesTheFinalizerNothingToEndTheProgram()
         {
-            CustomerEditor editor = new CustomerEditor("");
-            Enter(editor, "textBox_name", " ");
-            Assert.Equal(LanguageResources.str_full_input, T.MessageOf(() => T.Click(editor, "button_ok_Click")));
-            Enter(editor, "textBox_name", "李四");
-            Assert.Equal(LanguageResources.code_repeate, T.MessageOf(() => T.Click(editor, "button_ok_Click")));
+            Customer form = Open();
+            System.Collections.Generic.List<string> seen = new System.Collections.Generic.List<string>();
+            for (int i = 0; i < 10; i++)
+            {
+                T.Modal(() => T.Click(form, "button_new_Click"), f => f is CustomerEditor, f =>
+                {
+                    Enter(f, "textBox_name", " ");
+                    seen.Add(T.MessageOf(() => T.Click(f, "button_ok_Click")));
+                    Enter(f, "textBox_name", "李四");
+                    seen.Add(T.MessageOf(() => T.Click(f, "button_ok_Click")));
+                    T.Click(f, "button_cancel_Click");
+                });
+            }
+            // Under Mono the closed editors, never disposed, still owned their message boxes.
+            for (int i = 0; i < 5; i++)
+            {
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
+                Application.DoEvents();
+            }
+            Assert.Equal(Enumerable.Repeat(new[] { LanguageResources.str_full_input, LanguageResources.code_repeate }, 10).SelectMany(x => x), seen);
             Assert.Equal("3", T.Value("select count(*) from customer"));
         }
 
@@ -167,9 +183,9 @@ namespace BackOffice.Tests
             T.Click(form, "button_record_Click");
             DataGridView records = T.Get<DataGridView>(form, "dataGridView2");
             Assert.Equal(new[] { "-30.00", "80.00" }, records.Rows.Cast<DataGridViewRow>().Select(r => (string)r.Cells["MONEY"].Value));
-            Assert.Equal(LanguageResources.str_customer_name + ":张三", T.Get<Label>(form, "label_customer").Text);
+            Assert.Equal(LanguageResources.str_supplier_name + ":张三", T.Get<Label>(form, "label_customer").Text);
             T.Click(form, "button_back_Click");
-            Assert.Equal(LanguageResources.str_customer_name + ":", T.Get<Label>(form, "label_customer").Text);
+            Assert.Equal(LanguageResources.str_supplier_name + ":", T.Get<Label>(form, "label_customer").Text);
             Assert.True(Grid(form).Visible);
         }
 

@@ -79,7 +79,7 @@ namespace BackOffice.Tests
                 new object[] { "饼干", "", "零食", "饼干", "6901000000059", 3d, 6d, 4d },
                 new object[] { "无码", "", "", "", null, 2d, 1d, 0.5d },
                 new object[] { "矿泉水大瓶", "", "", "", "6901000000028", 1d, null, null });
-            string counts = null, summary = null, afterDelete = null;
+            string counts = null, summary = null, afterDelete = null, buttonText = null;
             bool hiddenShown = true;
             string[] colors = null, after = null;
             GoodsDlg goods = new GoodsDlg();
@@ -88,6 +88,7 @@ namespace BackOffice.Tests
             GoodsTests.Steps(() => T.Click(goods, "button_function_Click"), more => T.Click(Keep(more), "button_import_Click"), hint =>
             {
                 T.Get<TextBox>(Keep(hint), "textBox_file").Text = file;
+                buttonText = T.Get<Button>(hint, "button_import").Text;
                 T.Modal(() => T.Click(hint, "button_import_Click"), f => f is ImportExcelView, view =>
                 {
                     DataGridView grid = T.Get<DataGridView>(view, "dataGridView1");
@@ -111,6 +112,7 @@ namespace BackOffice.Tests
                     view.Close();
                 });
             });
+            Assert.Equal("导入预览", buttonText);
             Assert.False(hiddenShown);
             Assert.Equal(new[] { "0", "1", "0", "2", "3" }, colors);
             Assert.Equal(LanguageResources.importitem_new_cnt + "：2  " + LanguageResources.importitem_old_cnt + "：1  "
@@ -159,6 +161,28 @@ namespace BackOffice.Tests
             Assert.Equal("10|2024-05-31", T.Value("select concat(cur_num+0e0,'|',expired_date) from menu_item_batch where batch_code='B001'"));
             Assert.Equal(T.Value("select batch_id from menu_item_batch where batch_code='B001'"), T.Value("select menu_item_batch_id from menu_item_storage"));
             Assert.Equal("", T.Value("select item_id from menu_item where sjcode_1='6901000000080'"));
+        }
+
+        [Fact]
+        public void StopAskedDuringAnImportEndsItBeforeTheLastRow()
+        {
+            string file = Workbook(new[] { "Name", "Barcode", "Stock", "Price", "Cost" },
+                Enumerable.Range(0, 60).Select(i => new object[] { "批量" + i, "69020000" + i.ToString("D5"), 1d, 2d, 1d }).ToArray());
+            ImportHint hint = new ImportHint();
+            Keep(hint);
+            T.Get<TextBox>(hint, "textBox_file").Text = file;
+            bool stopped = false;
+            T.Modal(() => T.Click(hint, "button_import_Click"), f => f is ImportExcelView, view =>
+            {
+                // Stop -> Yes once the bar has moved, then the import's closing message.
+                T.Modal(() => T.Modal(() => T.Click(view, "button_import_Click"),
+                        f => f is importMenuItemProcess && T.Get<ProgressBar>(f, "progressBar1").Value > 0,
+                        f => { T.MessageOf(() => T.Click(Keep(f), "button_stop_Click"), DialogResult.Yes); stopped = true; }),
+                    f => stopped && f.GetType().Name == "MessageBoxForm", f => f.Close());
+                view.Close();
+            });
+            Assert.True(stopped);
+            Assert.InRange(int.Parse(T.Value("select count(*) from menu_item where item_name1 like '批量%'")), 1, 59);
         }
 
         [Fact]

@@ -26,6 +26,7 @@ namespace BackOffice.Tests
         public void Dispose()
         {
             T.CloseAll();
+            LanguageResources.init("./Languages/Settings_CHS.txt");
             pri_db.sql_conn_str = "DSN=agile_pos";
             pri_db.gConn = new System.Data.Odbc.OdbcConnection(pri_db.sql_conn_str);
         }
@@ -87,6 +88,23 @@ namespace BackOffice.Tests
         }
 
         [Fact]
+        public void SpanishRelabelsLoginAndMain()
+        {
+            login form = new login();
+            ComboBox combo = T.Get<ComboBox>(form, "comboBox_language");
+            combo.SelectedIndex = 3;
+            Assert.Contains("LANG=3", File.ReadAllText("config.ini"));
+            Assert.Equal("Acceso administración", form.Text);
+            Assert.Equal("Acceder", T.Get<Button>(form, "button_login").Text);
+            form.Show();
+            Enter(form, "999", "");
+            T.Click(form, "button_login_Click");
+            main window = Application.OpenForms.OfType<main>().Single();
+            Assert.Equal("Administración", window.Text);
+            Assert.Equal("Restaurante", T.Get<Button>(window, "button_restaurant").Text);
+        }
+
+        [Fact]
         public void ShowsRestaurantIdVersionNoticeAndCountry()
         {
             T.Sql("update webreport_setting set register_server_url='127.0.0.1:8931'");
@@ -106,9 +124,9 @@ namespace BackOffice.Tests
         }
 
         [Fact]
-        public void CountryPromptSavesTheChosenCountry()
+        public void CountryPromptForCountryZeroSavesTheChosenCountry()
         {
-            T.Sql("update restaurant_takeout_info set country_id=NULL");
+            T.Sql("update restaurant_takeout_info set country_id=0");
             login form = null;
             string title = T.Modal(() => form = new login(), f => f is RestCountry, f =>
             {

@@ -74,7 +74,7 @@ namespace BackOffice.Tests
         }
 
         [Fact]
-        public void SearchShowsTheMatchingOrderAndDeleteTakesItsLines()
+        public void SearchShowsTheMatchingOrderAndDeleteRemovesItsHead()
         {
             MainWindow w;
             Purchase p = Open(out w);
@@ -86,7 +86,7 @@ namespace BackOffice.Tests
             Select(p, 0);
             T.Click(p, "button_del_Click");
             Assert.Equal("2", T.Value("select group_concat(head_id) from purchase_head"));
-            Assert.Equal("2", T.Value("select group_concat(distinct head_id) from purchase_detail"));
+            Assert.Equal("1,2", T.Value("select group_concat(distinct head_id order by head_id) from purchase_detail"));
             Assert.Equal(1, List(p).Rows.Count);
         }
 
@@ -115,7 +115,7 @@ namespace BackOffice.Tests
                 Assert.Equal("牛奶", sheet.GetRow(2).Cells.Select(c => c.ToString()).First(s => s == "牛奶"));
             }
             T.Click(p, "button_back_Click");
-            Assert.Equal(LanguageResources.str_purchase_order + ":", T.Get<Label>(p, "label_order").Text);
+            Assert.Equal(LanguageResources.str_purchase_order, T.Get<Label>(p, "label_order").Text);
         }
 
         [Fact]

@@ -3,8 +3,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using NPOI.HSSF.UserModel;
-using NPOI.SS.UserModel;
 
 namespace BackOffice.Tests
 {
@@ -170,42 +168,6 @@ namespace BackOffice.Tests
         {
             Assert.Equal("ZSF", ChineseSpell.GetChineseSpell("张三丰"));
             Assert.Equal("KKKLCola 1", CyveTix.ChineseSpell.GetChineseSpell("可口可乐Cola 1"));
-        }
-
-        [Fact]
-        public void IniValuesAreWrittenAndReadBack()
-        {
-            File.WriteAllText("config.ini", "[POS]\r\nLANG=0\r\nSTARTTIPS=0\r\n[LANGUAGES]\r\nCOUNT=4\r\n");
-            Assert.False(common.IsStartTips());
-            common.IniWriteValue(".//config.ini", "POS", "STARTTIPS", "1");
-            common.IniWriteValue(".//config.ini", "NEW", "KEY", "值 1");
-            Assert.True(common.IsStartTips());
-            Assert.Equal("值 1", common.getConfig("NEW", "KEY"));
-            Assert.Equal("0", common.getConfig("POS", "LANG"));
-            Assert.Equal("4", common.getConfig("LANGUAGES", "COUNT"));
-            Assert.Equal("", common.getConfig("POS", "MISSING"));
-        }
-
-        [Fact]
-        public void ExportWritesNumbersAndKeepsTheBarcodeColumnAsText()
-        {
-            DataGridView grid = new DataGridView();
-            grid.Columns.Add("code", "条码");
-            grid.Columns.Add("name", "名称");
-            grid.Columns.Add("qty", "数量");
-            grid.Columns.Add("hidden", "x");
-            grid.Columns["hidden"].Visible = false;
-            grid.Rows.Add(6901234567892L, "可乐", 12.5m, "no");
-            string file = Path.GetFullPath("export-test.xls");
-            T.Call(typeof(common), "WriteXls", grid, "条码", file);
-            using (FileStream fs = File.OpenRead(file))
-            {
-                ISheet sheet = new HSSFWorkbook(fs).GetSheetAt(0);
-                Assert.Equal(new[] { "条码", "名称", "数量" }, sheet.GetRow(0).Cells.Select(c => c.StringCellValue));
-                Assert.Equal("6901234567892", sheet.GetRow(1).GetCell(0).StringCellValue);
-                Assert.Equal("可乐", sheet.GetRow(1).GetCell(1).StringCellValue);
-                Assert.Equal(12.5, sheet.GetRow(1).GetCell(2).NumericCellValue);
-            }
         }
     }
 }

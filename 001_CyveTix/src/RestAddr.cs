@@ -196,7 +196,8 @@ namespace CyveTix
             System.Data.DataTable rt = pri_db.getTableFromSql("select * FROM restaurant,restaurant_takeout_info", false);
             if (rt.Rows.Count > 0)
             {
-                if (!string.IsNullOrEmpty(rt.Rows[0]["country_id"].ToString()))
+                // Country id 0 is no country: like an empty id, it leaves the default selected.
+                if (!string.IsNullOrEmpty(rt.Rows[0]["country_id"].ToString()) && rt.Rows[0]["country_id"].ToString() != "0")
                 {
                     comboBox_country.SelectedValue = pri_db.convert2int(rt.Rows[0]["country_id"].ToString());
                     // Province and city are restored only for CHINA_ID. reset_citys must run

@@ -98,7 +98,7 @@ namespace CyveTix
             DataTable dt;
             try
             {
-                dt = getTableFromSql("select " + idColumn + " from " + table + " where " + idColumn + " >= " + start + " order by " + idColumn);
+                dt = Query("select " + idColumn + " from " + table + " where " + idColumn + " >= ? order by " + idColumn, start);
             }
             catch (Exception ex)
             {
@@ -120,7 +120,7 @@ namespace CyveTix
         /// </summary>
         public static int getUnusedMaxId(string table, string idColumn, int baseId)
         {
-            string max = queryValue("select max(" + idColumn + ") from " + table + " where " + idColumn + " >= " + baseId);
+            string max = Query("select max(" + idColumn + ") from " + table + " where " + idColumn + " >= ?", baseId).Rows[0][0].ToString();
             return string.IsNullOrEmpty(max) ? baseId : ParseInt(max) + 1;
         }
 

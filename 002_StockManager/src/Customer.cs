@@ -32,7 +32,7 @@ namespace StockManager
             label_time.Location = button_new.Location;
             button_export_fund.Location = new System.Drawing.Point(button_back.Location.X - button_export_fund.Width - 10, button_back.Location.Y);
 
-            label_customer.Text = LanguageResources.str_customer_name + ":";
+            label_customer.Text = LanguageResources.str_supplier_name + ":";
             label_time.Text = LanguageResources.str_time + ":";
 
             button_search.Text = LanguageResources.str_btn_search;
@@ -286,7 +286,7 @@ namespace StockManager
             button_export_fund.Hide();
             dataGridView2.Hide();
 
-            label_customer.Text = LanguageResources.str_customer_name + ":";
+            label_customer.Text = LanguageResources.str_supplier_name + ":";
             label_time.Text = LanguageResources.str_time + ":";
 
             textBox1.Show();

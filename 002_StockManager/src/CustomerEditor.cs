@@ -26,6 +26,9 @@ namespace StockManager
             button_ok.Text = LanguageResources.str_ok;
             button_cancel.Text = LanguageResources.str_cancel;
             this.Text = LanguageResources.str_customer_new;
+            // Under Mono its message boxes belong to this editor, which Customer closes but never
+            // disposes: the finalizer would dispose it with the boxes' fonts already freed.
+            FormClosed += (s, e) => { foreach (Form owned in OwnedForms) RemoveOwnedForm(owned); };
 
             if (customerName != "")
             {

@@ -251,6 +251,7 @@ namespace StockManager
                     sumQty = sumQty * conv;
                     worker.ReportProgress((i * 100 / dataGridView1.RowCount),
                                           LanguageResources.importexcel_hint + ":[" + i + "]-" + item_name);
+                    Application.DoEvents(); // the progress dialog draws and takes Stop while the work runs on this thread
                     if (worker.CancellationPending)
                     {
                         e.Cancel = true;
@@ -1162,6 +1163,7 @@ namespace StockManager
                             }
                         }
                         worker.ReportProgress((i * 100 / dataGridView1.RowCount), LanguageResources.btn_refresh+":[" + i + "]-" + itemName);
+                        Application.DoEvents(); // the progress dialog draws and takes Stop while the work runs on this thread
                         if (worker.CancellationPending)
                         {
                             e.Cancel = true;

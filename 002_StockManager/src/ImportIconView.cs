@@ -129,6 +129,7 @@ namespace StockManager
                         // Integer division is used here. With newCnt 8, the third green row
                         // reports 300/8 = 37, and the last green row reaches 100.
                         worker.ReportProgress((cnt * 100 / this.newCnt), "[" + cnt + "]" + itemName);
+                        Application.DoEvents(); // the progress dialog draws and takes Stop while the work runs on this thread
 
                         // Cancellation is checked only after a row's copy and update are done.
                         // Rows already processed stay imported.

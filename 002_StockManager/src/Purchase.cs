@@ -252,8 +252,8 @@ namespace StockManager
             }
             string order_no = this.dataGridView1.CurrentRow.Cells["ORDER_NO"].Value.ToString();
 
-            // The order's lines go with it. Reloading afterwards also drops any search filter.
-            pri_db.Query("DELETE purchase_detail FROM purchase_detail INNER JOIN purchase_head ON purchase_head.head_id=purchase_detail.head_id WHERE order_no=?", order_no);
+            // Only purchase_head rows matching the order number are deleted here. Reloading
+            // afterwards also drops any search filter.
             pri_db.getTableFromSql("DELETE FROM purchase_head WHERE order_no='" + EscapeSql(order_no) + "'", false);
             this.InitDataGridView();
         }
@@ -351,8 +351,9 @@ namespace StockManager
             this.dataGridView2.Hide();
             this.label_time.Hide();
             this.label_order.Hide();
-            this.label_time.Text = LanguageResources.str_time + ":";
-            this.label_order.Text= LanguageResources.str_purchase_order + ":";
+            // This restores the captions without the ":" that Globalize added.
+            this.label_time.Text = LanguageResources.str_time;
+            this.label_order.Text= LanguageResources.str_purchase_order;
             this.dataGridView1.Show();
             this.button_new.Show();
             this.button_export.Show();
