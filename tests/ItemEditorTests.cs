@@ -86,6 +86,7 @@ namespace BackOffice.Tests
                 Box(f, "textBox_id").Text = "301";
                 Box(f, "textBox_name").Text = "宫保鸡丁";
                 Box(f, "textBox_price1").Text = "28";
+                Box(f, "textBox_nlu").Text = "GbjdKL";
                 T.Get<ComboBox>(f, "comboBox_print_class").SelectedValue = 2;
                 T.Get<CheckBox>(f, "checkBox2").Checked = true;
                 T.Click(f, "button_save_Click");
@@ -96,7 +97,7 @@ namespace BackOffice.Tests
             Assert.Equal(LanguageResources.addItem_inputName, refused);
             DataRow r = Row("select * from menu_item where item_id=301");
             Assert.Equal("宫保鸡丁", r["item_name1"]);
-            Assert.Equal("GBJD", r["nlu"]);
+            Assert.Equal("GBJDKL", r["nlu"]);
             Assert.Equal(28m, r["price_1"]);
             Assert.Equal(2, r["print_class"]);
             Assert.Equal(3, r["class_id"]);
@@ -112,6 +113,7 @@ namespace BackOffice.Tests
             Form owner = new Form();
             main window = new main(owner);
             List<string> seen = new List<string>();
+            T.Sql("update menu_item set print_class=2 where item_id=201");
             Modal<Item>(() => Modal<ChooseItem>(() => T.Click(window, "button_itemManage_Click"), c => { seen.Add(c.Text); Choose("101", "201")(c); }), f =>
             {
                 seen.Add(Box(f, "textBox_name").Text);
@@ -128,6 +130,7 @@ namespace BackOffice.Tests
             Assert.Equal(new[] { "选择商品", "红烧肉", "101可乐", "201" }, seen);
             Assert.Equal("付款可乐", T.Value("select item_name1 from menu_item where item_id=101"));
             Assert.Equal("FKKL", T.Value("select nlu from menu_item where item_id=101"));
+            Assert.Equal("-1", T.Value("select print_class from menu_item where item_id=101"));
         }
 
         [Fact]
@@ -338,18 +341,24 @@ namespace BackOffice.Tests
                 Modal<CourseDetail>(() => T.Click(f, "button_edit_Click"), g =>
                 {
                     T.Get<TextBox>(g, "textBox_value").Text = "2";
+                    T.Get<ComboBox>(g, "comboBox_slu").SelectedValue = 3;
                     T.Click(g, "button_save_Click");
                     Modal<ChooseItem>(() => T.Click(g, "button_additem_Click"), Choose("101"));
                     DataGridView grid = T.Get<DataGridView>(g, "dataGridView1");
                     grid.Rows[0].Cells[5].Value = "3.5";
                     T.Call(g, "EditItem", 0);
+                    grid.CurrentCell = grid.Rows[0].Cells[3];
+                    TreeView tree = T.Get<TreeView>(g, "treeView1");
+                    tree.SelectedNode = tree.Nodes[1];
+                    tree.SelectedNode = tree.Nodes[0];
                     g.Close();
                 });
             });
-            DataTable groups = T.Sql("select course_group_id,course_group_name,is_must,choose_num from course_group where menu_item_id=401 order by course_group_id");
+            DataTable groups = T.Sql("select course_group_id,course_group_name,is_must,choose_num,slu_id from course_group where menu_item_id=401 order by course_group_id");
             Assert.Equal(2, groups.Rows.Count);
             Assert.Equal(LanguageResources.r_coursemustgroup + "-1-2", groups.Rows[0][1] + "-" + groups.Rows[0][2] + "-" + groups.Rows[0][3]);
             Assert.Equal(0, groups.Rows[1][2]);
+            Assert.Equal("3,-1", groups.Rows[0][4] + "," + groups.Rows[1][4]);
             DataRow d = Row("select * from course_detail");
             Assert.Equal(groups.Rows[0][0], d["course_group_id"]);
             Assert.Equal("101-可乐-瓶-1.00-3.50", d["menu_item_id"] + "-" + d["item_course_name"] + "-" + d["unit"] + "-" + d["num"] + "-" + d["price"]);

@@ -96,6 +96,7 @@ namespace BackOffice.Tests
             Assert.Contains("LANG=3", File.ReadAllText("config.ini"));
             Assert.Equal("Acceso administración", form.Text);
             Assert.Equal("Acceder", T.Get<Button>(form, "button_login").Text);
+            Assert.Equal("China", T.Get<Label>(form, "label_country").Text);
             form.Show();
             Enter(form, "999", "");
             T.Click(form, "button_login_Click");

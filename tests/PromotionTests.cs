@@ -143,7 +143,8 @@ namespace BackOffice.Tests
         {
             T.Sql(Cols + "(7,'热菜满减',6,1,now(),now()+interval 9 day,127,now(),999,0.1,0,1),(8,'可乐特价',6,1,now(),now()+interval 9 day,127,now(),999,0.1,0,2)");
             T.Sql("insert into promotion_detail (promotion_id,slu_id) values (7,10)");
-            T.Sql("insert into promotion_detail (promotion_id,menu_item_id,goods_type,goods_unit,goods_sjcode,goods_spec) values (8,201,0,'瓶','6903','')");
+            T.Sql("insert into promotion_detail (promotion_id,menu_item_id,goods_type,goods_unit,goods_sjcode,goods_spec) values (8,201,0,'瓶','6903',''),(8,301,0,'','6904','')");
+            T.Sql("insert into menu_item (item_id,item_name1,sjcode,slu_id,item_type,unit_1,price_1) values (301,'拍黄瓜','6904',30,0,'份',12)");
 
             // an item of a class in promotion 7
             PromotionEditor f = NewEditor("单品", 1);
@@ -152,6 +153,9 @@ namespace BackOffice.Tests
             // the same item and unit as promotion 8
             Pick(f, "201");
             Assert.Equal(string.Format(LanguageResources.mult_promo_goods_unit, "可乐", "可乐特价", "瓶"), T.MessageOf(() => T.Click(f, "button_save_Click")));
+            // an item that promotion 8 holds with the blank unit, now with a unit
+            Pick(f, "301");
+            Assert.Equal(string.Format(LanguageResources.mult_promo_goods_unit, "拍黄瓜", "可乐特价", "份"), T.MessageOf(() => T.Click(f, "button_save_Click")));
             // the class of promotion 7
             PromotionEditor c = NewEditor("类别", 0);
             Pick(c, "10");
@@ -161,7 +165,7 @@ namespace BackOffice.Tests
             Assert.Equal(string.Format(LanguageResources.mult_promo_slu_goods, "饮料", "可乐特价"), T.MessageOf(() => T.Click(c, "button_save_Click")));
 
             Assert.Equal("7,8", T.Value("select group_concat(promotion_id order by promotion_id) from promotion"));
-            Assert.Equal("2", T.Value("select count(*) from promotion_detail"));
+            Assert.Equal("3", T.Value("select count(*) from promotion_detail"));
         }
 
         [Fact]

@@ -70,9 +70,11 @@ namespace BackOffice.Tests
         public void ReopenedScreenShowsTheStoredCountryProvinceAndCity()
         {
             T.Sql("update restaurant_takeout_info set country_id=37, province='广东省', city='深圳市'");
+            File.WriteAllText("config.ini", "[POS]\r\nLANG=3\r\n");
             RestAddr again = T.Get<RestAddr>(new RestCountry(), "restAddr");
             Assert.Equal(37, T.Get<ComboBox>(again, "comboBox_country").SelectedValue);
             Assert.Equal("广东省|深圳市", T.Get<ComboBox>(again, "comboBox_province").Text + "|" + T.Get<ComboBox>(again, "comboBox_city").Text);
+            Assert.Equal("人民币 - Yuan", T.Get<Label>(again, "label_currency").Text);
         }
 
         [Fact]

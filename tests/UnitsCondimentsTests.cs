@@ -197,7 +197,7 @@ namespace BackOffice.Tests
         public void ChosenCondimentsFoundByNameOrCodeJoinTheGroup()
         {
             ResetCondiments();
-            T.Sql("insert into menu_item (item_id, item_name1, nlu, item_type) values (6001, '加辣', 'JL', 1), (6002, '去冰', 'QB', 1), (6003, '少糖', 'ST', 1), (100, '咖啡', 'KF', 0)");
+            T.Sql("insert into menu_item (item_id, item_name1, nlu, item_type) values (6001, '加辣', 'JL', 1), (6002, '去冰ice', 'QB', 1), (6003, '少糖', 'ST', 1), (100, '咖啡', 'KF', 0)");
             T.Sql("insert into condiment_membership (condiment_groups_id, menu_item_id) values (1, 6001)");
             CondimentGroup host = new CondimentGroup();
             host.Show();
@@ -213,17 +213,17 @@ namespace BackOffice.Tests
                 T.Click(f, "button_query_Click");
                 byCode = tree.SelectedNode.Name;
                 tree.SelectedNode.Checked = true;
-                T.Get<TextBox>(f, "textBox_query").Text = "去冰";
+                T.Get<TextBox>(f, "textBox_query").Text = "冰ic";
                 T.Click(f, "button_query_Click");
                 byName = tree.SelectedNode.Name;
                 tree.SelectedNode.Checked = true;
                 T.Click(f, "button_ok_Click");
             });
-            Assert.Equal(new[] { "6002-去冰", "6003-少糖" }, offered);
+            Assert.Equal(new[] { "6002-去冰ice", "6003-少糖" }, offered);
             Assert.Equal("6003", byCode);
             Assert.Equal("6002", byName);
             Assert.Equal("6001,6002,6003", T.Value("select group_concat(menu_item_id order by menu_item_id) from condiment_membership where condiment_groups_id=1"));
-            Assert.Equal(new[] { "6001-加辣", "6002-去冰", "6003-少糖" }, Listed(host));
+            Assert.Equal(new[] { "6001-加辣", "6002-去冰ice", "6003-少糖" }, Listed(host));
         }
 
         [Fact]
@@ -280,6 +280,9 @@ namespace BackOffice.Tests
             T.Get<TextBox>(form, "textBox_query").Text = "打中";
             T.Click(form, "button_query_Click");
             Assert.Equal("500", Tree(form).SelectedNode.Name);
+            T.Get<TextBox>(form, "textBox_query").Text = "money";
+            T.Click(form, "button_query_Click");
+            Assert.Equal("904", Tree(form).SelectedNode.Name);
 
             Select(form, "550");
             Messages(() => T.Click(form, "miDeleteNode_Click"), DialogResult.Yes);

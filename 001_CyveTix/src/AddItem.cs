@@ -367,6 +367,7 @@ namespace CyveTix
                     radioButton_batch.Enabled = false;
                     radioButton_clothes.Enabled = false;
                     CheckVisible(item_type);
+                    foreach (ComboBox cb in new[] { comboBox_slu, comboBox_require_condiment, comboBox_print_class, comboBox_main_report, comboBox_family_report, comboBox_ticketClass, comboBox_tax }) cb.SelectedIndex = -1;
                     comboBox_slu.SelectedValue = pri_db.convert2int(dt.Rows[0]["slu_id"].ToString());
                     comboBox_require_condiment.SelectedValue = pri_db.convert2int(dt.Rows[0]["required_condiment"].ToString());
                     comboBox_print_class.SelectedValue = pri_db.convert2int(dt.Rows[0]["print_class"].ToString());
@@ -696,7 +697,7 @@ namespace CyveTix
                 strSql = strSql + "'" + common.DbFormatStr(textBox_name.Text) + "',";
                 strSql = strSql + "'" + common.DbFormatStr(textBox_name2.Text) + "',";
                 strSql = strSql + "'" + textBox_price1.Text + "',";
-                strSql = strSql + "'" + common.DbFormatStr(textBox_nlu.Text) + "',";
+                strSql = strSql + "'" + common.DbFormatStr(textBox_nlu.Text).ToUpper() + "',";
                 strSql = strSql + "'" + textBox_priority.Text.Replace("'", "''") + "',";
                 strSql = strSql + " " + t + ",";
                 if (cb > 0)

@@ -246,8 +246,8 @@ namespace CyveTix
         /// <summary>
         /// Searches the top-level nodes after the selected one, then wraps to the start and checks
         /// the selected node last. With 5 nodes and index 2 selected, the order is 3, 4, 0, 1, 2,
-        /// so pressing Enter again moves to the next match. The query is upper-cased before an
-        /// ordinal Contains on the node text and the Tag.
+        /// so pressing Enter again moves to the next match. The query and the node text are
+        /// upper-cased before an ordinal Contains; the Tag holds the upper-cased code.
         /// </summary>
         private TreeNode query_1(TreeNode tn, string str)
         {
@@ -274,7 +274,7 @@ namespace CyveTix
             int i = node1Index + 1;
             for (int k = i; k < this.treeView1.Nodes.Count; k++)
             {
-                if ((this.treeView1.Nodes[k].Text.Contains(str.ToUpper()))
+                if ((this.treeView1.Nodes[k].Text.ToUpper().Contains(str.ToUpper()))
                     || this.treeView1.Nodes[k].Tag.ToString().Contains(str.ToUpper()))
                 {
                     return this.treeView1.Nodes[k];
@@ -283,7 +283,7 @@ namespace CyveTix
             i = node1Index;
             for (int k = 0; k <= i; k++)
             {
-                if ((this.treeView1.Nodes[k].Text.Contains(str.ToUpper()))
+                if ((this.treeView1.Nodes[k].Text.ToUpper().Contains(str.ToUpper()))
                     || this.treeView1.Nodes[k].Tag.ToString().Contains(str.ToUpper()))
                 {
                     return this.treeView1.Nodes[k];

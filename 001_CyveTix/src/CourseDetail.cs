@@ -182,6 +182,7 @@ namespace CyveTix
             if (dt.Rows.Count > 0)
             {
                 this.textBox_value.Text = dt.Rows[0]["choose_num"].ToString();
+                this.comboBox_slu.SelectedIndex = -1;
                 this.comboBox_slu.SelectedValue=pri_db.convert2int(dt.Rows[0]["slu_id"].ToString());
         
                 if (this.comboBox_slu.SelectedValue == null)
@@ -573,6 +574,9 @@ namespace CyveTix
                 {
                     cmb_Temp.Items.Clear();
                     gItemPrice.Clear();
+                    //获取当前Cell的值
+                    string curCellValue = dataGridView1.CurrentCell.Value.ToString();
+                    cmb_Temp.Text = curCellValue;
 
                     string sql = "select unit_1,unit_2,unit_3,unit_4,unit_5"
                                 +" ,price_1,price_2,price_3,price_4,price_5" +
@@ -594,9 +598,6 @@ namespace CyveTix
                     }
                     //得到当前Cell的区域矩形
                     Rectangle rect = dataGridView1.GetCellDisplayRectangle(dataGridView1.CurrentCell.ColumnIndex, dataGridView1.CurrentCell.RowIndex, false);
-                    //获取当前Cell的值
-                    string curCellValue = dataGridView1.CurrentCell.Value.ToString();
-                    cmb_Temp.Text = curCellValue;
 
                     //设置cbxTemp的大小和位置
                     cmb_Temp.Left = rect.Left;

@@ -429,7 +429,7 @@ namespace CyveTix
                     if (!string.IsNullOrEmpty(unit))
                     {
                         table = pri_db.getTableFromSql(("select promotion_name from promotion_detail left join promotion on promotion_detail.promotion_id = promotion.promotion_id where goods_type=0 and menu_item_id=" + menu_item_id 
-                            + " and (goods_unit = '" + common.DbFormatStr(unit) + "' or goods_unit is null) and promotion_detail.promotion_id !=" + promotionId + " limit 1").TrimEnd(','));
+                            + " and (goods_unit = '" + common.DbFormatStr(unit) + "' or ifnull(goods_unit,'') = '') and promotion_detail.promotion_id !=" + promotionId + " limit 1").TrimEnd(','));
                         if (table.Rows.Count > 0)
                         {
                             string tipStr = string.Format(LanguageResources.mult_promo_goods_unit, goodName, table.Rows[0]["promotion_name"].ToString(), unit);
@@ -441,7 +441,7 @@ namespace CyveTix
                     else if (!string.IsNullOrEmpty(sku))
                     {
                         table = pri_db.getTableFromSql(("select promotion_name from promotion_detail left join promotion on promotion_detail.promotion_id = promotion.promotion_id where goods_type=0 and menu_item_id=" + menu_item_id 
-                            + " and (goods_spec = '" + common.DbFormatStr(sku) + "' or goods_spec is null) and promotion_detail.promotion_id !=" + promotionId + " limit 1").TrimEnd(','));
+                            + " and (goods_spec = '" + common.DbFormatStr(sku) + "' or ifnull(goods_spec,'') = '') and promotion_detail.promotion_id !=" + promotionId + " limit 1").TrimEnd(','));
                         if (table.Rows.Count > 0)
                         {
                             string tipStr = string.Format(LanguageResources.mult_promo_goods_spec, goodName, table.Rows[0]["promotion_name"].ToString(), sku);

@@ -102,9 +102,9 @@ namespace CyveTix
             try
             {
                 langVersion = int.Parse(LangVersion.ToString().Trim());
-                // 1 gives "en", 2 gives "zh-TW", and every other number, including 0, gives
+                // 1 and 3 give "en", 2 gives "zh-TW", and every other number, including 0, gives
                 // "zh-CN".
-                if (langVersion == 1)
+                if (langVersion == 1 || langVersion == 3)
                 {
                     lang = "en";
                 }

@@ -695,7 +695,7 @@ namespace CyveTix
                 if(!string.IsNullOrEmpty ( dt_country.Rows[0]["country_id"].ToString()) )
                 {
                     
-                    if(login.gType==1 )
+                    if(!pri_db.isChineseVersion())
                         label_country.Text = dt_country.Rows[0]["name"].ToString();
                     else
                         label_country.Text = dt_country.Rows[0]["name_cn"].ToString();

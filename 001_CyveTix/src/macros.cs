@@ -572,9 +572,7 @@ namespace CyveTix
             i = i + 1;
             for (int jj = i; jj < treeView1.Nodes.Count; jj++)
             {
-                // Matching is case-sensitive against the upper-cased query, so lowercase letters
-                // in node text or remark are never found.
-                if (treeView1.Nodes[jj].Text.Contains(str.ToUpper()) || Convert.ToString(treeView1.Nodes[jj].Tag).Contains(str.ToUpper()))
+                if (treeView1.Nodes[jj].Text.ToUpper().Contains(str.ToUpper()) || Convert.ToString(treeView1.Nodes[jj].Tag).ToUpper().Contains(str.ToUpper()))
                 {
                     return treeView1.Nodes[jj];
                 }
@@ -585,7 +583,7 @@ namespace CyveTix
             // The wrap-around pass includes the starting node, so a lone match is found again.
             for (int jj = 0; jj <= i; jj++)
             {
-                if (treeView1.Nodes[jj].Text.Contains(str.ToUpper()) || Convert.ToString(treeView1.Nodes[jj].Tag).Contains(str.ToUpper()))
+                if (treeView1.Nodes[jj].Text.ToUpper().Contains(str.ToUpper()) || Convert.ToString(treeView1.Nodes[jj].Tag).ToUpper().Contains(str.ToUpper()))
                 {
                     return treeView1.Nodes[jj];
                 }
