@@ -45,10 +45,12 @@ namespace BackOffice.Tests
         }
 
         [Fact]
-        public void NewOrderSavesHeadAndLines()
+        public void NewOrderAfterTheNewestIsDeletedSavesAndShowsOnlyItsOwnLines()
         {
             MainWindow w;
             Purchase p = Open(out w);
+            Select(p, 0);
+            T.Click(p, "button_del_Click");
             T.Modal(() => T.Click(p, "button_new_Click"), f => f is PurchaseHead, f =>
             {
                 T.Get<TextBox>(f, "textBox_supplier").Text = "丙";
@@ -67,18 +69,24 @@ namespace BackOffice.Tests
             T.Click(sheet, "button_add_Click");
             T.Click(sheet, "button_ok_Click");
 
-            Assert.Equal("丙|2026-03-01 09:30:00|6.000|月初", T.Value("select concat(supplier_name,'|',create_at,'|',total_qty,'|',remark) from purchase_head where head_id=3"));
-            Assert.Equal("1001|箱|2.000|-;1003|件|4.000|2", T.Value("select group_concat(concat(item_id,'|',unit_ori,'|',unit_qty,'|',ifnull(menu_item_clothes_id,'-')) order by item_id separator ';') from purchase_detail where head_id=3"));
-            Assert.Equal(3, List(p).Rows.Count);
+            Assert.Equal("丙|2026-03-01 09:30:00|6.000|月初", T.Value("select concat(supplier_name,'|',create_at,'|',total_qty,'|',remark) from purchase_head where head_id=2"));
+            Assert.Equal("1001|箱|2.000|-;1003|件|4.000|2", T.Value("select group_concat(concat(item_id,'|',unit_ori,'|',unit_qty,'|',ifnull(menu_item_clothes_id,'-')) order by item_id separator ';') from purchase_detail where head_id=2"));
+            Assert.Equal(2, List(p).Rows.Count);
             Assert.Equal("丙", List(p).Rows[0].Cells["SUPPLIER_NAME"].Value);
+            Select(p, 0);
+            T.Call(p, "dataGridView1_CellDoubleClick", List(p), new DataGridViewCellEventArgs(0, 0));
+            Assert.Equal(new[] { "1001", "1003" }, T.Get<DataGridView>(p, "dataGridView2").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ITEM_ID"].Value));
         }
 
         [Fact]
-        public void SearchShowsTheMatchingOrderAndDeleteRemovesItsHead()
+        public void SearchShowsEveryMatchingOrderAndDeleteTakesItsLines()
         {
             MainWindow w;
             Purchase p = Open(out w);
             Assert.Equal(new[] { "CG-20260102-080000", "CG-20260101-080000" }, List(p).Rows.Cast<DataGridViewRow>().Select(r => r.Cells["ORDER_NO"].Value));
+            T.Get<TextBox>(p, "textBox1").Text = "CG-";
+            T.Call(p, "textBox1_KeyPress", null, new KeyPressEventArgs('\r'));
+            Assert.Equal(2, List(p).Rows.Count);
             T.Get<TextBox>(p, "textBox1").Text = "0101";
             T.Call(p, "textBox1_KeyPress", null, new KeyPressEventArgs('\r'));
             Assert.Equal("甲", List(p).Rows.Cast<DataGridViewRow>().Single().Cells["SUPPLIER_NAME"].Value);
@@ -86,7 +94,7 @@ namespace BackOffice.Tests
             Select(p, 0);
             T.Click(p, "button_del_Click");
             Assert.Equal("2", T.Value("select group_concat(head_id) from purchase_head"));
-            Assert.Equal("1,2", T.Value("select group_concat(distinct head_id order by head_id) from purchase_detail"));
+            Assert.Equal("2", T.Value("select group_concat(distinct head_id order by head_id) from purchase_detail"));
             Assert.Equal(1, List(p).Rows.Count);
         }
 
@@ -115,7 +123,7 @@ namespace BackOffice.Tests
                 Assert.Equal("牛奶", sheet.GetRow(2).Cells.Select(c => c.ToString()).First(s => s == "牛奶"));
             }
             T.Click(p, "button_back_Click");
-            Assert.Equal(LanguageResources.str_purchase_order, T.Get<Label>(p, "label_order").Text);
+            Assert.Equal(LanguageResources.str_purchase_order + ":", T.Get<Label>(p, "label_order").Text);
         }
 
         [Fact]

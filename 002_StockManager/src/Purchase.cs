@@ -181,16 +181,14 @@ namespace StockManager
             // This query has no try/catch, unlike the list load, so a failure surfaces as an
             // unhandled exception.
             System.Data.DataTable dt = pri_db.getTableFromSql("SELECT *,DATE_FORMAT(purchase_head.create_at,'%Y-%m-%d %H:%i:%s') as createTime FROM purchase_head WHERE order_no LIKE '%"+ EscapeSql(order_no) + "%'", false);
-            // At most one row is shown, the first one returned, even when the LIKE matches several
-            // orders.
-            if (dt.Rows.Count > 0)
+            foreach (System.Data.DataRow dr in dt.Rows)
             {
                 int index = this.dataGridView1.Rows.Add();
-                this.dataGridView1.Rows[index].Cells["ORDER_NO"].Value = System.Convert.ToString(dt.Rows[0]["order_no"]);
-                this.dataGridView1.Rows[index].Cells["SUPPLIER_NAME"].Value = System.Convert.ToString(dt.Rows[0]["supplier_name"]);
-                this.dataGridView1.Rows[index].Cells["TIME"].Value = System.Convert.ToString(dt.Rows[0]["createTime"]);
-                this.dataGridView1.Rows[index].Cells["TOTAL_AMOUNT"].Value = System.Convert.ToString(dt.Rows[0]["total_qty"]);
-                this.dataGridView1.Rows[index].Cells["REMARK"].Value = System.Convert.ToString(dt.Rows[0]["remark"]);           
+                this.dataGridView1.Rows[index].Cells["ORDER_NO"].Value = System.Convert.ToString(dr["order_no"]);
+                this.dataGridView1.Rows[index].Cells["SUPPLIER_NAME"].Value = System.Convert.ToString(dr["supplier_name"]);
+                this.dataGridView1.Rows[index].Cells["TIME"].Value = System.Convert.ToString(dr["createTime"]);
+                this.dataGridView1.Rows[index].Cells["TOTAL_AMOUNT"].Value = System.Convert.ToString(dr["total_qty"]);
+                this.dataGridView1.Rows[index].Cells["REMARK"].Value = System.Convert.ToString(dr["remark"]);           
             }
         }
 
@@ -252,8 +250,8 @@ namespace StockManager
             }
             string order_no = this.dataGridView1.CurrentRow.Cells["ORDER_NO"].Value.ToString();
 
-            // Only purchase_head rows matching the order number are deleted here. Reloading
-            // afterwards also drops any search filter.
+            // The order's lines go with it. Reloading afterwards also drops any search filter.
+            pri_db.Query("DELETE purchase_detail FROM purchase_detail INNER JOIN purchase_head ON purchase_head.head_id=purchase_detail.head_id WHERE order_no=?", order_no);
             pri_db.getTableFromSql("DELETE FROM purchase_head WHERE order_no='" + EscapeSql(order_no) + "'", false);
             this.InitDataGridView();
         }
@@ -351,9 +349,8 @@ namespace StockManager
             this.dataGridView2.Hide();
             this.label_time.Hide();
             this.label_order.Hide();
-            // This restores the captions without the ":" that Globalize added.
-            this.label_time.Text = LanguageResources.str_time;
-            this.label_order.Text= LanguageResources.str_purchase_order;
+            this.label_time.Text = LanguageResources.str_time + ":";
+            this.label_order.Text= LanguageResources.str_purchase_order + ":";
             this.dataGridView1.Show();
             this.button_new.Show();
             this.button_export.Show();
