@@ -122,6 +122,8 @@ namespace BackOffice.Tests
         [Fact]
         public void StockOutLowersStockByQuantityTimesUnitRatio()
         {
+            // A second unit with no ratio counts as 1.
+            T.Sql("update menu_item set unit_2='提' where item_id=1002");
             MainWindow w = new MainWindow();
             Stockout host = Assert.IsType<Stockout>(Open(w, "button_stockout_Click"));
             T.Get<ComboBox>(host, "comboBox_type").SelectedIndex = 2;
@@ -132,7 +134,7 @@ namespace BackOffice.Tests
             Assert.Equal("3.00", T.Get<TextBox>(sheet, "textBox_cost").Text);
             Line(sheet, "1", null, 1);
             Pick(sheet, "6900002");
-            Line(sheet, "2");
+            Line(sheet, "2", null, 1);
             Pick(sheet, "6900003-01");
             Line(sheet, "1");
             T.Click(sheet, "button_ok_Click");

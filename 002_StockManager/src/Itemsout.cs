@@ -505,10 +505,6 @@ namespace StockManager
 						if (DBNull.Value != myDt.Rows[0]["unit_1"] && unit == myDt.Rows[0]["unit_1"].ToString())
 						{
 							radio = myDt.Rows[0]["conv_1"].ToString();
-							if (string.IsNullOrEmpty(radio))
-							{
-								radio = "1";
-							}
 						}
 						if (DBNull.Value != myDt.Rows[0]["unit_2"] && unit == myDt.Rows[0]["unit_2"].ToString())
 						{
@@ -517,6 +513,10 @@ namespace StockManager
 						if (DBNull.Value != myDt.Rows[0]["unit_3"] && unit == myDt.Rows[0]["unit_3"].ToString())
 						{
 							radio = myDt.Rows[0]["conv_3"].ToString();
+						}
+						if (string.IsNullOrEmpty(radio))
+						{
+							radio = "1";
 						}
 					}
 
