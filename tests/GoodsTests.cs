@@ -295,6 +295,14 @@ namespace BackOffice.Tests
             T.Get<TextBox>(goods, "textBox1").Text = "no such order";
             T.Click(goods, "button_search_Click");
             Assert.Equal(0, history.Rows.Count);
+            // Searched or not, a line shows the same price and money: a stock check gain at the last cost, a stock out negative.
+            T.Sql("insert into inventory_head (head_id,order_no,create_time,type) values (99,'PD-TEST',now(),3)");
+            T.Sql("insert into menu_item_storage (head_id,menu_item_id,price,quantity) values (99,10001,0,1)");
+            Func<string> lines = () => string.Join(",", history.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["PRICE"].Value + " " + r.Cells["MONEY"].Value).OrderBy(x => x));
+            T.Click(goods, "button3_Click");
+            string all = lines();
+            T.Click(goods, "button_search_Click");
+            Assert.Equal(all, lines());
             T.Click(goods, "button_back_Click");
             Assert.True(grid.Visible);
         }

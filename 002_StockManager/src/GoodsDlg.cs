@@ -868,12 +868,8 @@ namespace StockManager
                         dataGridView2.Rows[index].Cells[("STOCK_INOUT")].Value = dr["order_no"];
                         dataGridView2.Rows[index].Cells[("GOODS_NAME")].Value = dr["item_name1"];
                         dataGridView2.Rows[index].Cells[("TIME")].Value = dr["createTime"];
-                        dataGridView2.Rows[index].Cells[("PRICE")].Value = dr["price"].ToString();
+                        string calPrice = dr["price"].ToString();
                         dataGridView2.Rows[index].Cells[("NUM")].Value = dr["quantity"].ToString();
-                        // Money is shown as an absolute value. For example, price 5 and quantity
-                        // -3 give 15.
-                        string calPrice = Math.Abs((common.Convert2Float(dr["price"].ToString(), true) * common.Convert2Float(dr["quantity"].ToString(), true))).ToString();
-                        dataGridView2.Rows[index].Cells[("MONEY")].Value = calPrice;
                         int instock_type = -1;
                         if (!string.IsNullOrEmpty(dr["type"].ToString()))
                         {
@@ -900,6 +896,7 @@ namespace StockManager
                                 }
                             case 3:
                                 {
+                                    calPrice = dr["last_cost"].ToString();
                                     dataGridView2.Rows[index].Cells[("TYPE")].Value = LanguageResources.str_instock_type4;
                                     break;
                                 }
@@ -910,6 +907,7 @@ namespace StockManager
                                 }
                             case 5:
                                 {
+                                    calPrice = dr["avg_price"].ToString();
                                     dataGridView2.Rows[index].Cells[("TYPE")].Value = LanguageResources.str_outstock_type2;
                                     break;
                                 }
@@ -929,6 +927,8 @@ namespace StockManager
                                     break;
                                 }
                         }
+                        dataGridView2.Rows[index].Cells[("PRICE")].Value = calPrice;
+                        dataGridView2.Rows[index].Cells[("MONEY")].Value = (common.Convert2Float(calPrice, true) * common.Convert2Float(dr["quantity"].ToString(), false)).ToString(common.DecimalFormat());
                         dataGridView2.Rows[index].Cells[("UNIT")].Value = dr["unit"];
                         dataGridView2.Rows[index].Cells[("OPERATOR")].Value = dr["creator_name"];
                         dataGridView2.Rows[index].Cells[("REMARK")].Value = dr["remark1"];
