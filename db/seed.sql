@@ -38,8 +38,10 @@ INSERT INTO macros (macros_id, macros_name, macros_value, remark) VALUES
 -- and the condiment editor's lookups are seeded with the menu item editor's above.
 INSERT INTO item_unit (unit_id, unit_name) VALUES (0, '份'), (1, '杯'), (2, '瓶');
 INSERT INTO customer_class (customer_class_id, customer_class_name) VALUES (0, '普通客户'), (1, '会员');
--- The recycle bin sub category that GoodsDlg moves products into.
+-- The recycle bin sub category that GoodsDlg moves products into, under a main group of its
+-- own: a node of the goods tree.
 INSERT INTO descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) VALUES (9999, '回收站');
+INSERT INTO item_main_group (main_group_id, main_group_name, second_group_id) VALUES (1, '回收站', 9999);
 
 -- The rows the settings screens update (SMS channel, kiosk), the tenders of the payment
 -- list, the workstation that receipt printer step 1 points at its printer.

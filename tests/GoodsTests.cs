@@ -337,6 +337,35 @@ namespace BackOffice.Tests
         }
 
         [Fact]
+        public void ANewDatabaseOpensOnTheRecycleBinAndImportAndItsGoodsOpen()
+        {
+            // The training database is as a new one: the seed alone.
+            pri_db.sql_conn_str = "DSN=agile_pos_training";
+            pri_db.gConn = new System.Data.Odbc.OdbcConnection(pri_db.sql_conn_str);
+            try
+            {
+                T.Sql("insert into menu_item (item_id,item_name1,slu_id,sjcode_1) values (10005,'旧茶',9999,'6901000000059')");
+                GoodsDlg goods = Open();
+                TreeView tree = T.Get<TreeView>(goods, "treeView1");
+                Assert.Equal("9999", tree.SelectedNode.Name);
+                Steps(() => T.Click(goods, "button_function_Click"), more => T.Click(Keep(more), "button_import_Click"), hint => Keep(hint).Close());
+                Assert.Equal("9999", tree.SelectedNode.Name);
+                T.Get<TextBox>(goods, "textBox1").Text = "旧茶";
+                T.Click(goods, "button_search_Click");
+                string main = null;
+                T.Modal(() => T.Call(goods, "dataGridView1_CellDoubleClick", Grid(goods), new DataGridViewCellEventArgs(1, 0)), f => f is StockManager.AddItem,
+                    f => { main = T.Get<ComboBox>(Keep(f), "comboBox_main_class").Text; f.Close(); });
+                Assert.Equal("回收站", main);
+            }
+            finally
+            {
+                T.Sql("delete from menu_item");
+                pri_db.sql_conn_str = "DSN=agile_pos";
+                pri_db.gConn = new System.Data.Odbc.OdbcConnection(pri_db.sql_conn_str);
+            }
+        }
+
+        [Fact]
         public void MoreExportsTheGoodsListToAWorkbook()
         {
             string file = Path.Combine(Path.GetTempPath(), "goods-export-" + Guid.NewGuid().ToString("N") + ".xls");
