@@ -18,6 +18,7 @@ namespace BackOffice.Tests
         public void Dispose()
         {
             Settle();
+            LanguageResources.init("Languages/Settings_CHS.txt");
         }
 
         /// <summary>
@@ -95,6 +96,7 @@ namespace BackOffice.Tests
         [Fact]
         public void StockInRaisesItemBatchAndVariantStock()
         {
+            LanguageResources.init("Languages/Settings_EN.txt");
             MainWindow w = new MainWindow();
             Form sheet = Open(w, "button_stockin_Click");
             Assert.IsType<Itemsin>(sheet);
@@ -105,7 +107,7 @@ namespace BackOffice.Tests
             Line(sheet, "5", "1.5");
             Pick(sheet, "6900003-02");
             Line(sheet, "4", "20");
-            T.Get<ComboBox>(sheet, "comboBox1").SelectedIndex = 1;
+            T.Get<ComboBox>(sheet, "comboBox1").SelectedItem = "Purchase stock-in";
             T.Click(sheet, "button_ok_Click");
 
             Assert.Equal("1|11.000|3", T.Value("select concat(type,'|',total_sum,'|',(select count(*) from menu_item_storage where menu_item_storage.head_id=inventory_head.head_id)) from inventory_head"));
@@ -124,9 +126,10 @@ namespace BackOffice.Tests
         {
             // A second unit with no ratio counts as 1.
             T.Sql("update menu_item set unit_2='提' where item_id=1002");
+            LanguageResources.init("Languages/Settings_ES.txt");
             MainWindow w = new MainWindow();
             Stockout host = Assert.IsType<Stockout>(Open(w, "button_stockout_Click"));
-            T.Get<ComboBox>(host, "comboBox_type").SelectedIndex = 2;
+            T.Get<ComboBox>(host, "comboBox_type").SelectedItem = "Daños";
             T.Get<TextBox>(host, "textBox_mark").Text = "破损";
             T.Click(host, "button_new_Click");
             Form sheet = Embedded(host);
@@ -139,7 +142,7 @@ namespace BackOffice.Tests
             Line(sheet, "1");
             T.Click(sheet, "button_ok_Click");
 
-            Assert.Equal("6|破损|4.000|报损出库", T.Value("select concat(type,'|',remark,'|',total_sum,'|',(select min(reason) from menu_item_storage)) from inventory_head"));
+            Assert.Equal("6|破损|4.000|Daños", T.Value("select concat(type,'|',remark,'|',total_sum,'|',(select min(reason) from menu_item_storage)) from inventory_head"));
             Assert.Equal(8, Num("select qty from item_inventory where item_id=1001"));
             Assert.Equal(-12, Num("select quantity*radio from menu_item_storage where menu_item_id=1001"));
             Assert.Equal(8, Num("select qty from item_inventory where item_id=1002"));
