@@ -295,6 +295,14 @@ namespace BackOffice.Tests
             T.Get<TextBox>(goods, "textBox1").Text = "no such order";
             T.Click(goods, "button_search_Click");
             Assert.Equal(0, history.Rows.Count);
+            // Searched or not, a line shows the same price and money: a stock check gain at the last cost, a stock out negative.
+            T.Sql("insert into inventory_head (head_id,order_no,create_time,type) values (99,'PD-TEST',now(),3)");
+            T.Sql("insert into menu_item_storage (head_id,menu_item_id,price,quantity) values (99,10001,0,1)");
+            Func<string> lines = () => string.Join(",", history.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["PRICE"].Value + " " + r.Cells["MONEY"].Value).OrderBy(x => x));
+            T.Click(goods, "button3_Click");
+            string all = lines();
+            T.Click(goods, "button_search_Click");
+            Assert.Equal(all, lines());
             T.Click(goods, "button_back_Click");
             Assert.True(grid.Visible);
         }
@@ -326,6 +334,35 @@ namespace BackOffice.Tests
             Assert.Equal("0,15", T.Value("select group_concat(cur_num+0e0 order by batch_id) from menu_item_batch"));
             Assert.Equal("2 5", T.Value("select concat_ws(' ',menu_item_batch_id,quantity+0e0) from menu_item_storage"));
             Assert.Equal("15.00", grid.CurrentRow.Cells["inventory"].Value.ToString());
+        }
+
+        [Fact]
+        public void ANewDatabaseOpensOnTheRecycleBinAndImportAndItsGoodsOpen()
+        {
+            // The training database is as a new one: the seed alone.
+            pri_db.sql_conn_str = "DSN=agile_pos_training";
+            pri_db.gConn = new System.Data.Odbc.OdbcConnection(pri_db.sql_conn_str);
+            try
+            {
+                T.Sql("insert into menu_item (item_id,item_name1,slu_id,sjcode_1) values (10005,'旧茶',9999,'6901000000059')");
+                GoodsDlg goods = Open();
+                TreeView tree = T.Get<TreeView>(goods, "treeView1");
+                Assert.Equal("9999", tree.SelectedNode.Name);
+                Steps(() => T.Click(goods, "button_function_Click"), more => T.Click(Keep(more), "button_import_Click"), hint => Keep(hint).Close());
+                Assert.Equal("9999", tree.SelectedNode.Name);
+                T.Get<TextBox>(goods, "textBox1").Text = "旧茶";
+                T.Click(goods, "button_search_Click");
+                string main = null;
+                T.Modal(() => T.Call(goods, "dataGridView1_CellDoubleClick", Grid(goods), new DataGridViewCellEventArgs(1, 0)), f => f is StockManager.AddItem,
+                    f => { main = T.Get<ComboBox>(Keep(f), "comboBox_main_class").Text; f.Close(); });
+                Assert.Equal("回收站", main);
+            }
+            finally
+            {
+                T.Sql("delete from menu_item");
+                pri_db.sql_conn_str = "DSN=agile_pos";
+                pri_db.gConn = new System.Data.Odbc.OdbcConnection(pri_db.sql_conn_str);
+            }
         }
 
         [Fact]
