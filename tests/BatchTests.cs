@@ -88,12 +88,15 @@ namespace BackOffice.Tests
             DataGridView batches = T.Get<DataGridView>(dlg, "dataGridView2");
             string refused = null;
             Form refusing = null;
-            T.Modal(() => T.Click(dlg, "button_add_Click"), f => f is BatchItemEdit, f =>
+            T.Modal(() => T.Modal(() => T.Click(dlg, "button_add_Click"), f => f is BatchItemEdit, f =>
             {
                 refusing = f;
                 T.Get<TextBox>(f, "textBox_batchcode").Text = "A-1";
                 T.Get<TextBox>(f, "textBox_shelflife").Text = "";
                 refused = T.MessageOf(() => T.Click(f, "button_save_Click"));
+            }), f => f == refusing && refused != null, f =>
+            {
+                // Still open after the message: the code typed is saved below.
                 T.Get<TextBox>(f, "textBox_shelflife").Text = "30";
                 T.Get<TextBox>(f, "textBox_remark").Text = "first";
                 T.Click(f, "button_save_Click");

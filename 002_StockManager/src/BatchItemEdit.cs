@@ -194,8 +194,6 @@ namespace StockManager
 
 		private void button_save_Click(object sender, EventArgs e)
 		{
-			// Every return below leaves Cancel; only a completed save sets OK.
-			base.DialogResult = DialogResult.Cancel;
 			// Values set in InitItem and InitData raise the change handlers wired in
 			// InitializeComponent, so this flag can already be true before the user edits
 			// anything.
