@@ -133,8 +133,11 @@ namespace BackOffice.Tests
             Assert.Equal("1", T.Value("select count(*) from inventory_head where type=0"));
         }
     
-        /// <summary>Runs ImportHint on the file in the given mode and imports every good row.</summary>
-        private string[] Import(string file, string mode)
+        /// <summary>
+        /// Runs ImportHint on the file in the given mode, then edit on the preview, and imports
+        /// every good row.
+        /// </summary>
+        private string[] Import(string file, string mode, Action<Form> edit = null)
         {
             ImportHint hint = new ImportHint();
             T.Get<TextBox>(hint, "textBox_file").Text = file;
@@ -143,7 +146,9 @@ namespace BackOffice.Tests
             T.Modal(() => T.Click(hint, "button_import_Click"), f => f is ImportExcelView, view =>
             {
                 colors = T.Get<DataGridView>(view, "dataGridView1").Rows.Cast<DataGridViewRow>().Select(r => r.Cells["Color"].Value.ToString()).ToArray();
-                T.MessageOf(() => T.Click(view, "button_import_Click"));
+                edit?.Invoke(view);
+                // The summary, and before it the error of an import that failed.
+                T.Modal(() => T.MessageOf(() => T.Click(view, "button_import_Click")), f => f.GetType().Name == "MessageBoxForm", f => f.Close());
                 view.Close();
             });
             return colors;
@@ -152,7 +157,8 @@ namespace BackOffice.Tests
         [Fact]
         public void BatchModeMakesBatchGoodsWithTheirBatchAndRefusesABadShelfLife()
         {
-            string file = Workbook(new[] { "Name", "MainCategory", "SubCategory", "Barcode", "Stock", "Price", "Cost", "BatchCode", "ProductionDate", "ShelfLife", "ExpireDate" },
+            string[] header = { "Name", "MainCategory", "SubCategory", "Barcode", "Stock", "Price", "Cost", "BatchCode", "ProductionDate", "ShelfLife", "ExpireDate" };
+            string file = Workbook(header,
                 new object[] { "牛奶", "饮料", "水", "6901000000073", 10d, 8d, 5d, "B001", "2024-05-01", 30d, null },
                 new object[] { "酸奶", "饮料", "水", "6901000000080", 4d, 6d, 3d, "B002", "2024-05-01", "abc", null });
             Assert.Equal(new[] { "0", "2" }, Import(file, "radioButton_batch"));
@@ -161,6 +167,34 @@ namespace BackOffice.Tests
             Assert.Equal("10|2024-05-31", T.Value("select concat(cur_num+0e0,'|',expired_date) from menu_item_batch where batch_code='B001'"));
             Assert.Equal(T.Value("select batch_id from menu_item_batch where batch_code='B001'"), T.Value("select menu_item_batch_id from menu_item_storage"));
             Assert.Equal("", T.Value("select item_id from menu_item where sjcode_1='6901000000080'"));
+
+            // A known batch code without dates keeps its batch's dates; a refused row of the known
+            // product is corrected in its dialog.
+            file = Workbook(header, new object[] { "牛奶", "", "", "6901000000073", 5d, null, null, "B001" },
+                new object[] { "牛奶", "", "", "6901000000073", 2d, null, null, "B003", "2024-06-01", "x" });
+            string failed = null;
+            Assert.Equal(new[] { "3", "2" }, Import(file, "radioButton_batch", view =>
+            {
+                DataGridView grid = T.Get<DataGridView>(view, "dataGridView1");
+                grid.CurrentCell = grid.Rows[1].Cells["Name"];
+                // Caught so that a dialog that cannot open leaves no modal preview behind.
+                try
+                {
+                    T.Modal(() => T.Call(view, "dataGridView1_CellDoubleClick", grid, new DataGridViewCellEventArgs(0, 1)), f => f is ImportExcelItem, item =>
+                    {
+                        T.Get<TextBox>(Keep(item), "textBox_shelfLife").Text = "20";
+                        T.Click(item, "button_ok_Click");
+                        if (item.DialogResult != DialogResult.OK) item.Close(); // refused: the row stays red
+                    });
+                }
+                catch (Exception x)
+                {
+                    failed = x.GetBaseException().Message;
+                }
+            }));
+            Assert.Null(failed);
+            Assert.Equal("B001 15 2024-05-31 30,B003 2 2024-06-21 20", T.Value("select group_concat(concat_ws(' ',batch_code,cur_num+0e0,expired_date,shelf_life_days) order by batch_id)"
+                + " from menu_item_batch where batch_code like 'B00%'"));
         }
 
         [Fact]
@@ -188,15 +222,19 @@ namespace BackOffice.Tests
         [Fact]
         public void ClothesModeMakesOneProductWithItsColourAndSizeVariants()
         {
-            string file = Workbook(new[] { "Name", "Barcode", "Stock", "Price", "Cost", "SkuCode", "ColorName", "SizeName" },
+            string[] header = { "Name", "Barcode", "Stock", "Price", "Cost", "SkuCode", "ColorName", "SizeName" };
+            string file = Workbook(header,
                 new object[] { "T恤", "6901000000097", 4d, 30d, 12d, "TS000001", "红", "M" },
                 new object[] { "T恤", "6901000000097", 6d, 30d, 12d, "TS000002", "白", "L" });
             Import(file, "radioButton_clothes");
-            Assert.Equal("8", T.Value("select group_concat(item_type) from menu_item where sjcode_1='6901000000097'"));
-            Assert.Equal("TS000001 红 M 4,TS000002 白 L 6", T.Value("select group_concat(concat_ws(' ',sjcode,color_name,size_name,cur_num+0e0) order by clothes_id)"
+            // A known SkuCode without colour and size keeps its own.
+            Import(Workbook(header, new object[] { "T恤", "6901000000097", 1d, 30d, 12d, "TS000001" }), "radioButton_clothes");
+            // Both rows named no category: the product stays in the one ImportHint offers first.
+            Assert.Equal("8 101", T.Value("select group_concat(item_type,' ',slu_id) from menu_item where sjcode_1='6901000000097'"));
+            Assert.Equal("TS000001 红 M 5,TS000002 白 L 6", T.Value("select group_concat(concat_ws(' ',sjcode,color_name,size_name,cur_num+0e0) order by clothes_id)"
                 + " from menu_item_clothes join menu_color using(color_id) join menu_size using(size_id)"));
-            Assert.Equal("10", T.Value("select qty+0e0 from item_inventory join menu_item using(item_id) where sjcode_1='6901000000097'"));
-            Assert.Equal("2", T.Value("select count(*) from menu_item_storage where menu_item_clothes_id>0"));
+            Assert.Equal("11", T.Value("select qty+0e0 from item_inventory join menu_item using(item_id) where sjcode_1='6901000000097'"));
+            Assert.Equal("3", T.Value("select count(*) from menu_item_storage where menu_item_clothes_id>0"));
         }
 
         [Fact]

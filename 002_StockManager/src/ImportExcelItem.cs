@@ -186,7 +186,7 @@ namespace StockManager
                     {
                         dt = DateTime.Now;
                     }
-                    dateTimePicker1.Text = dt.ToString();
+                    dateTimePicker1.Value = dt;
                 }
                 else
                 {
@@ -202,7 +202,7 @@ namespace StockManager
                     {
                         dt = DateTime.Now;
                     }
-                    dateTimePicker1.Text = dt.ToString();
+                    dateTimePicker1.Value = dt;
                 }
             }
             if (bClothesImport)
@@ -253,8 +253,9 @@ namespace StockManager
                 }
             }
 
-            // Any nonzero result stops the save, with no message shown here.
-            if (common.CheckBarcode(textBox_barcode.Text, true, false) != 0)
+            // An invalid barcode stops the save, with no message shown here; a known one is
+            // handled below.
+            if (common.CheckBarcode(textBox_barcode.Text, false, false) != 0)
             {
                 return -1;
             }

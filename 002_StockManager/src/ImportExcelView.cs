@@ -811,6 +811,9 @@ namespace StockManager
                         			prodDate = tmpPod;
                         			expDate = tmpExp;
                         			shelfLife = tmpSlf;
+                        			dataGridView1.Rows[i].Cells["productionDate"].Value = prodDate;
+                        			dataGridView1.Rows[i].Cells["expiredDate"].Value = expDate;
+                        			dataGridView1.Rows[i].Cells["shelfLife"].Value = shelfLife;
 	                            	hasBatch = true;
                         		}
                         	}
@@ -827,6 +830,8 @@ namespace StockManager
                         		|| tmpCloSize != sizeName){
                         			colorName = tmpCloName;
                         			sizeName = tmpCloSize;
+                        			dataGridView1.Rows[i].Cells["colorName"].Value = colorName;
+                        			dataGridView1.Rows[i].Cells["sizeName"].Value = sizeName;
 	                            	hasClothes = true;
                         		}
                         		//info have beed changed
@@ -1130,8 +1135,6 @@ namespace StockManager
                             }
                             dataGridView1.Rows[i].Cells["Operation"].Value = LanguageResources.importitem_new;
                             dataGridView1.Rows[i].Cells["Color"].Value = GREEN_NEW;
-                            subId = 0;
-                            mainId = 0;
                             newCnt++;
                             dataGridView1.Rows[i].Cells["ID"].Value = itemID;
 
