@@ -27,7 +27,7 @@ namespace BackOffice.Tests
             // their own above them.
             T.Reset("menu_item,item_inventory,item_main_group,inventory_head,menu_item_storage,menu_item_batch,menu_item_clothes,menu_color,menu_size",
                 "delete from descriptors_menu_item_slu where dmi_slu_id>=100 and dmi_slu_id<9999",
-                "insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'饮料',101),(1,'饮料',102)",
+                "insert into item_main_group (main_group_id, main_group_name, second_group_id) values (1,'回收站',9999),(2,'饮料',101),(2,'饮料',102)",
                 "insert into descriptors_menu_item_slu (dmi_slu_id, dmi_slu_name) values (101,'茶'),(102,'水')",
                 "insert into menu_item (item_id,item_name1,slu_id,price_1,unit_1,sjcode_1) values (10001,'绿茶',101,5,'瓶','6901000000011'),(10002,'矿泉水',102,2,'瓶','6901000000028')",
                 "insert into item_inventory (item_id,qty,last_cost) values (10001,10,3)");
@@ -125,7 +125,8 @@ namespace BackOffice.Tests
             Assert.Equal("101", T.Value("select slu_id from menu_item where sjcode_1='6901000000042'"));
             Assert.Equal("15", T.Value("select qty+0e0 from item_inventory where item_id=10001"));
             Assert.Equal("零食", T.Value("select main_group_name from menu_item join item_main_group on slu_id=second_group_id where sjcode_1='6901000000059'"));
-            // The edited row named no category: it went into the one ImportHint offers first.
+            // The edited row named no category: it went into the one ImportHint offers first, the
+            // first one made rather than the recycle bin.
             Assert.Equal("无码 101", T.Value("select concat_ws(' ',item_name1,slu_id) from menu_item where sjcode_1='6901000000066'"));
             // GoodsDlg rebuilt its tree: the new main group and its sub category are there.
             Assert.Equal("零食", T.Get<TreeView>(goods, "treeView1").Nodes.Cast<TreeNode>().Select(n => n.Text.Substring(n.Text.IndexOf('-') + 1)).Last());

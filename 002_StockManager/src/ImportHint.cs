@@ -43,7 +43,7 @@ namespace StockManager
             button_import.Text = LanguageResources.importexcel_view;
             button_cancel.Text = LanguageResources.str_cancel;
 
-            comboBox_main.DataSource = pri_db.getTableFromSql("SELECT main_group_id,main_group_name FROM item_main_group GROUP BY main_group_id", false);
+            comboBox_main.DataSource = pri_db.getTableFromSql("SELECT main_group_id,main_group_name FROM item_main_group GROUP BY main_group_id ORDER BY MAX(second_group_id = 9999), main_group_id", false);
             comboBox_main.DisplayMember = "main_group_name";
             comboBox_main.ValueMember = "main_group_id";
             subs = pri_db.getTableFromSql("SELECT main_group_id,dmi_slu_id,dmi_slu_name FROM item_main_group,descriptors_menu_item_slu WHERE second_group_id=dmi_slu_id", false);
