@@ -106,10 +106,10 @@ namespace CyveTix
                 // update never writes price_1 back.
                 this.textBox_price1.Text = itemTable.Rows[0]["price_1"].ToString();
 
-                this.textBox_price2.Text = itemTable.Rows[0]["disc_price_2"].ToString();
-                this.textBox_price3.Text = itemTable.Rows[0]["disc_price_3"].ToString();
-                this.textBox_price4.Text = itemTable.Rows[0]["disc_price_4"].ToString();
-                this.textBox_price5.Text = itemTable.Rows[0]["disc_price_5"].ToString();
+                this.textBox_price2.Text = Convert.ToString(itemTable.Rows[0]["disc_price_2"], CultureInfo.InvariantCulture);
+                this.textBox_price3.Text = Convert.ToString(itemTable.Rows[0]["disc_price_3"], CultureInfo.InvariantCulture);
+                this.textBox_price4.Text = Convert.ToString(itemTable.Rows[0]["disc_price_4"], CultureInfo.InvariantCulture);
+                this.textBox_price5.Text = Convert.ToString(itemTable.Rows[0]["disc_price_5"], CultureInfo.InvariantCulture);
 
 
             }
