@@ -30,7 +30,8 @@ namespace CyveTix
                     if (dt.Rows.Count == 0)
                     {
                         MessageBox.Show(LanguageResources.itemhit_no_main, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        this.Close();
+                        InitializeComponent();
+                        this.Load += (s, e) => this.Close();
                         return;
                     }
                     foreach (DataRow row in dt.Rows)
@@ -50,7 +51,8 @@ namespace CyveTix
                     if (items.Length == 0)
                     {
                         MessageBox.Show(LanguageResources.itemhit_no_main, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                        this.Close();
+                        InitializeComponent();
+                        this.Load += (s, e) => this.Close();
                         return;
                     }
                     for (int i = 0; i < items.Length; ++i)
