@@ -303,7 +303,7 @@ namespace CyveTix
             strSql += login.user_id + ",";
             strSql += "0,";  //发布数量
             strSql += ToSqlNumber(textBox_condition.Text) + ",";
-            strSql += (textBox_discount.Text == "" ? "0" : (double.Parse(textBox_discount.Text.ToString()) / 100).ToString()) + ",";
+            strSql += (textBox_discount.Text == "" ? "0" : (double.Parse(textBox_discount.Text.ToString()) / 100).ToString(CultureInfo.InvariantCulture)) + ",";
             strSql += ToSqlNumber(textBox_condition.Text) + ",";
             strSql += ToSqlNumber(textBox_discount.Text) + ",";
             strSql += System.Convert.ToInt32(checkBox_repeatDiscount.Checked) + ",";
@@ -372,7 +372,7 @@ namespace CyveTix
             strSql += ",start_time='" + dateTimePicker_start.Text;
             strSql += "',end_time='" + dateTimePicker_end.Text;
             strSql += "',buy_amount=" + ToSqlNumber(textBox_condition.Text);
-            strSql += ",discount_amount=" + (textBox_discount.Text == "" ? "0" : (double.Parse(textBox_discount.Text.ToString()) / 100).ToString());
+            strSql += ",discount_amount=" + (textBox_discount.Text == "" ? "0" : (double.Parse(textBox_discount.Text.ToString()) / 100).ToString(CultureInfo.InvariantCulture));
             strSql += ",goods_nums=" + ToSqlNumber(textBox_condition.Text);
             strSql += ",gift_nums=" + ToSqlNumber(textBox_discount.Text);
             strSql += ",is_repeat=" + System.Convert.ToInt32(checkBox_repeatDiscount.Checked) + "";
