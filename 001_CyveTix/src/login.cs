@@ -699,6 +699,8 @@ namespace CyveTix
                         label_country.Text = dt_country.Rows[0]["name"].ToString();
                     else
                         label_country.Text = dt_country.Rows[0]["name_cn"].ToString();
+                    label_country.Visible = true;
+                    pictureBox_country.Visible = true;
                     string flag_path = "Picture\\flag\\" + dt_country.Rows[0]["flag"].ToString();
                     if (File.Exists(flag_path))
                     {
