@@ -90,6 +90,18 @@ namespace CyveTix
         }
 
         /// <summary>
+        /// Adds a row of column defaults to a one-row settings table that has none yet, so that
+        /// its updates store.
+        /// </summary>
+        public static void EnsureRow(string table)
+        {
+            if (getTableFromSql("select * from " + table + " limit 1").Rows.Count == 0)
+            {
+                getTableFromSql("insert into " + table + " () values ()");
+            }
+        }
+
+        /// <summary>
         /// The smallest id at or above start that no row of the table uses; -1 when none is free or
         /// the table cannot be read.
         /// </summary>
