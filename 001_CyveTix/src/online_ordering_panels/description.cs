@@ -42,6 +42,7 @@ namespace CyveTix.online_ordering_panels
         /// <param name="e"></param>
         public void save(object sender, EventArgs e)
         {
+            pri_db.EnsureRow("restaurant_takeout_info");
             // Backslashes and single quotes are doubled so the text stays one quoted literal; for
             // example a\b becomes a\\b.
             pri_db.getTableFromSql("update restaurant_takeout_info set "
