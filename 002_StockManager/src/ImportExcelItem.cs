@@ -512,7 +512,7 @@ namespace StockManager
                     else
                     {
                         //单位进价和记数据库相比较，以数据库的为准
-                        if (common.Convert2Float(cost, true) != common.Convert2Float(conv, true) * fCost2)
+                        if (common.FormatFloat(common.Convert2Float(cost, true), -1) != common.FormatFloat(common.Convert2Float(conv, true) * fCost2, -1))
                         {
                             iError = iInvalidData;
                         }
