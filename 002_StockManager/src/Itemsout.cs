@@ -589,6 +589,7 @@ namespace StockManager
             catch (Exception ex)
             {
                 Exception base_ex = ex.GetBaseException();
+                MessageBox.Show(base_ex.Message, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
 		}
 
