@@ -193,6 +193,10 @@ namespace StockManager
         private void dataGridView1_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             int row = e.RowIndex;
+            if (row < 0)
+            {
+                return;
+            }
             onCheckOK(row, true);
         }
         private void timer_Tick(object sender, EventArgs e)
