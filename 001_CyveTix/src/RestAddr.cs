@@ -29,8 +29,8 @@ namespace CyveTix
         private JArray china_json;
 
         // 经纬度
-        private string longitude;
-        private string latitude;
+        private string longitude = "";
+        private string latitude = "";
 
         // 原始餐厅名称和地址
         private string ori_rest_name = "";
@@ -264,6 +264,7 @@ namespace CyveTix
             }
             pri_db.getTableFromSql(sql, false);
 
+            pri_db.EnsureRow("restaurant_takeout_info");
             sql = "update restaurant_takeout_info set ";
             sql = sql + " country_id='" + country_id + "'";
             sql = sql + ",country_code='" + country_code + "'";

@@ -121,6 +121,7 @@ namespace CyveTix
 			// A blank or non-numeric rate keeps the stored rate unchanged.
 			if (cny_exrate!="" && IsNumber(cny_exrate))
 			{
+				pri_db.EnsureRow("restaurant_takeout_info");
 				pri_db.getTableFromSql("update restaurant_takeout_info set cny_exrate="+cny_exrate);
 			}
 
