@@ -969,7 +969,7 @@ namespace StockManager
                                 {
                                     dataGridView1.Rows[i].Cells["Cost"].Value = common.FormatFloat(common.Convert2Float(conv) * aCost);
                                 }
-                                else if (common.Convert2Float(dataGridView1.Rows[i].Cells["Cost"].Value.ToString()) != common.Convert2Float(conv) * aCost)
+                                else if (common.FormatFloat(common.Convert2Float(dataGridView1.Rows[i].Cells["Cost"].Value.ToString())) != common.FormatFloat(common.Convert2Float(conv) * aCost))
                                 {
                                     flag = BLUE_UPDATE;
                                 }
