@@ -156,6 +156,15 @@ namespace BackOffice.Tests
         }
 
         [Fact]
+        public void KnownProductWhoseCostIsItsLastCostTimesItsConversionIsNoUpdate()
+        {
+            T.Sql("update menu_item set sjcode_2='6901000000035',conv_2=3 where item_id=10001");
+            T.Sql("update item_inventory set last_cost=1.1 where item_id=10001");
+            string file = Workbook(new[] { "Name", "Barcode", "Stock", "Price", "Cost" }, new object[] { "绿茶", "6901000000035", 1d, null, 3.3d });
+            Assert.Equal(new[] { "1" }, Import(file, "radioButton_normal"));
+        }
+
+        [Fact]
         public void BatchModeMakesBatchGoodsWithTheirBatchAndRefusesABadShelfLife()
         {
             string[] header = { "Name", "MainCategory", "SubCategory", "Barcode", "Stock", "Price", "Cost", "BatchCode", "ProductionDate", "ShelfLife", "ExpireDate" };

@@ -211,6 +211,10 @@ namespace BackOffice.Tests
             Assert.Equal(9m, r["price_2"]);
             Assert.Equal(4m, r["disc_price_2"]);
             Assert.Equal(-1m, r["disc_price_3"]);
+
+            // Where numbers take a decimal comma, saving the discount dialog unedited keeps its prices.
+            T.InCulture("es-ES", () => Modal<AddItemDiscount>(() => new AddItemDiscount("101").ShowDialog(), g => T.Click(g, "button_save_Click")));
+            Assert.Equal(4m, Row("select disc_price_2 from menu_item where item_id=101")[0]);
         }
 
         [Fact]

@@ -141,6 +141,21 @@ namespace BackOffice.Tests
         }
 
         [Fact]
+        public void CountryPromptWithNoSettingsRowStoresTheCountryAndShowsIt()
+        {
+            T.Reset("restaurant_takeout_info");
+            login form = null;
+            T.Modal(() => form = new login(), f => f is RestCountry, f =>
+            {
+                T.AllControls(f).OfType<ComboBox>().First(c => c.Name == "comboBox_country").SelectedValue = 77;
+                T.Click(f, "button_save_Click");
+            });
+            form.Show();
+            Assert.Equal("77", T.Value("select country_id from restaurant_takeout_info"));
+            Assert.True(T.Get<Label>(form, "label_country").Visible);
+        }
+
+        [Fact]
         public void StartupTipsFollowTheSetting()
         {
             File.WriteAllText("config.ini", "[POS]\r\nLANG=0\r\nSTARTTIPS=1\r\n");

@@ -120,7 +120,8 @@ namespace BackOffice.Tests
             PromotionEditor f = NewEditor("招牌菜八折", 1);
             Pick(f, "101", "102");
             T.Get<TextBox>(f, "textBox_discount").Text = "20";
-            T.Click(f, "button_save_Click");
+            // Where numbers take a decimal comma, the rate still goes into the SQL with a point.
+            T.InCulture("es-ES", () => T.Click(f, "button_save_Click"));
 
             Assert.Equal("2|0.2000", T.Value("select concat_ws('|',scope,discount_amount) from promotion"));
             Assert.Equal("101,0,份,6901,0;102,0,,6902,0", T.Value("select group_concat(concat_ws(',',menu_item_id,goods_type,goods_unit,goods_sjcode,slu_id) order by menu_item_id separator ';') from promotion_detail where promotion_id=1"));
@@ -179,7 +180,7 @@ namespace BackOffice.Tests
                 shown = T.Get<TextBox>(x, "textBox_id").Text + "|" + T.Get<TextBox>(x, "textBox_discount").Text;
                 T.Get<TextBox>(x, "textBox_name").Text = "停用促销改";
                 Pick((PromotionEditor)x, "30");
-                T.Click(x, "button_save_Click");
+                T.InCulture("es-ES", () => T.Click(x, "button_save_Click"));
             });
 
             Assert.Equal(LanguageResources.promotion_title_edit, title);

@@ -285,6 +285,16 @@ namespace BackOffice.Tests
                 Find<Button>(f, "button_save").PerformClick();
             });
             Assert.Equal("外卖请提前30分钟下单|It's a\\b shop", T.Value("select concat_ws('|', attention, description) from restaurant_takeout_info"));
+
+            // With no settings row yet, saving adds it.
+            T.Reset("restaurant_takeout_info");
+            FromMain("button_wm_settings_Click", f =>
+            {
+                Find<RichTextBox>(f, "richTextBox_attention").Text = "新";
+                Find<RichTextBox>(f, "richTextBox_description").Text = "新店";
+                Find<Button>(f, "button_save").PerformClick();
+            });
+            Assert.Equal("新|新店", T.Value("select concat_ws('|', attention, description) from restaurant_takeout_info"));
         }
     }
 }

@@ -215,6 +215,9 @@ namespace BackOffice.Tests
             T.Click(host, "button_new_Click");
             Form sheet = Embedded(host);
             Assert.Equal("未找到商品", T.MessageOf(() => Pick(sheet, "nothing")));
+            // A double-click on the list's header picks nothing.
+            Pick(sheet, "690000");
+            T.Call(T.Get<dataset>(sheet, "dataDlg"), "dataGridView1_CellDoubleClick", null, new DataGridViewCellEventArgs(0, -1));
             Pick(sheet, "6900002");
             int rows = -1;
             string header = null;

@@ -107,6 +107,21 @@ namespace BackOffice.Tests
             return seen;
         }
 
+        /// <summary>Runs action under a culture, as on a machine whose regional settings are that culture.</summary>
+        public static void InCulture(string name, Action action)
+        {
+            System.Globalization.CultureInfo before = System.Threading.Thread.CurrentThread.CurrentCulture;
+            System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo(name);
+            try
+            {
+                action();
+            }
+            finally
+            {
+                System.Threading.Thread.CurrentThread.CurrentCulture = before;
+            }
+        }
+
         /// <summary>Runs action and closes the message box it shows; returns the box's text.</summary>
         public static string MessageOf(Action action, DialogResult answer = DialogResult.OK)
         {
