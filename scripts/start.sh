@@ -5,7 +5,7 @@
 set -e
 ROOT=$(cd "$(dirname "$0")/.." && pwd)
 OUT=$ROOT/bin/Debug/net48
-[ -f "$OUT/BackOffice.exe" ] && [ -z "$(find "$ROOT/001_CyveTix" "$ROOT/002_StockManager" "$ROOT/run" "$ROOT/BackOffice.csproj" -newer "$OUT/BackOffice.exe" -print -quit)" ] \
+[ -f "$OUT/BackOffice.exe" ] && [ -z "$(find "$ROOT/CyveTix" "$ROOT/StockManager" "$ROOT/run" "$ROOT/BackOffice.csproj" -newer "$OUT/BackOffice.exe" -print -quit)" ] \
   || dotnet build "$ROOT/BackOffice.csproj" -nologo -v q
 export ODBCINI=$("$ROOT/scripts/db.sh")
 "$ROOT/stubs/start.sh"

@@ -53,7 +53,7 @@ namespace BackOffice.Tests
             PropertyInfo[] getters = typeof(LanguageResources).GetProperties(BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public)
                 .Where(p => p.PropertyType == typeof(string)).ToArray();
             // the names read by LanguageResources.GetValue("x") and common's Text("x")
-            string[] named = new[] { "001_CyveTix", "002_StockManager" }.SelectMany(d => Directory.GetFiles(Path.Combine("../../../..", d), "*.cs", SearchOption.AllDirectories))
+            string[] named = new[] { "CyveTix", "StockManager" }.SelectMany(d => Directory.GetFiles(Path.Combine("../../../..", d), "*.cs", SearchOption.AllDirectories))
                 .SelectMany(f => Regex.Matches(File.ReadAllText(f), @"(?:LanguageResources\.GetValue|\bText)\(""(\w+)""\)").Cast<Match>().Select(m => m.Groups[1].Value)).Distinct().ToArray();
             Assert.NotEmpty(named);
             Assert.Empty(getters.Select(p => p.Name).Concat(named).Except(texts));
