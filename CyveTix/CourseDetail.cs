@@ -25,7 +25,7 @@ namespace CyveTix
             }
 
             gCourseId = courseId;
-            treeView1.myD1 = new MyTreeView.myMethodDelegate(func);
+            treeView1.moveCheck = new MyTreeView.MoveCheckDelegate(CheckNodeMove);
             this.Text = LanguageResources.cd_title + "("+courseName+")";
 
             
@@ -144,7 +144,7 @@ namespace CyveTix
 
         }
 
-        public String func(TreeNode nFrom, TreeNode nTo)
+        public String CheckNodeMove(TreeNode nFrom, TreeNode nTo)
         {
             return "";
         }

@@ -26,7 +26,7 @@ namespace CyveTix
             {
                 CyveTix.common.DisalbleAllControls((Form)this);
             }
-            treeView1.myD1 = func;
+            treeView1.moveCheck = CheckNodeMove;
             initItem();
 
             initData();
@@ -95,7 +95,7 @@ namespace CyveTix
             }
         }
 
-        public string func(TreeNode nFrom, TreeNode nTo)
+        public string CheckNodeMove(TreeNode nFrom, TreeNode nTo)
         {
             return "";
         }

@@ -5,19 +5,19 @@ namespace CyveTix
 {
     /// <summary>
     /// A TreeView whose nodes can be dragged onto another node when AllowDrop is set. Before a node
-    /// moves, myD1(dragged node, target node) is asked: "" lets the node move in front of the target,
-    /// any other text is shown and stops the move. With myD1 null nothing is dragged.
+    /// moves, moveCheck(dragged node, target node) is asked: "" lets the node move in front of the target,
+    /// any other text is shown and stops the move. With moveCheck null nothing is dragged.
     /// </summary>
     public class MyTreeView : TreeView
     {
-        public delegate string myMethodDelegate(TreeNode nFrom, TreeNode nTo);
+        public delegate string MoveCheckDelegate(TreeNode nFrom, TreeNode nTo);
 
-        public myMethodDelegate myD1 = null;
+        public MoveCheckDelegate moveCheck = null;
 
         protected override void OnItemDrag(ItemDragEventArgs e)
         {
             base.OnItemDrag(e);
-            if (AllowDrop && myD1 != null && e.Item is TreeNode)
+            if (AllowDrop && moveCheck != null && e.Item is TreeNode)
             {
                 DoDragDrop(e.Item, DragDropEffects.Move);
             }
@@ -44,11 +44,11 @@ namespace CyveTix
         }
 
         /// <summary>
-        /// Moves nFrom in front of nTo, among nTo's siblings, when myD1 agrees.
+        /// Moves nFrom in front of nTo, among nTo's siblings, when moveCheck agrees.
         /// </summary>
         private void MoveNode(TreeNode nFrom, TreeNode nTo)
         {
-            if (myD1 == null || nFrom == null || nTo == null || nFrom == nTo || nFrom.TreeView != this || nTo.TreeView != this)
+            if (moveCheck == null || nFrom == null || nTo == null || nFrom == nTo || nFrom.TreeView != this || nTo.TreeView != this)
             {
                 return;
             }
@@ -56,7 +56,7 @@ namespace CyveTix
             {
                 if (p == nFrom) return;
             }
-            string msg = myD1(nFrom, nTo);
+            string msg = moveCheck(nFrom, nTo);
             if (!string.IsNullOrEmpty(msg))
             {
                 MessageBox.Show(msg, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);

@@ -41,8 +41,8 @@ namespace CyveTix
 				common.DisalbleAllControls(this);
 			}
 
-			// The tree calls back into func, which always returns an empty string.
-			treeView1.myD1 = new MyTreeView.myMethodDelegate(func);
+			// The tree calls back into CheckNodeMove, which always returns an empty string.
+			treeView1.moveCheck = new MyTreeView.MoveCheckDelegate(CheckNodeMove);
 			initItem();
 			initData();
 			// Menu indexes 2 and 5 are separators, so only these six items get text.
@@ -105,7 +105,7 @@ namespace CyveTix
 			}
 		}
 		
-		public string func(TreeNode nFrom,TreeNode nTo)
+		public string CheckNodeMove(TreeNode nFrom,TreeNode nTo)
 		{
 			return "";
 		}

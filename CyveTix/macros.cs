@@ -21,7 +21,7 @@ namespace CyveTix
             }
 
             button_query.Visible = true;
-            treeView1.myD1 = new MyTreeView.myMethodDelegate(this.func);
+            treeView1.moveCheck = new MyTreeView.MoveCheckDelegate(this.CheckNodeMove);
             initItem();
 
             initData();
@@ -127,7 +127,7 @@ namespace CyveTix
             }
         }
 
-        public string func(TreeNode nFrom, TreeNode nTo)
+        public string CheckNodeMove(TreeNode nFrom, TreeNode nTo)
         {
             return "";
         }
