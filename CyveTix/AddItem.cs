@@ -1135,8 +1135,8 @@ namespace CyveTix
                 if (addItemImage.gType > 0)
                 {
                     this.button_icon.Text = "";
-                    this.button_icon.BackgroundImage = Image.FromFile(addItemImage.descPath);
-                    textBox_icon.Text = addItemImage.descPath;
+                    this.button_icon.BackgroundImage = Image.FromFile(addItemImage.destPath);
+                    textBox_icon.Text = addItemImage.destPath;
                 }
             }
         }

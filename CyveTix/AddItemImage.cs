@@ -7,13 +7,13 @@ namespace CyveTix
 {
     /// <summary>
     /// Picks a picture for an item and copies it where the item icons live (the Icon folder beside
-    /// the program, named after the item id). After OK, gType is 1 and descPath the copied picture;
+    /// the program, named after the item id). After OK, gType is 1 and destPath the copied picture;
     /// otherwise gType stays 0.
     /// </summary>
     public partial class AddItemImage : Form
     {
         public int gType = 0;
-        public string descPath = "";
+        public string destPath = "";
 
         private string gItemId;
 
@@ -80,7 +80,7 @@ namespace CyveTix
                 pictureBox1.Image = null;
                 File.Copy(file, dest, true);
             }
-            descPath = dest;
+            destPath = dest;
             gType = 1;
             this.DialogResult = DialogResult.OK;
             this.Close();

@@ -229,7 +229,7 @@ namespace CyveTix
             }
             try
             {
-                TreeNode tn = query_1((TreeNode)this.treeView1.SelectedNode, strQuery.ToString());
+                TreeNode tn = FindNextMatch((TreeNode)this.treeView1.SelectedNode, strQuery.ToString());
                 if (tn != null)
                 {
                     this.treeView1.SelectedNode = (TreeNode)tn;
@@ -249,7 +249,7 @@ namespace CyveTix
         /// so pressing Enter again moves to the next match. The query and the node text are
         /// upper-cased before an ordinal Contains; the Tag holds the upper-cased code.
         /// </summary>
-        private TreeNode query_1(TreeNode tn, string str)
+        private TreeNode FindNextMatch(TreeNode tn, string str)
         {
             if (this.treeView1.Nodes.Count == 0 || str.Length == 0 || tn == null)
             {

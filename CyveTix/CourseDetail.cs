@@ -13,7 +13,7 @@ namespace CyveTix
         private System.ComponentModel.IContainer components;
         TreeNode curNode = new TreeNode();
         string gCourseId = "-1";
-        ComboBox cmb_Temp = new ComboBox();
+        ComboBox cmb_unit = new ComboBox();
         private DataTable gItemPrice = new DataTable();
 
         public CourseDetail(string courseId,string courseName)
@@ -40,9 +40,9 @@ namespace CyveTix
             contextMenuOfTv.Items[7].Text = LanguageResources.str_show_line;
             textBox_name.TextChanged += new EventHandler(textChanged);
 
-            dataGridView1.Controls.Add(cmb_Temp);
-            cmb_Temp.SelectedIndexChanged += new EventHandler(cmb_Temp_SelectedIndexChanged);
-            cmb_Temp.TextChanged += new EventHandler(cmb_Temp_SelectedIndexChanged);
+            dataGridView1.Controls.Add(cmb_unit);
+            cmb_unit.SelectedIndexChanged += new EventHandler(cmb_unit_SelectedIndexChanged);
+            cmb_unit.TextChanged += new EventHandler(cmb_unit_SelectedIndexChanged);
 
             button_add.MouseClick += new MouseEventHandler(miNewNode_Click);
             button_delete.MouseClick += new MouseEventHandler(miDeleteNode_Click);
@@ -202,7 +202,7 @@ namespace CyveTix
             }
 
             InitDetail(curNode.Name);
-            cmb_Temp.Visible = false;
+            cmb_unit.Visible = false;
         }
 
         private void treeView1_MouseClick(object sender, MouseEventArgs e)
@@ -482,7 +482,7 @@ namespace CyveTix
         {
         }
 
-        private void macros_KeyDown(object sender, KeyEventArgs e)
+        private void CourseDetail_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.Control == true && e.KeyCode == Keys.N)
             {
@@ -572,11 +572,11 @@ namespace CyveTix
             {
                 if (dataGridView1.CurrentCell.ColumnIndex == 3)
                 {
-                    cmb_Temp.Items.Clear();
+                    cmb_unit.Items.Clear();
                     gItemPrice.Clear();
                     //获取当前Cell的值
                     string curCellValue = dataGridView1.CurrentCell.Value.ToString();
-                    cmb_Temp.Text = curCellValue;
+                    cmb_unit.Text = curCellValue;
 
                     string sql = "select unit_1,unit_2,unit_3,unit_4,unit_5"
                                 +" ,price_1,price_2,price_3,price_4,price_5" +
@@ -593,32 +593,32 @@ namespace CyveTix
                             {
                                 break;
                             }
-                            cmb_Temp.Items.Add(gItemPrice.Rows[0][key].ToString());
+                            cmb_unit.Items.Add(gItemPrice.Rows[0][key].ToString());
                         }
                     }
                     //得到当前Cell的区域矩形
                     Rectangle rect = dataGridView1.GetCellDisplayRectangle(dataGridView1.CurrentCell.ColumnIndex, dataGridView1.CurrentCell.RowIndex, false);
 
-                    //设置cbxTemp的大小和位置
-                    cmb_Temp.Left = rect.Left;
-                    cmb_Temp.Top = rect.Top;
-                    cmb_Temp.Width = rect.Width;
-                    cmb_Temp.Height = rect.Height;
+                    //设置cmb_unit的大小和位置
+                    cmb_unit.Left = rect.Left;
+                    cmb_unit.Top = rect.Top;
+                    cmb_unit.Width = rect.Width;
+                    cmb_unit.Height = rect.Height;
 
-                    //将cbxTemp显示出来
-                    cmb_Temp.Visible = true;
+                    //将cmb_unit显示出来
+                    cmb_unit.Visible = true;
                 }
                 else
                 {
-                    cmb_Temp.Visible = false;
+                    cmb_unit.Visible = false;
                 }
             }
             catch
             { }
         }
-        private void cmb_Temp_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmb_unit_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (cmb_Temp.Items.Count <= 0)
+            if (cmb_unit.Items.Count <= 0)
             {
                 return;
             }
@@ -1120,7 +1120,7 @@ namespace CyveTix
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "CourseDetail";
             this.Text = "itemManage";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.macros_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.CourseDetail_KeyDown);
             this.contextMenuOfTv.ResumeLayout(false);
             this.groupBox_info.ResumeLayout(false);
             this.groupBox_info.PerformLayout();

@@ -454,7 +454,7 @@ CyveTix.LanguageResources.login_note,
 
 
 
-        private void reportMain_KeyDown(object sender, KeyEventArgs e)
+        private void ItemUnit_KeyDown(object sender, KeyEventArgs e)
         {
             // KeyPreview is on, so Enter anywhere on the form moves focus to the next control
             // instead of acting on the focused one.
@@ -726,7 +726,7 @@ CyveTix.LanguageResources.login_note,
             this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
             this.Name = "ItemUnit";
             this.Text = " ";
-            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.reportMain_KeyDown);
+            this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.ItemUnit_KeyDown);
             this.contextMenuOfTv.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();

@@ -285,7 +285,7 @@ namespace CyveTix
         { 
         }
 
-        public delegate void DeleMyDelegate();
+        public delegate void UiAction();
 
         // 地址查询事件
         private void textBox_addr_TextChanged(object sender, EventArgs e)
@@ -342,7 +342,7 @@ namespace CyveTix
                     }
                     // The callback runs off the UI thread, so the list is updated through Invoke.
                     // An empty result hides the list.
-                    this.Invoke((DeleMyDelegate)delegate()
+                    this.Invoke((UiAction)delegate()
                     {
                         listView_addr.BeginUpdate();
                         listView_addr.Items.Clear();

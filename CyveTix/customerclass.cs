@@ -407,7 +407,7 @@ namespace CyveTix
 		}
 
 
-		private void reportMain_KeyDown(object sender, KeyEventArgs e)
+		private void customerClass_KeyDown(object sender, KeyEventArgs e)
 		{
 			// F2 renames the current node; KeyPreview lets the form see keys before the focused
 			// control.
@@ -630,7 +630,7 @@ namespace CyveTix
 			this.Margin = new System.Windows.Forms.Padding(3, 4, 3, 4);
 			this.Name = "customerClass";
 			this.Text = "itemManage";
-			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.reportMain_KeyDown);
+			this.KeyDown += new System.Windows.Forms.KeyEventHandler(this.customerClass_KeyDown);
 			this.contextMenuOfTv.ResumeLayout(false);
 			this.ResumeLayout(false);
 			this.PerformLayout();

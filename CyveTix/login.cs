@@ -25,7 +25,7 @@ namespace CyveTix
         public static bool is_traning = false;
         public static int g_check_key = 0;
 
-        public delegate void DeleMyDelegate();
+        public delegate void UiAction();
 
 
         public static int gType = 0;
@@ -356,7 +356,7 @@ namespace CyveTix
         /// This path uses the raw text without ToDBC and has no training-user handling. It is
         /// reached from textBox_password_KeyDown.
         /// </summary>
-        private void button12_Click(object sender, EventArgs e)
+        private void loginWithRawText(object sender, EventArgs e)
         {
             System.Data.DataSet ds = new DataSet();
             ds.Tables.Add("user");
@@ -441,7 +441,7 @@ namespace CyveTix
         {
             if (e.KeyCode == Keys.Return)
             {
-                button12_Click(null, null);
+                loginWithRawText(null, null);
                 return;
             }
         }
@@ -661,7 +661,7 @@ namespace CyveTix
             }
             if(!string.IsNullOrEmpty(ad))
             {
-                this.Invoke(new DeleMyDelegate(delegate ()
+                this.Invoke(new UiAction(delegate ()
                 {
                     this.label_proInfo.Text = ad;
                 }));
