@@ -109,25 +109,25 @@ namespace CyveTix
             }
             else //初始时创建必要的两行
             {
-                int courseMaxId = pri_db.getId("course_group", "course_group_id", 1);
+                int newGroupId = pri_db.getId("course_group", "course_group_id", 1);
                 sqlStr = "insert into course_group(course_group_id,course_group_name,is_must,choose_num,menu_item_id)";
-                sqlStr += " values('" + courseMaxId + "','" + LanguageResources.r_coursemustgroup + "','1','1',"+gCourseId+")";
+                sqlStr += " values('" + newGroupId + "','" + LanguageResources.r_coursemustgroup + "','1','1',"+gCourseId+")";
                 
                 try
                 {
                     pri_db.getTableFromSql(sqlStr,false);
                     TreeNode node = new TreeNode();
-                    node.Name = courseMaxId.ToString();
+                    node.Name = newGroupId.ToString();
                     node.Text = node.Name + "-" + LanguageResources.r_coursemustgroup;
                     treeView1.Nodes.Add((TreeNode)node.Clone());
 
 
-                    courseMaxId = pri_db.getId("course_group", "course_group_id", 1);
+                    newGroupId = pri_db.getId("course_group", "course_group_id", 1);
                     sqlStr = "insert into course_group(course_group_id,course_group_name,is_must,choose_num,menu_item_id)";
-                    sqlStr += " values('" + courseMaxId + "','" + LanguageResources.r_coursechoosegroup + "','0','1',"+gCourseId+")";
+                    sqlStr += " values('" + newGroupId + "','" + LanguageResources.r_coursechoosegroup + "','0','1',"+gCourseId+")";
                     pri_db.getTableFromSql(sqlStr, false);
                     node = new TreeNode();
-                    node.Name = courseMaxId.ToString();
+                    node.Name = newGroupId.ToString();
                     node.Text = node.Name + "-" + LanguageResources.r_coursechoosegroup;
                     treeView1.Nodes.Add((TreeNode)node.Clone());
                 }
@@ -227,14 +227,14 @@ namespace CyveTix
             OdbcConnection con = pri_db.getConn();
 
             int teamMaxId=1;
-            int courseMaxId = pri_db.getId("course_group", "course_group_id", teamMaxId);
+            int newGroupId = pri_db.getId("course_group", "course_group_id", teamMaxId);
 
-            if (courseMaxId == -1)
+            if (newGroupId == -1)
             {
                 return;
             }
             sqlStr = "insert into course_group(course_group_id,course_group_name,is_must,choose_num,menu_item_id)";
-            sqlStr += " values('" + courseMaxId + "','" + LanguageResources.r_coursechoosegroup + "','0','1',"+gCourseId+")";
+            sqlStr += " values('" + newGroupId + "','" + LanguageResources.r_coursechoosegroup + "','0','1',"+gCourseId+")";
             try
             {
                 OdbcCommand ocmd = new OdbcCommand(sqlStr, con);
@@ -246,11 +246,11 @@ namespace CyveTix
                 MessageBox.Show(exc.ToString(), LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (courseMaxId != -1)
+            if (newGroupId != -1)
             {
                 TreeNode tn = new TreeNode(LanguageResources.r_coursechoosegroup);
-                tn.Name = courseMaxId.ToString();
-                tn.Text = courseMaxId.ToString() + "-" + LanguageResources.r_coursechoosegroup;
+                tn.Name = newGroupId.ToString();
+                tn.Text = newGroupId.ToString() + "-" + LanguageResources.r_coursechoosegroup;
                 treeView1.Nodes.Add(tn);
                 treeView1.SelectedNode = tn;
             }

@@ -163,20 +163,20 @@ namespace CyveTix
             OdbcConnection conn = CyveTix.pri_db.getConn();
 
 
-            int id1 = 1;
+            int startId = 1;
 
             try
             {
-                // A null selection or a non-numeric name lands in the catch and leaves id1 at 1,
+                // A null selection or a non-numeric name lands in the catch and leaves startId at 1,
                 // the starting point passed to getId.
-                id1 = Convert.ToInt32(node.Name);
+                startId = Convert.ToInt32(node.Name);
             }
             catch (Exception ex)
             {
                 ex.GetBaseException();
             }
 
-            int id = CyveTix.pri_db.getId("item_unit", "unit_id", id1);
+            int id = CyveTix.pri_db.getId("item_unit", "unit_id", startId);
             // -1 from getId means no id could be allocated; nothing is inserted and the tree is
             // left unchanged.
             if (id == -1) { return; }
@@ -190,10 +190,10 @@ namespace CyveTix
             try
             {
 
-                OdbcCommand Oleda1 = new OdbcCommand(s, conn);
+                OdbcCommand cmd = new OdbcCommand(s, conn);
                 // A failed insert shows the error and adds no node.
-                Oleda1.ExecuteNonQuery();
-                Oleda1.Dispose();
+                cmd.ExecuteNonQuery();
+                cmd.Dispose();
             }
             catch (Exception ex)
             {
@@ -284,7 +284,7 @@ namespace CyveTix
                 label_fullpath.Text = "";
                 return 0;
             }
-            int b = 0;
+            int result = 0;
             string id = curNode.Name;
             // An empty node name has no row to update, so it is skipped rather than treated as an
             // error.
@@ -317,7 +317,7 @@ namespace CyveTix
 
 
             label_fullpath.Text = curNode.FullPath;
-            return b;
+            return result;
         }
 
         private void button_save_Click(object sender, EventArgs e)
@@ -390,12 +390,12 @@ CyveTix.LanguageResources.login_note,
             }
             newid = e.Label.Substring(0, e.Label.IndexOf("-"));
             // The name is everything after the first dash, so "3-a-b" gives id "3" and name "a-b".
-            string s1 = e.Label.Substring(e.Label.IndexOf("-") + 1);
+            string newName = e.Label.Substring(e.Label.IndexOf("-") + 1);
 
 
             // Uses the same 29-character limit as the name box so both editing paths accept the
             // same lengths.
-            if (s1.Length > textBox_name.MaxLength)
+            if (newName.Length > textBox_name.MaxLength)
             {
                 MessageBox.Show(CyveTix.LanguageResources.str_note_maxlength + textBox_name.MaxLength,
   CyveTix.LanguageResources.login_note,
@@ -425,13 +425,13 @@ CyveTix.LanguageResources.login_note,
             }
             // Id and name are written in one update keyed by the old id, and only then is the node
             // given the new id, so the node keeps matching its row.
-            CyveTix.pri_db.getTableFromSql("update item_unit set unit_id=" + newid + ",unit_name= '" + CyveTix.common.DbFormatStr(s1) + "'"
+            CyveTix.pri_db.getTableFromSql("update item_unit set unit_id=" + newid + ",unit_name= '" + CyveTix.common.DbFormatStr(newName) + "'"
             + " where unit_id=" + oldid, false);
             node.Name = newid;
-            node.Text = node.Name + "-" + s1;
+            node.Text = node.Name + "-" + newName;
 
             textBox_id.Text = newid;
-            textBox_name.Text = s1;
+            textBox_name.Text = newName;
             treeView1.SelectedNode = node;
             // curNode is set directly so the selection change above does not run saveToTable with
             // the name box's earlier contents.

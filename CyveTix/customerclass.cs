@@ -84,17 +84,17 @@ namespace CyveTix
 		{
 			treeView1.Nodes.Clear();
 			string mySql="select * from customer_class";
-			DataTable myT1 = pri_db.getTableFromSql(mySql, false);
-			if(myT1 != null && myT1.Rows.Count>0)
+			DataTable classTable = pri_db.getTableFromSql(mySql, false);
+			if(classTable != null && classTable.Rows.Count>0)
 			{
-				for(int i=0;i<myT1.Rows.Count;i++)
+				for(int i=0;i<classTable.Rows.Count;i++)
 				{
-					TreeNode nT1 = new TreeNode();
-					nT1.Name = myT1.Rows[i][0].ToString();
-					nT1.Text = nT1.Name+"-"+myT1.Rows[i]["customer_class_name"];
+					TreeNode node = new TreeNode();
+					node.Name = classTable.Rows[i][0].ToString();
+					node.Text = node.Name+"-"+classTable.Rows[i]["customer_class_name"];
 					// A clone is added, so the node built in the loop is never itself part of the
 					// tree.
-					treeView1.Nodes.Add((System.Windows.Forms.TreeNode)nT1.Clone());
+					treeView1.Nodes.Add((System.Windows.Forms.TreeNode)node.Clone());
 				}
 			}
 
@@ -135,11 +135,11 @@ namespace CyveTix
 			label_fullpath.Text = e.Node.FullPath;
 			string xh = e.Node.Name;
 			textBox_id.Text = e.Node.Name;
-			string dh=e.Node.Text;				
+			string className=e.Node.Text;				
 			// Node text is built as "<id>-<name>", so the name starts one character past the id;
 			// for id "12" and text "12-Retail" this yields "Retail".
-			dh = dh.Substring(e.Node.Name.Length+1);
-			textBox_name.Text = dh;
+			className = className.Substring(e.Node.Name.Length+1);
+			textBox_name.Text = className;
 			int n=pri_db.getTableFromSql("select * from customer_class where customer_class_id="+curNode.Name,false).Rows.Count;
 		}
 
@@ -147,11 +147,11 @@ namespace CyveTix
 		{
 			if (e.Button == MouseButtons.Right)
 			{
-				TreeView myt1 = sender as TreeView;
-				Point mousediv = myt1.PointToClient(Control.MousePosition);
+				TreeView tv = sender as TreeView;
+				Point mousePos = tv.PointToClient(Control.MousePosition);
 				// This local hides the curNode field; right-clicking only moves the selection so
 				// the context menu acts on the clicked node.
-				TreeNode curNode = myt1.GetNodeAt(mousediv);
+				TreeNode curNode = tv.GetNodeAt(mousePos);
 				treeView1.SelectedNode = curNode;
 			}
 		}
@@ -196,11 +196,11 @@ namespace CyveTix
 			
 			if (id!=-1)
 			{
-				TreeNode j = new TreeNode(LanguageResources.r_customerClass);
-				j.Name = id.ToString();
-				j.Text = id+"-"+LanguageResources.r_customerClass;
-				treeView1.Nodes.Add(j);
-				treeView1.SelectedNode = j;
+				TreeNode newNode = new TreeNode(LanguageResources.r_customerClass);
+				newNode.Name = id.ToString();
+				newNode.Text = id+"-"+LanguageResources.r_customerClass;
+				treeView1.Nodes.Add(newNode);
+				treeView1.SelectedNode = newNode;
 			}
 		}
 
@@ -274,11 +274,11 @@ namespace CyveTix
 			}
 
 			int i = 0;
-			string cur_itemId = curNode.Name;
+			string classId = curNode.Name;
 			if (curNode.Name == "") return 0;
 			pri_db.getTableFromSql("update customer_class set customer_class_name='" +
 				common.DbFormatStr(textBox_name.Text) + "'" +
-				" where customer_class_id=" + cur_itemId,false);
+				" where customer_class_id=" + classId,false);
 			if (curNode.Name != textBox_id.Text)
 			{
 				// The id box is read-only, so this only differs if its text was set elsewhere.
@@ -300,8 +300,8 @@ namespace CyveTix
 
 		private void treeView1_AfterLabelEdit(object sender, NodeLabelEditEventArgs e)
 		{
-			TreeNode myTemp = e.Node;
-			string oldId = myTemp.Name;
+			TreeNode node = e.Node;
+			string oldId = node.Name;
 			if (e.Label != null)
 			{
 				if (e.Label.Length > 0)
@@ -347,7 +347,7 @@ namespace CyveTix
 			}
 			
 			// An unchanged label needs no database work.
-			if (e.Label == myTemp.Text)
+			if (e.Label == node.Text)
 			{
 				return;
 			}
@@ -387,12 +387,12 @@ namespace CyveTix
 
 				pri_db.getTableFromSql("update customer set customer_class=" + newId + " where customer_class=" + oldId, false);
 
-				myTemp.Name = newId;
-				myTemp.Text = myTemp.Name+"-"+newName;
+				node.Name = newId;
+				node.Text = node.Name+"-"+newName;
 				textBox_id.Text = newId;
 				textBox_name.Text=newName;
-				treeView1.SelectedNode = myTemp;
-				curNode = myTemp;
+				treeView1.SelectedNode = node;
+				curNode = node;
 				e.Node.EndEdit(false);
 				label_fullpath.Text = curNode.FullPath;
 			}

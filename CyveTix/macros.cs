@@ -171,12 +171,12 @@ namespace CyveTix
 
             // Value and remark are read fresh from the table on each selection; they are not held
             // on the node.
-            DataTable inrodu_kind_tb = pri_db.getTableFromSql("select * from macros where macros_id=" + curNode.Name, false);
+            DataTable macro_tb = pri_db.getTableFromSql("select * from macros where macros_id=" + curNode.Name, false);
 
-            if (inrodu_kind_tb.Rows.Count > 0)
+            if (macro_tb.Rows.Count > 0)
             {
-                textBox_value.Text = inrodu_kind_tb.Rows[0]["macros_value"].ToString();
-                textBox_remark.Text = inrodu_kind_tb.Rows[0]["remark"].ToString();
+                textBox_value.Text = macro_tb.Rows[0]["macros_value"].ToString();
+                textBox_remark.Text = macro_tb.Rows[0]["remark"].ToString();
             }
         }
 
@@ -218,14 +218,14 @@ namespace CyveTix
                 ex.GetBaseException();
             }
 
-            int rid = pri_db.getId("macros", "macros_id", parent_id);
+            int newId = pri_db.getId("macros", "macros_id", parent_id);
             // getId returning -1 means no id could be had; nothing is inserted and no node is
             // added.
-            if (rid == -1) return;
+            if (newId == -1) return;
             sql = "insert into macros(macros_id,macros_name,macros_value,remark)";
             // Every new entry starts with the localized default name, value "0" and an empty
             // remark.
-            sql += " values('" + rid + "','" + LanguageResources.r_macros + "','0','')";
+            sql += " values('" + newId + "','" + LanguageResources.r_macros + "','0','')";
 
             try
             {
@@ -238,11 +238,11 @@ namespace CyveTix
                 MessageBox.Show(ex.ToString(), LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            if (rid != -1)
+            if (newId != -1)
             {
                 TreeNode tn = new TreeNode(LanguageResources.r_macros);
-                tn.Name = rid.ToString();
-                tn.Text = rid + "-" + LanguageResources.r_macros;
+                tn.Name = newId.ToString();
+                tn.Text = newId + "-" + LanguageResources.r_macros;
 
                 // New entries are always added at the root level, matching how initData builds a
                 // flat list.
@@ -565,7 +565,7 @@ namespace CyveTix
                 k = treeView1.Nodes[i].Nodes[j].Nodes.IndexOf(tn);
             }
 
-            int iFirstKindId = i;
+            int startIndex = i;
 
             // The search starts after the current root node and wraps to the start, so repeated
             // clicks step through matches.
@@ -579,7 +579,7 @@ namespace CyveTix
             }
 
             //再从最前面开始查起
-            i = iFirstKindId;
+            i = startIndex;
             // The wrap-around pass includes the starting node, so a lone match is found again.
             for (int jj = 0; jj <= i; jj++)
             {
