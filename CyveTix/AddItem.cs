@@ -604,9 +604,9 @@ namespace CyveTix
             if (dt.Rows.Count > 0)
                 return 0;
 
-            string batchCode = common.GenerateSkuCode(0);
+            string skuCode = common.GenerateSkuCode(0);
             strSql = "insert into menu_item_clothes(menu_item_id,sjcode,color_id,size_id,cur_price,vip_price,create_time,update_time) values(";
-            strSql = strSql + gItemId + ",'" + batchCode + "',1,1," + price + ",0,now(),now());";
+            strSql = strSql + gItemId + ",'" + skuCode + "',1,1," + price + ",0,now(),now());";
 
 
             DataSet ds = new DataSet();
@@ -633,14 +633,14 @@ namespace CyveTix
                 MessageBox.Show(LanguageResources.addItem_inputName, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return -1;
             }
-            int t = GetItemType();
-            NItemType = t;
+            int itemType = GetItemType();
+            NItemType = itemType;
             refreshPrice();
-            int iTmp = 0;
+            int idValue = 0;
             try
             {
                 int ipri = Convert.ToInt32(textBox_priority.Text);
-                iTmp = Convert.ToInt32(textBox_id.Text);
+                idValue = Convert.ToInt32(textBox_id.Text);
             }
             catch (Exception err)
             { 
@@ -648,14 +648,14 @@ namespace CyveTix
                 MessageBox.Show(LanguageResources.str_note_wrong_number, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return -1;
             }
-            if (iTmp <= 0 || iTmp > 999999)
+            if (idValue <= 0 || idValue > 999999)
             {
                 MessageBox.Show(LanguageResources.ai_wrong_id, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return -1;
             }
             string strSql = "";
 
-            int cb = cb2int();
+            int classId = cb2int();
 
             bool isAddItem = false;
             if (gType == 0 || (gItemId != textBox_id.Text && gType == 1))
@@ -699,9 +699,9 @@ namespace CyveTix
                 strSql = strSql + "'" + textBox_price1.Text + "',";
                 strSql = strSql + "'" + common.DbFormatStr(textBox_nlu.Text).ToUpper() + "',";
                 strSql = strSql + "'" + textBox_priority.Text.Replace("'", "''") + "',";
-                strSql = strSql + " " + t + ",";
-                if (cb > 0)
-                    strSql = strSql + " '" + cb + "',";
+                strSql = strSql + " " + itemType + ",";
+                if (classId > 0)
+                    strSql = strSql + " '" + classId + "',";
                 else
                     strSql += " '-1',";
                 if (comboBox_require_condiment.SelectedValue != null)
@@ -763,7 +763,7 @@ namespace CyveTix
                     strSql += " '-1',";
                 }
                 strSql = strSql + " '" + common.DbFormatStr(textBox_icon.Text) + "'";
-                string barcode = common.GenerateBarcode(textBox_id.Text,t, 1);
+                string barcode = common.GenerateBarcode(textBox_id.Text,itemType, 1);
                 strSql = strSql + " ,'" + barcode + "'";
                 strSql = strSql + " ,'" + barcode + "'";
                 if (this.WeightUnit > 0)
@@ -780,10 +780,10 @@ namespace CyveTix
                 strSql = strSql + " price_1='" + textBox_price1.Text + "',";
                 strSql = strSql + " nlu='" + common.DbFormatStr(textBox_nlu.Text).ToUpper() + "',";
                 strSql = strSql + " slu_priority='" + textBox_priority.Text.Replace("'", "''") + "',";
-                strSql = strSql + " item_type=" + t + ",";
+                strSql = strSql + " item_type=" + itemType + ",";
                 strSql = strSql + "item_id='" + textBox_id.Text + "',";
-                if (cb > 0)
-                    strSql = strSql + " class_id='" + cb + "',";
+                if (classId > 0)
+                    strSql = strSql + " class_id='" + classId + "',";
                 else
                     strSql = strSql + " class_id='-1',";
                 if (comboBox_require_condiment.SelectedValue != null)
@@ -878,9 +878,9 @@ namespace CyveTix
             gType = 1;
             gIsOk = true;
             gItemId = textBox_id.Text;
-            if (t == 7)
+            if (itemType == 7)
                 AddDefaultBatch();
-            if (t == 8)
+            if (itemType == 8)
                 AddDefaultClothes(textBox_price1.Text);
             if (isAddItem)
             {
@@ -906,10 +906,10 @@ namespace CyveTix
 
         private void button_edit_Click(object sender, EventArgs e)
         {
-            int iTmp = 0;
+            int idValue = 0;
             try
             {
-                iTmp = Convert.ToInt32(textBox_id.Text);
+                idValue = Convert.ToInt32(textBox_id.Text);
             }
             catch (Exception err)
             {
@@ -924,7 +924,7 @@ namespace CyveTix
             }                            
             if (gType == 0)
             {
-                if (iTmp <= 0 || iTmp > 999999)
+                if (idValue <= 0 || idValue > 999999)
                 {
                     MessageBox.Show(LanguageResources.ai_wrong_id, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
@@ -962,11 +962,11 @@ namespace CyveTix
             }
             else if (radioButton4.Checked)
             {
-                CourseDetail FCDetail = new CourseDetail(textBox_id.Text, textBox_name.Text); 
-                common.setFont(FCDetail);
+                CourseDetail courseDetail = new CourseDetail(textBox_id.Text, textBox_name.Text); 
+                common.setFont(courseDetail);
                 string sTmp = LanguageResources.help_dlg_tc;
-                common.setHelp(FCDetail, sTmp);
-                FCDetail.ShowDialog();
+                common.setHelp(courseDetail, sTmp);
+                courseDetail.ShowDialog();
                 NItemType = 3;
             }
             else if(radioButton1.Checked)
@@ -1163,24 +1163,24 @@ namespace CyveTix
 
         private int GetItemType()
         {
-            int t = this.NItemType;
+            int itemType = this.NItemType;
             if (this.radioButton4.Checked)
             {
-                t = 3;
+                itemType = 3;
             }
             else if (this.radioButton_batch.Checked)
             {
-                t = 7;
+                itemType = 7;
             }
             else if (this.radioButton_clothes.Checked)
             {
-                t = 8;
+                itemType = 8;
             }
             else if (this.NItemType < 0)
             {
-                t = 0;
+                itemType = 0;
             }
-            return t;
+            return itemType;
         }
 
 
@@ -1204,8 +1204,8 @@ namespace CyveTix
                 gType = 1;
                 string itemId = this.textBox_id.Text;
                 string itemName = this.textBox_name.Text;
-                AddItemDiscount addItem = new AddItemDiscount(itemId);
-                addItem.ShowDialog();
+                AddItemDiscount discountDialog = new AddItemDiscount(itemId);
+                discountDialog.ShowDialog();
             }
         }
 
@@ -1318,8 +1318,8 @@ namespace CyveTix
                 gType = 1;
                 string id = this.textBox_id.Text;
                 string name = this.textBox_name.Text;
-                LinkItems itemlist = new LinkItems(id, name);
-                itemlist.ShowDialog();
+                LinkItems linkDialog = new LinkItems(id, name);
+                linkDialog.ShowDialog();
             }
         }
 

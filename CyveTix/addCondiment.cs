@@ -40,8 +40,8 @@ namespace CyveTix
             }
             else//添加
             {
-                int maxID = pri_db.getId("menu_item", "item_id", 6000);
-                textBox_id.Text = maxID.ToString();
+                int newId = pri_db.getId("menu_item", "item_id", 6000);
+                textBox_id.Text = newId.ToString();
             }
   
             //设置标题文本框
@@ -352,10 +352,10 @@ namespace CyveTix
             }
 
             int nSettings = cb2int();
-            string sql5 = "0";
+            string openPrice = "0";
             if (checkBox_unfixprice.Checked)
             {
-                sql5 = "1";
+                openPrice = "1";
             }
 
             string sql = "";
@@ -401,7 +401,7 @@ namespace CyveTix
                 }
                 sql += " commission_type=" + comboBox_commission.SelectedIndex + ",";
                 sql += " commission_value=" + textBox_cvalue.Text + ",";
-                sql += " no_access_mgr=" + sql5 + ",";
+                sql += " no_access_mgr=" + openPrice + ",";
                 sql += " price_1='" + textBox_price1.Text + "',";
                 sql += " cost_1='" + textBox_cost1.Text + "',";
                 sql += " unit_1='" + common.DbFormatStr(comboBox_unit.Text) + "'";
@@ -468,7 +468,7 @@ namespace CyveTix
                 sql += " '" + textBox_cost1.Text + "',";
                 sql += " '" + common.DbFormatStr(comboBox_unit.Text) + "'";
                 sql += ",-1,";
-                sql += sql5;
+                sql += openPrice;
                 sql += ")";
                 pri_db.getTableFromSql(sql, false);
 
