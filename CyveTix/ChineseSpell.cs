@@ -32,9 +32,9 @@ namespace CyveTix
         private static char Initial(char c)
         {
             if (c < 0x80) return c;
-            byte[] b = gb2312.GetBytes(c.ToString());
-            if (b.Length != 2) return c;
-            int code = b[0] << 8 | b[1];
+            byte[] bytes = gb2312.GetBytes(c.ToString());
+            if (bytes.Length != 2) return c;
+            int code = bytes[0] << 8 | bytes[1];
             if (code < starts[0] || code > 0xD7F9) return c;
             int i = starts.Length - 1;
             while (code < starts[i]) i--;

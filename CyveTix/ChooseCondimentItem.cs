@@ -235,10 +235,10 @@ namespace CyveTix
                     this.treeView1.SelectedNode = (TreeNode)tn;
                 }
             }
-            catch (Exception l)
+            catch (Exception ex)
             {
-                l.GetBaseException();
-                MessageBox.Show(l.ToString(), LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                ex.GetBaseException();
+                MessageBox.Show(ex.ToString(), LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 

@@ -59,11 +59,11 @@ namespace CyveTix
                 var endRes = (HttpWebResponse)((HttpWebRequest)asynchronousResult.AsyncState).EndGetResponse(asynchronousResult);
                 using (StreamReader sr = new StreamReader(endRes.GetResponseStream()))
                 {
-                    string receivedLine = sr.ReadToEnd();
+                    string body = sr.ReadToEnd();
 
                     // The body must be a top-level JSON array of objects; any other shape fails
                     // the casts and lands in the catch.
-                    JArray receivedJsonArray = (JArray)JsonConvert.DeserializeObject(receivedLine);
+                    JArray receivedJsonArray = (JArray)JsonConvert.DeserializeObject(body);
                     List<ListViewItem> lstResult = new List<ListViewItem>();
 
                     for (int i = 0; i < receivedJsonArray.Count; i++)
@@ -124,13 +124,13 @@ namespace CyveTix
                         using (StreamReader reader = new StreamReader(response.GetResponseStream()))
                         {
                             var result = reader.ReadToEnd();
-                            var ApiResponse = JsonConvert.DeserializeObject<ApiResponse>(result);
+                            var apiResponse = JsonConvert.DeserializeObject<ApiResponse>(result);
 
                             // A reply without content or tokens throws a NullReferenceException
                             // here, which the WebException handler does not catch, so it reaches
                             // the caller.
-                            var accessToken = ApiResponse.content.access_token.bearer;
-                            var refreshToken = ApiResponse.content.refresh_token.bearer;
+                            var accessToken = apiResponse.content.access_token.bearer;
+                            var refreshToken = apiResponse.content.refresh_token.bearer;
 
                             try
                             {

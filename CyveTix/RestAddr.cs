@@ -93,15 +93,15 @@ namespace CyveTix
             comboBox_province.SelectedIndexChanged += new EventHandler(comboBox_province_SelectedIndexChanged);
 
             //加载默认语言版本号
-            StringBuilder LangVersion = new StringBuilder(255);
+            StringBuilder langValue = new StringBuilder(255);
             // The INI path is relative, so it resolves against the working directory. A value that
             // is not a number makes int.Parse throw; the catch then leaves langVersion at 0 and
             // lang at "zh-CN".
-            GetPrivateProfileString("POS", "LANG", "", LangVersion, 255, ".//config.ini");
+            GetPrivateProfileString("POS", "LANG", "", langValue, 255, ".//config.ini");
             langVersion = 0;
             try
             {
-                langVersion = int.Parse(LangVersion.ToString().Trim());
+                langVersion = int.Parse(langValue.ToString().Trim());
                 // 1 and 3 give "en", 2 gives "zh-TW", and every other number, including 0, gives
                 // "zh-CN".
                 if (langVersion == 1 || langVersion == 3)
@@ -240,18 +240,18 @@ namespace CyveTix
 
             string ccTLD = "", country_id = "", country_code = "", currency_name = "";
             string sql = "select country_id,code,ccTLD,currency_name,currency_code from country where country_id='" + comboBox_country.SelectedValue + "'";
-            System.Data.DataTable aa = pri_db.getTableFromSql(sql, false);
-            if (aa.Rows.Count > 0)
+            System.Data.DataTable country = pri_db.getTableFromSql(sql, false);
+            if (country.Rows.Count > 0)
             {
-                ccTLD = aa.Rows[0]["ccTLD"].ToString();
-                country_id = aa.Rows[0]["country_id"].ToString();
-                country_code = aa.Rows[0]["code"].ToString();
-                currency_name = aa.Rows[0]["currency_name"].ToString();
+                ccTLD = country.Rows[0]["ccTLD"].ToString();
+                country_id = country.Rows[0]["country_id"].ToString();
+                country_code = country.Rows[0]["code"].ToString();
+                currency_name = country.Rows[0]["currency_name"].ToString();
                 // If the name is empty, currency_code is used instead. If both are empty, the
                 // currency_name column is left unchanged.
                 if (string.IsNullOrEmpty(currency_name))
                 {
-                    currency_name = aa.Rows[0]["currency_code"].ToString();
+                    currency_name = country.Rows[0]["currency_code"].ToString();
                 }
             }
 
@@ -383,11 +383,11 @@ namespace CyveTix
             }
 
             string sql = "select * from country where country_id='" + comboBox_country.SelectedValue + "'";
-            System.Data.DataTable aa = pri_db.getTableFromSql(sql, false);
-            if (aa.Rows.Count > 0)
+            System.Data.DataTable country = pri_db.getTableFromSql(sql, false);
+            if (country.Rows.Count > 0)
             {
-                label_code.Text = aa.Rows[0]["code"].ToString();
-                if (string.IsNullOrEmpty(aa.Rows[0]["currency_name"].ToString()))
+                label_code.Text = country.Rows[0]["code"].ToString();
+                if (string.IsNullOrEmpty(country.Rows[0]["currency_name"].ToString()))
                 {
                     label_currency.Text = "$";
                 }
@@ -397,11 +397,11 @@ namespace CyveTix
                     // currency_display_name_cn.
                     if (lang == "en")
                     {
-                        label_currency.Text = aa.Rows[0]["currency_name"].ToString() + " - " + aa.Rows[0]["currency_display_name"].ToString();
+                        label_currency.Text = country.Rows[0]["currency_name"].ToString() + " - " + country.Rows[0]["currency_display_name"].ToString();
                     }
                     else
                     {
-                        label_currency.Text = aa.Rows[0]["currency_name"].ToString() + " - " + aa.Rows[0]["currency_display_name_cn"].ToString();
+                        label_currency.Text = country.Rows[0]["currency_name"].ToString() + " - " + country.Rows[0]["currency_display_name_cn"].ToString();
                     }
                 } 
             }
@@ -412,14 +412,14 @@ namespace CyveTix
         {
             for (int i = 0; i < china_json.Count; i++)
             {
-                JToken province_id = china_json[i];
+                JToken provinceItem = china_json[i];
                 // Provinces are matched by label. With no match, the city list keeps its previous
                 // contents.
-                if (province == (string)province_id["label"])
+                if (province == (string)provinceItem["label"])
                 {
                     // The old binding is cleared before the new table is built and bound.
                     comboBox_city.DataSource = null;
-                    JArray city_arr = (JArray)province_id["children"];
+                    JArray city_arr = (JArray)provinceItem["children"];
                     System.Data.DataTable dt_city = new System.Data.DataTable();
                     dt_city.Columns.Add("value", typeof(string));
                     dt_city.Columns.Add("label", typeof(string));
