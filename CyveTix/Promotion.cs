@@ -157,20 +157,20 @@ namespace CyveTix
 
             sql += " order by weight desc, promotion_id asc";
 
-            DataTable dtTmp2 = pri_db.getTableFromSql(sql, false);
-            Dt2Show(dtTmp2);
+            DataTable promotions = pri_db.getTableFromSql(sql, false);
+            Dt2Show(promotions);
         }
 
-        private void Dt2Show(DataTable dtTmp2)
+        private void Dt2Show(DataTable promotions)
         {
             dataGridView1.Rows.Clear();
-            for (int i = 0; i < dtTmp2.Rows.Count; i++)
+            for (int i = 0; i < promotions.Rows.Count; i++)
             {
-                int weekday = int.Parse(dtTmp2.Rows[i]["weekday"].ToString());
+                int weekday = int.Parse(promotions.Rows[i]["weekday"].ToString());
                 if (checkBox_onlynow.Checked)
                 {
-                    DateTime start = Convert.ToDateTime(dtTmp2.Rows[i]["start_time"].ToString());
-                    DateTime end = Convert.ToDateTime(dtTmp2.Rows[i]["end_time"].ToString());
+                    DateTime start = Convert.ToDateTime(promotions.Rows[i]["start_time"].ToString());
+                    DateTime end = Convert.ToDateTime(promotions.Rows[i]["end_time"].ToString());
                     // A promotion is shown only when now lies within start and end inclusive;
                     // parsing relies on the yyyy-MM-dd HH:mm:ss text built by the query's
                     // DATE_FORMAT.
@@ -188,11 +188,11 @@ namespace CyveTix
                 // Cells are filled by position, so this order must match the column order added in
                 // InitItem; Cells[0] holds the promotion id that edit, enable, disable and delete
                 // read back.
-                dgRow.Cells[j++].Value = dtTmp2.Rows[i]["promotion_id"].ToString();
-                dgRow.Cells[j++].Value = dtTmp2.Rows[i]["promotion_name"].ToString();
+                dgRow.Cells[j++].Value = promotions.Rows[i]["promotion_id"].ToString();
+                dgRow.Cells[j++].Value = promotions.Rows[i]["promotion_name"].ToString();
                 // A row whose type or state has no case here is skipped entirely by continue,
                 // which moves to the next data row, so it never appears in the grid.
-                switch (int.Parse(dtTmp2.Rows[i]["type"].ToString()))
+                switch (int.Parse(promotions.Rows[i]["type"].ToString()))
                 {
                     case PROMOTION_FULLCUT:
                         dgRow.Cells[j++].Value = LanguageResources.promotion_fullcut_info;
@@ -215,7 +215,7 @@ namespace CyveTix
                     default:
                         continue;
                 }
-                switch (int.Parse(dtTmp2.Rows[i]["state"].ToString()))
+                switch (int.Parse(promotions.Rows[i]["state"].ToString()))
                 {
                     case STATUS_DISABLE:
                         dgRow.Cells[j++].Value = LanguageResources.promotion_status_disable;
@@ -229,8 +229,8 @@ namespace CyveTix
                     default:
                         continue;
                 }
-                dgRow.Cells[j++].Value = dtTmp2.Rows[i]["start_time"].ToString();
-                dgRow.Cells[j++].Value = dtTmp2.Rows[i]["end_time"].ToString();
+                dgRow.Cells[j++].Value = promotions.Rows[i]["start_time"].ToString();
+                dgRow.Cells[j++].Value = promotions.Rows[i]["end_time"].ToString();
                 // Bit 0x01 maps to week_7 and bits 0x02 to 0x40 map to week_1 to week_6, matching
                 // DayOfWeek, where Sunday is 0. A weekday value of 0x41 lists week_7 then week_6.
                 string strWeekday = "";
@@ -242,9 +242,9 @@ namespace CyveTix
                 if ((weekday & 0x20) == 0x20) strWeekday += LanguageResources.week_5;
                 if ((weekday & 0x40) == 0x40) strWeekday += LanguageResources.week_6;
                 dgRow.Cells[j++].Value = strWeekday;
-                dgRow.Cells[j++].Value = dtTmp2.Rows[i]["employee_last_name"].ToString();
-                dgRow.Cells[j++].Value = dtTmp2.Rows[i]["edit_time"].ToString();
-                dgRow.Cells[j++].Value = dtTmp2.Rows[i]["remark"].ToString();
+                dgRow.Cells[j++].Value = promotions.Rows[i]["employee_last_name"].ToString();
+                dgRow.Cells[j++].Value = promotions.Rows[i]["edit_time"].ToString();
+                dgRow.Cells[j++].Value = promotions.Rows[i]["remark"].ToString();
                 dataGridView1.Rows.Add(dgRow);
             }
         }
@@ -258,8 +258,8 @@ namespace CyveTix
 
         private void button_add_Click(object sender, EventArgs e)
         {
-            PromotionEditor f = new PromotionEditor("");
-            if (f.ShowDialog() == DialogResult.OK)
+            PromotionEditor editor = new PromotionEditor("");
+            if (editor.ShowDialog() == DialogResult.OK)
             {
                 ShowList();
             }
@@ -269,8 +269,8 @@ namespace CyveTix
         {
             // A header double-click reports row index -1 and is ignored.
             if (e.RowIndex < 0) return;
-            PromotionEditor f = new PromotionEditor(dataGridView1.Rows[e.RowIndex].Cells[0].Value.ToString());
-            if (f.ShowDialog() == DialogResult.OK)
+            PromotionEditor editor = new PromotionEditor(dataGridView1.Rows[e.RowIndex].Cells[0].Value.ToString());
+            if (editor.ShowDialog() == DialogResult.OK)
             {
                 ShowList();
             }
@@ -290,8 +290,8 @@ namespace CyveTix
             }
             if (index > -1)
             {
-                PromotionEditor f = new PromotionEditor(dataGridView1.Rows[index].Cells[0].Value.ToString());
-                if (f.ShowDialog() == DialogResult.OK)
+                PromotionEditor editor = new PromotionEditor(dataGridView1.Rows[index].Cells[0].Value.ToString());
+                if (editor.ShowDialog() == DialogResult.OK)
                 {
                     ShowList();
                 }
@@ -343,9 +343,9 @@ namespace CyveTix
         {
             if (dataGridView1.SelectedRows.Count <= 0)
             {
-                MyPicBox def = new MyPicBox();
-                def.SetParam(LanguageResources.il_itemDel_sure, Properties.Resources.choose_items);
-                def.ShowDialog();
+                MyPicBox hint = new MyPicBox();
+                hint.SetParam(LanguageResources.il_itemDel_sure, Properties.Resources.choose_items);
+                hint.ShowDialog();
                 return;
             }
             if (MessageBox.Show(LanguageResources.str_sure_del, LanguageResources.login_note, MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)

@@ -491,12 +491,12 @@ namespace CyveTix
                     table = pri_db.getTableFromSql(("select item_id from menu_item where slu_id=" + slu_id).TrimEnd(','));
                     if (table.Rows.Count > 0)
                     {
-                        string[] temp = new string[table.Rows.Count];
+                        string[] itemIds = new string[table.Rows.Count];
                         for (int j = 0; j < table.Rows.Count; ++j)
                         {
-                            temp[j] = table.Rows[j]["item_id"].ToString();
+                            itemIds[j] = table.Rows[j]["item_id"].ToString();
                         }
-                        string id_str = "(" + String.Join(",", temp) + ")";
+                        string id_str = "(" + String.Join(",", itemIds) + ")";
                         table = pri_db.getTableFromSql(("select promotion_name from promotion_detail left join promotion on promotion_detail.promotion_id = promotion.promotion_id where goods_type=0 and menu_item_id in " 
                             + id_str + " and promotion_detail.promotion_id !=" + promotionId + " limit 1").TrimEnd(','));
                         if (table.Rows.Count > 0)
@@ -535,8 +535,8 @@ namespace CyveTix
                 IDictionary<string, string> classDict = new Dictionary<string, string>();
                 for (int i = 0; i < dataGridView_class.Rows.Count; i++)
                 {
-                    string gItemId = dataGridView_class.Rows[i].Cells[0].Value.ToString();
-                    classDict[gItemId] = gItemId;
+                    string sluId = dataGridView_class.Rows[i].Cells[0].Value.ToString();
+                    classDict[sluId] = sluId;
                 }
                 class_select.SetCheckedNode(classDict);
                 if (class_select.ShowDialog() == DialogResult.OK)
@@ -561,8 +561,8 @@ namespace CyveTix
                 IDictionary<string, string> goodsDict = new Dictionary<string, string>();
                 for (int i = 0; i < dataGridView_goods.Rows.Count; i++)
                 {
-                    string gItemId = dataGridView_goods.Rows[i].Cells[0].Value.ToString();
-                    goodsDict[gItemId] = gItemId;
+                    string itemId = dataGridView_goods.Rows[i].Cells[0].Value.ToString();
+                    goodsDict[itemId] = itemId;
                 }
                 goods.SetCheckedNode(goodsDict);
                 if (goods.ShowDialog() == DialogResult.OK)
@@ -593,8 +593,8 @@ namespace CyveTix
             IDictionary<string, string> goodsDict = new Dictionary<string, string>();
             for (int i = 0; i < dataGridView_gift.Rows.Count; i++)
             {
-                string gItemId = dataGridView_gift.Rows[i].Cells[0].Value.ToString();
-                goodsDict[gItemId] = gItemId;
+                string itemId = dataGridView_gift.Rows[i].Cells[0].Value.ToString();
+                goodsDict[itemId] = itemId;
             }
             goods.SetCheckedNode(goodsDict);
             if (goods.ShowDialog() == DialogResult.OK)
@@ -631,24 +631,24 @@ namespace CyveTix
                 comboBox_info.Visible = false;
             }
 
-            DataTable dtTemp = (DataTable)dataGridView_class.DataSource;
-            if (dtTemp != null)
+            DataTable classTable = (DataTable)dataGridView_class.DataSource;
+            if (classTable != null)
             {
-                dtTemp.Rows.Clear();
-                dataGridView_class.DataSource = dtTemp;
+                classTable.Rows.Clear();
+                dataGridView_class.DataSource = classTable;
             }
-            DataTable dtTemp2 = (DataTable)dataGridView_goods.DataSource;
-            if (dtTemp2 != null)
+            DataTable goodsTable = (DataTable)dataGridView_goods.DataSource;
+            if (goodsTable != null)
             {
-                dtTemp2.Rows.Clear();
-                dataGridView_goods.DataSource = dtTemp2;
+                goodsTable.Rows.Clear();
+                dataGridView_goods.DataSource = goodsTable;
             }
 
-            DataTable dtTemp3 = (DataTable)dataGridView_gift.DataSource;
-            if (dtTemp3 != null)
+            DataTable giftTable = (DataTable)dataGridView_gift.DataSource;
+            if (giftTable != null)
             {
-                dtTemp3.Rows.Clear();
-                dataGridView_gift.DataSource = dtTemp3;
+                giftTable.Rows.Clear();
+                dataGridView_gift.DataSource = giftTable;
             }
 
             int selected = comboBox_type.SelectedIndex;
@@ -792,46 +792,46 @@ namespace CyveTix
 
             //单品
             var strTempSql = "select * from menu_item where item_id = " + itmeId;
-            var tableTemp = pri_db.getTableFromSql(strTempSql);
+            var itemTable = pri_db.getTableFromSql(strTempSql);
             //点击的是单位列
-            if (dataGridView_goods.CurrentCell.ColumnIndex == 3 && tableTemp.Rows[0]["item_type"].ToString() == "0")
+            if (dataGridView_goods.CurrentCell.ColumnIndex == 3 && itemTable.Rows[0]["item_type"].ToString() == "0")
             {
                 bShow = true;
-                cmb_goods.Items.Add(new ComboBoxItem(tableTemp.Rows[0]["price_1"].ToString(), ""));
+                cmb_goods.Items.Add(new ComboBoxItem(itemTable.Rows[0]["price_1"].ToString(), ""));
                 for (int i = 1; i <= 5; ++i)
                 {
                     string strUnitName = "unit_" + i;
                     string strUnitPrice = "price_" + i.ToString();
                     //跳出循环的条件
-                    if (tableTemp.Rows[0][strUnitName].ToString().Trim().Length <= 0)
+                    if (itemTable.Rows[0][strUnitName].ToString().Trim().Length <= 0)
                     {
                         break;
                     }
-                    cmb_goods.Items.Add(new ComboBoxItem(tableTemp.Rows[0][strUnitPrice].ToString(), tableTemp.Rows[0][strUnitName].ToString()));
+                    cmb_goods.Items.Add(new ComboBoxItem(itemTable.Rows[0][strUnitPrice].ToString(), itemTable.Rows[0][strUnitName].ToString()));
                 }
             }
-            else if (dataGridView_goods.CurrentCell.ColumnIndex == 4 && tableTemp.Rows[0]["item_type"].ToString() == "7")
+            else if (dataGridView_goods.CurrentCell.ColumnIndex == 4 && itemTable.Rows[0]["item_type"].ToString() == "7")
             {
                 bShow = true;
-                cmb_goods.Items.Add(new ComboBoxItem(tableTemp.Rows[0]["price_1"].ToString(), ""));
-                tableTemp = pri_db.getTableFromSql("select sku_name,price from sku_item where menu_item_id=" + itmeId);
-                if (tableTemp.Rows.Count > 0)
+                cmb_goods.Items.Add(new ComboBoxItem(itemTable.Rows[0]["price_1"].ToString(), ""));
+                itemTable = pri_db.getTableFromSql("select sku_name,price from sku_item where menu_item_id=" + itmeId);
+                if (itemTable.Rows.Count > 0)
                 {
-                    for (int i = 0; i < tableTemp.Rows.Count; ++i)
+                    for (int i = 0; i < itemTable.Rows.Count; ++i)
                     {
-                        cmb_goods.Items.Add(new ComboBoxItem(tableTemp.Rows[i]["price"].ToString(), tableTemp.Rows[i]["sku_name"].ToString()));
+                        cmb_goods.Items.Add(new ComboBoxItem(itemTable.Rows[i]["price"].ToString(), itemTable.Rows[i]["sku_name"].ToString()));
                     }
                 }
             }
             if (bShow)
             {
-                var r = dataGridView_goods.GetCellDisplayRectangle(dataGridView_goods.CurrentCell.ColumnIndex, dataGridView_goods.CurrentCell.RowIndex, false);
+                var cellRect = dataGridView_goods.GetCellDisplayRectangle(dataGridView_goods.CurrentCell.ColumnIndex, dataGridView_goods.CurrentCell.RowIndex, false);
                 var str_text = dataGridView_goods.CurrentCell.Value.ToString();
                 cmb_goods.Text = str_text;
-                cmb_goods.Left = r.Left;
-                cmb_goods.Top = r.Top;
-                cmb_goods.Width = r.Width;
-                cmb_goods.Height = r.Height;
+                cmb_goods.Left = cellRect.Left;
+                cmb_goods.Top = cellRect.Top;
+                cmb_goods.Width = cellRect.Width;
+                cmb_goods.Height = cellRect.Height;
                 cmb_goods.Visible = true;
             }
             else
@@ -859,46 +859,46 @@ namespace CyveTix
 
             //单品
             var strTempSql = "select * from menu_item where item_id = " + itmeId;
-            var tableTemp = pri_db.getTableFromSql(strTempSql);
+            var itemTable = pri_db.getTableFromSql(strTempSql);
             //点击的是单位列
-            if (dataGridView_gift.CurrentCell.ColumnIndex == 3 && tableTemp.Rows[0]["item_type"].ToString() == "0")
+            if (dataGridView_gift.CurrentCell.ColumnIndex == 3 && itemTable.Rows[0]["item_type"].ToString() == "0")
             {
                 bShow = true;
-                cmb_gift.Items.Add(new ComboBoxItem(tableTemp.Rows[0]["price_1"].ToString(), ""));
+                cmb_gift.Items.Add(new ComboBoxItem(itemTable.Rows[0]["price_1"].ToString(), ""));
                 for (int i = 1; i <= 5; ++i)
                 {
                     string strUnitName = "unit_" + i;
                     string strUnitPrice = "price_" + i.ToString();
                     //跳出循环的条件
-                    if (tableTemp.Rows[0][strUnitName].ToString().Trim().Length <= 0)
+                    if (itemTable.Rows[0][strUnitName].ToString().Trim().Length <= 0)
                     {
                         break;
                     }
-                    cmb_gift.Items.Add(new ComboBoxItem(tableTemp.Rows[0][strUnitPrice].ToString(), tableTemp.Rows[0][strUnitName].ToString()));
+                    cmb_gift.Items.Add(new ComboBoxItem(itemTable.Rows[0][strUnitPrice].ToString(), itemTable.Rows[0][strUnitName].ToString()));
                 }
             }
-            else if (dataGridView_gift.CurrentCell.ColumnIndex == 4 && tableTemp.Rows[0]["item_type"].ToString() == "7")
+            else if (dataGridView_gift.CurrentCell.ColumnIndex == 4 && itemTable.Rows[0]["item_type"].ToString() == "7")
             {
                 bShow = true;
-                cmb_gift.Items.Add(new ComboBoxItem(tableTemp.Rows[0]["price_1"].ToString(), ""));
-                tableTemp = pri_db.getTableFromSql("select sku_name,price from sku_item where menu_item_id=" + itmeId);
-                if (tableTemp.Rows.Count > 0)
+                cmb_gift.Items.Add(new ComboBoxItem(itemTable.Rows[0]["price_1"].ToString(), ""));
+                itemTable = pri_db.getTableFromSql("select sku_name,price from sku_item where menu_item_id=" + itmeId);
+                if (itemTable.Rows.Count > 0)
                 {
-                    for (int i = 0; i < tableTemp.Rows.Count; ++i)
+                    for (int i = 0; i < itemTable.Rows.Count; ++i)
                     {
-                        cmb_gift.Items.Add(new ComboBoxItem(tableTemp.Rows[i]["price"].ToString(), tableTemp.Rows[i]["sku_name"].ToString()));
+                        cmb_gift.Items.Add(new ComboBoxItem(itemTable.Rows[i]["price"].ToString(), itemTable.Rows[i]["sku_name"].ToString()));
                     }
                 }
             }
             if (bShow)
             {
-                var r = dataGridView_gift.GetCellDisplayRectangle(dataGridView_gift.CurrentCell.ColumnIndex, dataGridView_gift.CurrentCell.RowIndex, false);
+                var cellRect = dataGridView_gift.GetCellDisplayRectangle(dataGridView_gift.CurrentCell.ColumnIndex, dataGridView_gift.CurrentCell.RowIndex, false);
                 var str_text = dataGridView_gift.CurrentCell.Value.ToString();
                 cmb_gift.Text = str_text;
-                cmb_gift.Left = r.Left;
-                cmb_gift.Top = r.Top;
-                cmb_gift.Width = r.Width;
-                cmb_gift.Height = r.Height;
+                cmb_gift.Left = cellRect.Left;
+                cmb_gift.Top = cellRect.Top;
+                cmb_gift.Width = cellRect.Width;
+                cmb_gift.Height = cellRect.Height;
                 cmb_gift.Visible = true;
             }
             else
@@ -924,16 +924,16 @@ namespace CyveTix
                 if (!string.IsNullOrEmpty(quantity_unit))
                 {
                     var strTempSql = "select * from menu_item where item_id = " + item_id;
-                    var tableTemp = pri_db.getTableFromSql(strTempSql);
+                    var itemTable = pri_db.getTableFromSql(strTempSql);
                     for (int j = 1; j <= 5; ++j)
                     {
                         string strUnitName = "unit_" + j;
                         string strUnitPrice = "price_" + j.ToString();
-                        if (tableTemp.Rows[0][strUnitName].ToString().Trim().Length > 0)
+                        if (itemTable.Rows[0][strUnitName].ToString().Trim().Length > 0)
                         {
-                            if (quantity_unit == tableTemp.Rows[0][strUnitName].ToString().Trim())
+                            if (quantity_unit == itemTable.Rows[0][strUnitName].ToString().Trim())
                             {
-                                dataGridView.Rows[i].Cells[5].Value = tableTemp.Rows[0][strUnitPrice].ToString();
+                                dataGridView.Rows[i].Cells[5].Value = itemTable.Rows[0][strUnitPrice].ToString();
                                 break;
                             }
                         }
