@@ -501,7 +501,7 @@ namespace CyveTix
             {
                 return;
             }
-            ChooseItem chooseItem=new ChooseItem(0,false,"");
+            ChooseItem chooseItem=new ChooseItem(ChooseItemType.MULTI_ITEM,false,"");
             chooseItem.ShowDialog();
             if (chooseItem.gItemList.Count > 0)
             {

@@ -122,7 +122,7 @@ namespace CyveTix
             sql += " from promotion left join employee on edit_employee=employee_id where 1=1 ";
 
             // With no selection the type stays 0, which means all types.
-            int type = 0;
+            int type = PROMOTION_ALL;
             if (comboBox_promotion.SelectedItem != null)
             {
                 type = int.Parse(((ComboBoxItem)comboBox_promotion.SelectedItem).Value);
@@ -130,7 +130,7 @@ namespace CyveTix
 
             if (checkBox_onlynow.Checked)
             {
-                sql += " and state=1 ";
+                sql += " and state=" + STATUS_ENABLE + " ";
             }
 
             if (type != PROMOTION_ALL)
@@ -139,7 +139,7 @@ namespace CyveTix
                 // filter value.
                 if (type == PROMOTION_BUYDISCOUNT_AMOUNT)
                 {
-                    sql += " and type in (4,5)";
+                    sql += " and type in (" + PROMOTION_BUYDISCOUNT_AMOUNT + "," + PROMOTION_BUYDISCOUNT_QTY + ")";
                 }
                 else
                 {

@@ -191,13 +191,13 @@ namespace CyveTix
             switch (type)
             {
                 case PROMOTION_BUYGIFT:
-                    comboBox_type.SelectedIndex = type - 3;
+                    comboBox_type.SelectedIndex = type - PROMOTION_BUYGIFT;
                     textBox_info.Text = LanguageResources.promotion_buygift_info;
                     textBox_condition.Text = table.Rows[0]["goods_nums"].ToString();
                     textBox_discount.Text = table.Rows[0]["gift_nums"].ToString();
                     break;
                 case PROMOTION_BUYDISCOUNT:
-                    comboBox_type.SelectedIndex = type - 6;
+                    comboBox_type.SelectedIndex = type - PROMOTION_BUYDISCOUNT;
                     textBox_info.Text = LanguageResources.promotion_discount;
                     textBox_condition.Text = table.Rows[0]["buy_amount"].ToString();
                     textBox_discount.Text = (double.Parse(table.Rows[0]["discount_amount"].ToString()) * 100).ToString();
@@ -296,7 +296,7 @@ namespace CyveTix
             strSql += nType + ",";
             strSql += "'" + common.DbFormatStr(textBox_name.Text) + "',";
             strSql += ToSqlNumber(textBox_weight.Text) + ",";
-            strSql += "1,";  //状态 1表示启用
+            strSql += STATUS_ENABLE + ",";  //状态 1表示启用
             strSql += "'" + dateTimePicker_start.Text + "',";
             strSql += "'" + dateTimePicker_end.Text + "',";
             strSql += "now(),";
@@ -557,7 +557,7 @@ namespace CyveTix
             }
             else
             {
-                var goods = new ChooseItem(0, true, "");
+                var goods = new ChooseItem(ChooseItemType.MULTI_ITEM, true, "");
                 IDictionary<string, string> goodsDict = new Dictionary<string, string>();
                 for (int i = 0; i < dataGridView_goods.Rows.Count; i++)
                 {
@@ -589,7 +589,7 @@ namespace CyveTix
 
         private void button_gift_Click(object sender, EventArgs e)
         {
-            var goods = new ChooseItem(0, true, "");
+            var goods = new ChooseItem(ChooseItemType.MULTI_ITEM, true, "");
             IDictionary<string, string> goodsDict = new Dictionary<string, string>();
             for (int i = 0; i < dataGridView_gift.Rows.Count; i++)
             {

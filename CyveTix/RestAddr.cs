@@ -97,7 +97,7 @@ namespace CyveTix
             // The INI path is relative, so it resolves against the working directory. A value that
             // is not a number makes int.Parse throw; the catch then leaves langVersion at 0 and
             // lang at "zh-CN".
-            GetPrivateProfileString("POS", "LANG", "", langValue, 255, ".//config.ini");
+            GetPrivateProfileString("POS", "LANG", "", langValue, 255, common.CONFIG_FILE);
             langVersion = 0;
             try
             {
@@ -296,7 +296,7 @@ namespace CyveTix
             //country_code_iso2
             // The server's base address is config.ini [POS] STAR_SERVER, by default the service's own.
             StringBuilder server = new StringBuilder(255);
-            GetPrivateProfileString("POS", "STAR_SERVER", "https://star-server.example", server, 255, ".//config.ini");
+            GetPrivateProfileString("POS", "STAR_SERVER", "https://star-server.example", server, 255, common.CONFIG_FILE);
             string url = string.Format("{3}/api/v1/merchant/orgs/search-place?keyword={0}&lang={1}&country_code_iso2={2}", Uri.EscapeDataString(textBox_addr1.Text.Trim()), lang, cctld, server.ToString().Trim());
             // For "CN" the city's "value" from china.json is sent as district_id. With no city
             // selected, nothing follows the equals sign.
@@ -362,10 +362,9 @@ namespace CyveTix
         // 国家改变事件
         private void comboBox_country_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // "37" is the same value as CHINA_ID and must stay in step with it. The width of 102
-            // leaves room for the province and city boxes at x 278 and 396; 338 spans the whole
-            // row when they are hidden.
-            if (comboBox_country.SelectedValue != null && comboBox_country.SelectedValue.ToString() == "37")
+            // The width of 102 leaves room for the province and city boxes at x 278 and 396; 338
+            // spans the whole row when they are hidden.
+            if (comboBox_country.SelectedValue != null && comboBox_country.SelectedValue.ToString() == CHINA_ID.ToString())
             {
                 comboBox_province.Visible = true;
                 comboBox_city.Visible = true;

@@ -58,7 +58,7 @@ namespace CyveTix
             this.TransparencyKey = Color.Empty;
             StringBuilder temp = new StringBuilder(255);
             GetPrivateProfileString("LANGUAGES", "COUNT", "",
-                                 temp, 255, ".//config.ini");
+                                 temp, 255, common.CONFIG_FILE);
             int langcount = 0;
             try
             {
@@ -217,7 +217,7 @@ namespace CyveTix
             {
                 StringBuilder temp = new StringBuilder(255);
                 GetPrivateProfileString("POS", "LANG", "",
-                                     temp, 255, ".//config.ini");
+                                     temp, 255, common.CONFIG_FILE);
 
                 // Any value other than "1", "2" or "3", including a missing key, maps to 0.
                 if (temp.ToString().Trim() == "1")
@@ -457,7 +457,7 @@ namespace CyveTix
             if (!selectIndexChangeOpen) return;
             // LANG must be written before initItem runs, because initItem reads the language back
             // through GetLang.
-            common.IniWriteValue(".//config.ini", "POS", "LANG", comboBox_language.SelectedIndex.ToString());
+            common.IniWriteValue(common.CONFIG_FILE, "POS", "LANG", comboBox_language.SelectedIndex.ToString());
             initItem();
             selectIndexChangeOpen = false;
             string glan_str1_temp = GetLangRes("Lang1");
