@@ -117,8 +117,7 @@ namespace CyveTix
 
             this.label_tax.Text = LanguageResources.im_label_tax;
             this.label_slu.Text = LanguageResources.ai_slu;
-            DataTable dt = new DataTable();
-            dt = pri_db.getTableFromSql("select scomdiment_groups_id,comdiment_groups_name from condiment_groups",false);
+            DataTable dt = pri_db.getTableFromSql("select scomdiment_groups_id,comdiment_groups_name from condiment_groups",false);
             if ((dt != null) && (dt.Rows.Count > 0))
             {
                 this.comboBox_require_condiment.DataSource = dt;
@@ -248,8 +247,7 @@ namespace CyveTix
         private void InitPriceData()
         {
             string SQL = "select * from menu_item where item_id=" + gItemId;
-            DataTable dt = new DataTable();
-            dt = pri_db.getTableFromSql(SQL, false);
+            DataTable dt = pri_db.getTableFromSql(SQL, false);
             if (dt.Rows.Count > 0)
             {
                 textBox_price1.Text = dt.Rows[0]["price_1"].ToString();
@@ -341,8 +339,7 @@ namespace CyveTix
             if (gType == 1)
             {
                 string SQL = "select * from menu_item where item_id=" + gItemId;
-                DataTable dt = new DataTable();
-                dt = pri_db.getTableFromSql(SQL, false);
+                DataTable dt = pri_db.getTableFromSql(SQL, false);
                 if (dt.Rows.Count > 0)
                 {
                     textBox_id.Text = dt.Rows[0]["item_id"].ToString();
@@ -428,8 +425,7 @@ namespace CyveTix
             else if (gType == 0)
             {
                 string SQL = "select * from descriptors_menu_item_slu where dmi_slu_id=" + gSluId;
-                DataTable dt = new DataTable();
-                dt = pri_db.getTableFromSql(SQL, false);
+                pri_db.getTableFromSql(SQL, false);
             }
 
 
@@ -566,8 +562,7 @@ namespace CyveTix
         private int AddDefaultBatch()
         {
             string strSql = "select * from menu_item_batch where menu_item_id=" + gItemId + " and is_default=1";
-            DataTable dt = new DataTable();
-            dt = pri_db.getTableFromSql(strSql, false);
+            DataTable dt = pri_db.getTableFromSql(strSql, false);
             if (dt.Rows.Count > 0)
                 return 0;
 
@@ -599,8 +594,7 @@ namespace CyveTix
         private int AddDefaultClothes(string price)
         {
             string strSql = "select * from menu_item_clothes where menu_item_id=" + gItemId + " and is_delete=0";
-            DataTable dt = new DataTable();
-            dt = pri_db.getTableFromSql(strSql, false);
+            DataTable dt = pri_db.getTableFromSql(strSql, false);
             if (dt.Rows.Count > 0)
                 return 0;
 
@@ -660,11 +654,10 @@ namespace CyveTix
             bool isAddItem = false;
             if (gType == 0 || (gItemId != textBox_id.Text && gType == 1))
             {
-                DataTable dt = new DataTable();
                 strSql = "select item_id from ";
                 strSql += "menu_item where item_id=";
                 strSql += textBox_id.Text;
-                dt = pri_db.getTableFromSql(strSql, false);
+                DataTable dt = pri_db.getTableFromSql(strSql, false);
                 if (dt.Rows.Count > 0)
                 {
                     MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
@@ -929,11 +922,10 @@ namespace CyveTix
                     MessageBox.Show(LanguageResources.ai_wrong_id, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                     return;
                 }
-                DataTable dt = new DataTable();
                 string strSql = "select item_id from ";
                 strSql += "menu_item where item_id=";
                 strSql += textBox_id.Text;
-                dt = pri_db.getTableFromSql(strSql, false);
+                DataTable dt = pri_db.getTableFromSql(strSql, false);
                 if (dt.Rows.Count > 0)
                 {
                     MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

@@ -98,8 +98,7 @@ namespace CyveTix
                 return;
             }
             string SqlString = "select * from menu_item where item_id=" + this.gMenuitemId;
-            DataTable itemTable = new DataTable();
-            itemTable = pri_db.getTableFromSql(SqlString, false);
+            DataTable itemTable = pri_db.getTableFromSql(SqlString, false);
             if(itemTable.Rows.Count>0)
             {
                 // The normal price is shown for reference only. The box is read-only, and the
@@ -131,8 +130,7 @@ namespace CyveTix
                 SqlNumber(this.textBox_price4.Text, " - 1") + ",disc_price_5=" +
                 SqlNumber(this.textBox_price5.Text, " - 1") +
                 " where item_id=" + this.gMenuitemId;
-                DataTable itemTable = new DataTable();
-            itemTable = pri_db.getTableFromSql(SqlString, false);
+            pri_db.getTableFromSql(SqlString, false);
             return true;
         }
 

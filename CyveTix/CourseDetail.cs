@@ -444,8 +444,7 @@ namespace CyveTix
             }
             if (id != txt)
             {
-                DataTable dt = new DataTable();
-                dt = pri_db.getTableFromSql("select * from course_group where course_group_id=" + txt, false);
+                DataTable dt = pri_db.getTableFromSql("select * from course_group where course_group_id=" + txt, false);
                 if (dt.Rows.Count > 0)
                 {
                     MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);

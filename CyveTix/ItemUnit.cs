@@ -409,9 +409,7 @@ CyveTix.LanguageResources.login_note,
             // lookup.
             if (oldid != newid)
             {
-                DataTable dt = new DataTable();
-
-                dt = CyveTix.pri_db.getTableFromSql("select * from item_unit where unit_id=" + newid, false);
+                DataTable dt = CyveTix.pri_db.getTableFromSql("select * from item_unit where unit_id=" + newid, false);
 
                 if (dt.Rows.Count > 0)
                 {

@@ -139,8 +139,7 @@ namespace CyveTix
             if (gType == 1)
             {
                 string sql = "select * from menu_item where item_id = " + gItemId;
-                DataTable dt = new DataTable();
-                dt = pri_db.getTableFromSql(sql, false);
+                DataTable dt = pri_db.getTableFromSql(sql, false);
                 if (dt.Rows.Count > 0)
                 {
                     //项目资料设置
@@ -410,11 +409,10 @@ namespace CyveTix
             }
             else//添加
             {
-                DataTable dt = new DataTable();
                 sql = "select item_id from ";
                 sql += "menu_item where item_id=";
                 sql += textBox_id.Text;
-                dt = pri_db.getTableFromSql(sql, false);
+                DataTable dt = pri_db.getTableFromSql(sql, false);
                 if (dt.Rows.Count > 0)
                 {
                     MessageBox.Show(LanguageResources.str_id_exist , LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);

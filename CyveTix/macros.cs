@@ -447,8 +447,7 @@ namespace CyveTix
             // this check.
             if (old_id != new_id)
             {
-                DataTable macros_tb = new DataTable();
-                macros_tb = pri_db.getTableFromSql("select * from macros where macros_id=" + new_id, false);
+                DataTable macros_tb = pri_db.getTableFromSql("select * from macros where macros_id=" + new_id, false);
                 if (macros_tb.Rows.Count > 0)
                 {
                     MessageBox.Show(LanguageResources.str_id_exist, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);

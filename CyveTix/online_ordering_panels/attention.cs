@@ -22,8 +22,7 @@ namespace CyveTix.online_ordering_panels
             label_attention.Text = LanguageResources.oo_attention+ LanguageResources.oos_label_description;
 
             string sql = "select * from restaurant_takeout_info limit 1";
-            DataTable dt = new DataTable();
-            dt = pri_db.getTableFromSql(sql, false);
+            DataTable dt = pri_db.getTableFromSql(sql, false);
 
              // With no settings row the box keeps the empty text set by the designer; otherwise
              // only the first row is read.

@@ -22,8 +22,7 @@ namespace CyveTix.online_ordering_panels
             label_description.Text =LanguageResources.oo_description + LanguageResources.oos_label_description;
 
             string sql = "select * from restaurant_takeout_info limit 1";
-            DataTable dt = new DataTable();
-            dt = pri_db.getTableFromSql(sql, false);
+            DataTable dt = pri_db.getTableFromSql(sql, false);
 
              // If the settings table is empty the box keeps the designer's empty text; otherwise
              // only the first row is read.
