@@ -229,10 +229,10 @@ namespace CyveTix
             }
             try
             {
-                TreeNode tn = FindNextMatch((TreeNode)this.treeView1.SelectedNode, strQuery.ToString());
+                TreeNode tn = FindNextMatch(this.treeView1.SelectedNode, strQuery);
                 if (tn != null)
                 {
-                    this.treeView1.SelectedNode = (TreeNode)tn;
+                    this.treeView1.SelectedNode = tn;
                 }
             }
             catch (Exception ex)
@@ -300,7 +300,7 @@ namespace CyveTix
             // Enter finds the next match.
             if (e.KeyChar == '\r')
             {
-                this.button_query_Click((object)sender, (EventArgs)e);
+                this.button_query_Click(sender, e);
                 ((TextBox)sender).Focus();
             }
         }

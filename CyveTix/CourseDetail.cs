@@ -250,7 +250,7 @@ namespace CyveTix
             {
                 TreeNode tn = new TreeNode(LanguageResources.r_coursechoosegroup);
                 tn.Name = newGroupId.ToString();
-                tn.Text = newGroupId.ToString() + "-" + LanguageResources.r_coursechoosegroup;
+                tn.Text = newGroupId + "-" + LanguageResources.r_coursechoosegroup;
                 treeView1.Nodes.Add(tn);
                 treeView1.SelectedNode = tn;
             }
@@ -507,11 +507,11 @@ namespace CyveTix
                 for (int i = 0; i < chooseItem.gItemList.Count; i++)
                 {
                     DataTable dtItem = pri_db.getTableFromSql("select item_name1,unit_1,price_1 from menu_item" +
-                                                    " where item_id=" +chooseItem.gItemList[i].ToString(), false);
+                                                    " where item_id=" +chooseItem.gItemList[i], false);
                     if (dtItem.Rows.Count > 0)
                     {
                         pri_db.getTableFromSql("insert into course_detail(course_group_id,menu_item_id,item_course_name,unit,num,price)" +
-                                                    " values(" + treeView1.SelectedNode.Name + "," +chooseItem.gItemList[i].ToString() + ",'" + 
+                                                    " values(" + treeView1.SelectedNode.Name + "," +chooseItem.gItemList[i] + ",'" + 
                                                                     common.DbFormatStr(dtItem.Rows[0]["item_name1"].ToString()) + "','" +
                                                                     common.DbFormatStr(dtItem.Rows[0]["unit_1"].ToString()) + "','1" +
                                                                         "'," + "0" + ")", false);

@@ -24,7 +24,7 @@ namespace CyveTix
             // tree is still filled below.
             if (CyveTix.common.b_chainStore == true)
             {
-                CyveTix.common.DisalbleAllControls((Form)this);
+                CyveTix.common.DisalbleAllControls(this);
             }
             treeView1.moveCheck = CheckNodeMove;
             initItem();

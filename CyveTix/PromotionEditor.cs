@@ -303,7 +303,7 @@ namespace CyveTix
             strSql += login.user_id + ",";
             strSql += "0,";  //发布数量
             strSql += ToSqlNumber(textBox_condition.Text) + ",";
-            strSql += (textBox_discount.Text == "" ? "0" : (double.Parse(textBox_discount.Text.ToString()) / 100).ToString(CultureInfo.InvariantCulture)) + ",";
+            strSql += (textBox_discount.Text == "" ? "0" : (double.Parse(textBox_discount.Text) / 100).ToString(CultureInfo.InvariantCulture)) + ",";
             strSql += ToSqlNumber(textBox_condition.Text) + ",";
             strSql += ToSqlNumber(textBox_discount.Text) + ",";
             strSql += System.Convert.ToInt32(checkBox_repeatDiscount.Checked) + ",";
@@ -372,7 +372,7 @@ namespace CyveTix
             strSql += ",start_time='" + dateTimePicker_start.Text;
             strSql += "',end_time='" + dateTimePicker_end.Text;
             strSql += "',buy_amount=" + ToSqlNumber(textBox_condition.Text);
-            strSql += ",discount_amount=" + (textBox_discount.Text == "" ? "0" : (double.Parse(textBox_discount.Text.ToString()) / 100).ToString(CultureInfo.InvariantCulture));
+            strSql += ",discount_amount=" + (textBox_discount.Text == "" ? "0" : (double.Parse(textBox_discount.Text) / 100).ToString(CultureInfo.InvariantCulture));
             strSql += ",goods_nums=" + ToSqlNumber(textBox_condition.Text);
             strSql += ",gift_nums=" + ToSqlNumber(textBox_discount.Text);
             strSql += ",is_repeat=" + System.Convert.ToInt32(checkBox_repeatDiscount.Checked) + "";
@@ -381,7 +381,7 @@ namespace CyveTix
             strSql += ",scope=" + nRange;
             if (nState == STATUS_EXPIRED && dateTimePicker_end.Value > DateTime.Now)
             {
-                strSql += ",state=" + STATUS_ENABLE.ToString() + "";
+                strSql += ",state=" + STATUS_ENABLE;
             }
             strSql += " where promotion_id=" + textBox_id.Text;
             pri_db.getTableFromSql(strSql);
@@ -764,8 +764,8 @@ namespace CyveTix
             {
                 return;
             }
-            dg_view.CurrentCell.Value = ((ComboBox)sender).Text;
-            if (((ComboBox)sender).SelectedIndex >= 0)
+            dg_view.CurrentCell.Value = cmb.Text;
+            if (cmb.SelectedIndex >= 0)
             {
                 dg_view.Rows[dg_view.CurrentCell.RowIndex].Cells[dg_view.CurrentCell.ColumnIndex].Value = ((ComboBoxItem)cmb.SelectedItem).Text;
                 dg_view.Rows[dg_view.CurrentCell.RowIndex].Cells[5].Value = double.Parse(((ComboBoxItem) cmb.SelectedItem).Value);

@@ -300,7 +300,7 @@ namespace CyveTix
             string url = string.Format("{3}/api/v1/merchant/orgs/search-place?keyword={0}&lang={1}&country_code_iso2={2}", Uri.EscapeDataString(textBox_addr1.Text.Trim()), lang, cctld, server.ToString().Trim());
             // For "CN" the city's "value" from china.json is sent as district_id. With no city
             // selected, nothing follows the equals sign.
-            if (cctld.ToString() == "CN")
+            if (cctld == "CN")
             {
                 url += "&district_id=" + comboBox_city.SelectedValue;
             }
