@@ -1195,7 +1195,6 @@ namespace CyveTix
             {
                 gType = 1;
                 string itemId = this.textBox_id.Text;
-                string itemName = this.textBox_name.Text;
                 AddItemDiscount discountDialog = new AddItemDiscount(itemId);
                 discountDialog.ShowDialog();
             }
@@ -1232,7 +1231,6 @@ namespace CyveTix
             if (res == 0)
             {
                 string id = this.textBox_id.Text;
-                string name = this.textBox_name.Text;
 
                 AddItemPrice addPrice = new AddItemPrice(id,isADD,GetItemType(),textBox_name.Text.Trim(),textBox_name2.Text.Trim());
                 addPrice.ShowDialog();
@@ -1247,7 +1245,6 @@ namespace CyveTix
                 
                 gType = 1;
                 string id = this.textBox_id.Text;
-                string name = this.textBox_name.Text;
                 AddItemHit ai = new AddItemHit(id, "", "");
                 ai.ShowDialog();
             }
@@ -1261,7 +1258,6 @@ namespace CyveTix
                 gType = 1;
             
                 string id = this.textBox_id.Text;
-                string name = this.textBox_name.Text;
                 InventorySetting its = new InventorySetting(id);
                 its.ShowDialog();
             }

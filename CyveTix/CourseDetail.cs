@@ -170,7 +170,6 @@ namespace CyveTix
             
             curNode = e.Node;
             this.label_fullpath.Text = e.Node.FullPath;
-            string id = e.Node.Name;
             this.textBox_id.Text = e.Node.Name;
             string name = e.Node.Text;
             name = name.Substring(e.Node.Name.Length + 1);
@@ -222,7 +221,6 @@ namespace CyveTix
         {
             this.ActiveControl = label_id;
             
-            TreeNode t = treeView1.SelectedNode;
             string sqlStr = "";
             OdbcConnection con = pri_db.getConn();
 

@@ -125,8 +125,6 @@ namespace CyveTix
 
             label_fullpath.Text = e.Node.FullPath;
 
-            string id = e.Node.Name;
-
             this.textBox_id.Text = e.Node.Name;
 
 

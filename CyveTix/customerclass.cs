@@ -133,7 +133,6 @@ namespace CyveTix
 
 			curNode = e.Node;
 			label_fullpath.Text = e.Node.FullPath;
-			string xh = e.Node.Name;
 			textBox_id.Text = e.Node.Name;
 			string className=e.Node.Text;				
 			// Node text is built as "<id>-<name>", so the name starts one character past the id;
@@ -368,8 +367,6 @@ namespace CyveTix
 				}
 				if (oldId != newId)
 				{
-					DataTable dt1 = new DataTable();
-
 					// A new id that already exists is refused so two categories never share an id.
 					if (pri_db.getTableFromSql("select * from customer_class where customer_class_id=" + newId, false).Rows.Count > 0)
 					{
