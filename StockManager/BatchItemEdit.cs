@@ -156,13 +156,13 @@ namespace StockManager
 					this.radioButton1.Checked = true;
 					this.radioButton2.Checked = false;
 				}
-				string text = dataTable.Rows[0]["production_date"].ToString();
-				this.dateTimePicker_1.Value = text == "" ? DateTime.Now : DateTime.Parse(text);
+				string productionDate = dataTable.Rows[0]["production_date"].ToString();
+				this.dateTimePicker_1.Value = productionDate == "" ? DateTime.Now : DateTime.Parse(productionDate);
 				this.textBox_shelflife.Text = dataTable.Rows[0]["shelf_life_days"].ToString();
-				string text2 = dataTable.Rows[0]["batch_code"].ToString();
-				this.textBox_batchcode.Text = text2;
-				string text3 = dataTable.Rows[0]["expired_date"].ToString();
-				this.dateTimePicker_2.Value = text3 == "" ? DateTime.Now : DateTime.Parse(text3);
+				string batchCode = dataTable.Rows[0]["batch_code"].ToString();
+				this.textBox_batchcode.Text = batchCode;
+				string expiredDate = dataTable.Rows[0]["expired_date"].ToString();
+				this.dateTimePicker_2.Value = expiredDate == "" ? DateTime.Now : DateTime.Parse(expiredDate);
 				this.textBox_remark.Text = dataTable.Rows[0]["remark"].ToString();
 				this.gBatchId = Convert.ToInt32(dataTable.Rows[0]["batch_id"].ToString());
 			}
@@ -207,40 +207,40 @@ namespace StockManager
 				MessageBox.Show(LanguageResources.batch_add_error1, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 				return;
 			}
-			int num = 0;
-			int num2 = 0;
+			int showType = 0;
+			int shelfDays = 0;
 			// Empty text is rejected above; other non-numeric text makes int.Parse throw, outside
 			// the try below.
-			num2 = int.Parse(this.textBox_shelflife.Text);
-			this.shelf_life_days = num2.ToString();
+			shelfDays = int.Parse(this.textBox_shelflife.Text);
+			this.shelf_life_days = shelfDays.ToString();
 			this.batch_code = this.textBox_batchcode.Text;
 			if (this.radioButton1.Checked)
 			{
-				num = 0;
+				showType = 0;
 				if (string.IsNullOrEmpty(this.dateTimePicker_1.Text))
 				{
 					MessageBox.Show(LanguageResources.batch_add_error2, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					return;
 				}
-				DateTime value = this.dateTimePicker_1.Value;
+				DateTime productionDate = this.dateTimePicker_1.Value;
 				// Expiry is the production date plus the shelf life, shown back in the expiry
 				// picker. Production on day D with 365 days gives D+365.
-				DateTime value2 = value.AddDays((double)num2);
-				this.dateTimePicker_2.Value = value2;
+				DateTime expiryDate = productionDate.AddDays((double)shelfDays);
+				this.dateTimePicker_2.Value = expiryDate;
 				this.expired_date = this.dateTimePicker_2.Value.Date.ToString();
 				this.production_date = this.dateTimePicker_1.Value.Date.ToString();
 			}
 			else
 			{
-				num = 1;
+				showType = 1;
 				if (string.IsNullOrEmpty(this.dateTimePicker_2.Text))
 				{
 					MessageBox.Show(LanguageResources.batch_add_error4, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 					return;
 				}
-				DateTime value = this.dateTimePicker_2.Value;
-				DateTime value2 = value.AddDays((double)(num2 * -1));
-				this.dateTimePicker_1.Value = value2;
+				DateTime expiryDate = this.dateTimePicker_2.Value;
+				DateTime productionDate = expiryDate.AddDays((double)(shelfDays * -1));
+				this.dateTimePicker_1.Value = productionDate;
 				this.expired_date = this.dateTimePicker_2.Value.Date.ToString();
 				// In expiry mode only the expiry date is stored. The back-computed production date
 				// is shown in the picker but saved as empty.
@@ -257,41 +257,41 @@ namespace StockManager
 				return;
 			}
 			string remark = string.IsNullOrEmpty(this.textBox_remark.Text) ? "" : this.textBox_remark.Text;
-			string text = "";
+			string sql = "";
 			if (this.g_bAdd)
 			{
-				text = "insert into menu_item_batch(menu_item_id,batch_code,is_default,expired_date,production_date,shelf_life_days,remark,show_type,create_time,update_time) values(";
-				text = text + this.gItemId + ",?,0";
-				text = text + ",\"" + this.expired_date + "\"";
-				text = text + ",\"" + this.production_date + "\"";
-				text = string.Concat(new object[]
+				sql = "insert into menu_item_batch(menu_item_id,batch_code,is_default,expired_date,production_date,shelf_life_days,remark,show_type,create_time,update_time) values(";
+				sql = sql + this.gItemId + ",?,0";
+				sql = sql + ",\"" + this.expired_date + "\"";
+				sql = sql + ",\"" + this.production_date + "\"";
+				sql = string.Concat(new object[]
 				{
-					text,
+					sql,
 					",",
-					num2,
+					shelfDays,
 					",?,",
-					num,
+					showType,
 					" ,now(),now());"
 				});
 			}
 			else
 			{
-				text = "update menu_item_batch set update_time = now() ";
+				sql = "update menu_item_batch set update_time = now() ";
 				// show_type 0 means production date plus shelf life, 1 means expiry date; InitData
 				// treats any value above 0 as expiry mode.
-				text += ",show_type =" + num;
-				text = text + ",remark=?";
-				text = text + ",expired_date=\"" + this.expired_date + "\"";
-				text = text + ",production_date=\"" + this.production_date + "\"";
-				text = text + ",shelf_life_days=" + num2;
-				text = text + " where batch_id = " + this.gBatchId;
+				sql += ",show_type =" + showType;
+				sql = sql + ",remark=?";
+				sql = sql + ",expired_date=\"" + this.expired_date + "\"";
+				sql = sql + ",production_date=\"" + this.production_date + "\"";
+				sql = sql + ",shelf_life_days=" + shelfDays;
+				sql = sql + " where batch_id = " + this.gBatchId;
 			}
 			DataSet dataSet = new DataSet();
 			dataSet.Tables.Add("result");
 			try
 			{
 				OdbcConnection conn = pri_db.getConn();
-				OdbcCommand command = new OdbcCommand(text, conn);
+				OdbcCommand command = new OdbcCommand(sql, conn);
 				// ODBC binds parameters by position to the "?" marks, not by name. The insert has
 				// batch_code then remark, and the update has only remark, so the order of these
 				// calls must match the SQL.
@@ -309,7 +309,7 @@ namespace StockManager
 			catch (Exception ex)
 			{
 				ex.GetBaseException();
-				MessageBox.Show(ex.ToString() + "\n" + text, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				MessageBox.Show(ex.ToString() + "\n" + sql, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
 			}
 		}
 
