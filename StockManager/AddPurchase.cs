@@ -193,7 +193,7 @@ namespace StockManager
                     total += Convert.ToDouble(row.Cells["NUM"].Value.ToString());
                 }
                 pri_db.Query("INSERT INTO purchase_head(head_id,order_no,supplier_name,create_at,total_qty,remark) VALUES(?,?,?,?,?,?)",
-                    headId, "CG-" + DateTime.Now.ToString("yyyyMMdd-HHmmss"), purchaseDlg.supplierName ?? "", purchaseDlg.nowTime, total, purchaseDlg.strMark ?? "");
+                    headId, "CG-" + DateTime.Now.ToString("yyyyMMdd-HHmmss"), purchaseDlg.supplierName ?? "", purchaseDlg.purchaseTime, total, purchaseDlg.strMark ?? "");
                 foreach (DataGridViewRow row in dataGridView1.Rows)
                 {
                     int batch = common.Convert2Int(row.Cells["batch_id"].Value.ToString());

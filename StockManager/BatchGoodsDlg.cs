@@ -289,8 +289,8 @@ namespace StockManager
 		{
             SetButtonNormalimg();
             button_all.BackgroundImage = global::StockManager.Properties.Resources.btn_titlebar_;
-            string texting = textBox1.Text;
-            texting = texting.Replace("\\", "\\\\").Replace("'", "''");
+            string keyword = textBox1.Text;
+            keyword = keyword.Replace("\\", "\\\\").Replace("'", "''");
 			string strSql = "select sjcode_1 as goods_code";
 			strSql += ",item_name1 as goods_name,item_name2 as goods_name2";
 			strSql += ",dmi_slu_name as slu_name ";
@@ -302,10 +302,10 @@ namespace StockManager
             strSql += " left join item_inventory on menu_item.item_id=item_inventory.item_id";
             strSql += " left join menu_item_batch on menu_item.item_id=menu_item_batch.menu_item_id";
             strSql += " where menu_item.item_type=7 ";
-               strSql += " and (item_name1 like '%" + texting + "%'";
-               strSql += " or menu_item.item_id like '%" + texting + "%'";
-               strSql += " or batch_code like '%" + texting + "%'";
-               strSql += " or sjcode_1 like '%" + texting + "%'";
+               strSql += " and (item_name1 like '%" + keyword + "%'";
+               strSql += " or menu_item.item_id like '%" + keyword + "%'";
+               strSql += " or batch_code like '%" + keyword + "%'";
+               strSql += " or sjcode_1 like '%" + keyword + "%'";
                
                strSql += " ) group by menu_item.item_id";
             g_curSql = strSql;
@@ -475,14 +475,14 @@ namespace StockManager
             {
                 return;
             }
-            string strId = dataGridView2.SelectedRows[0].Cells[3].Value.ToString();
-            if (string.IsNullOrEmpty(strId))
+            string batchIdText = dataGridView2.SelectedRows[0].Cells[3].Value.ToString();
+            if (string.IsNullOrEmpty(batchIdText))
             {
                 return;
             }
 
-            int itemID = Convert.ToInt32(strId);
-            BatchItemEdit dlg1 = new BatchItemEdit(s_itemid.ToString(), s_itemname, itemID);
+            int batchId = Convert.ToInt32(batchIdText);
+            BatchItemEdit dlg1 = new BatchItemEdit(s_itemid.ToString(), s_itemname, batchId);
             if (dlg1.ShowDialog() != DialogResult.OK)
             {
                 return;
@@ -611,12 +611,12 @@ namespace StockManager
             }
            
             button_print.Visible = true;
-            string strTmp = (dataGridView2.SelectedRows[0].Cells[5].Value == null)?"":dataGridView2.SelectedRows[0].Cells[5].Value.ToString();
+            string productionDate = (dataGridView2.SelectedRows[0].Cells[5].Value == null)?"":dataGridView2.SelectedRows[0].Cells[5].Value.ToString();
             DateTime dateTmp;
-            bool bDateValid = !string.IsNullOrEmpty(strTmp);
+            bool bDateValid = !string.IsNullOrEmpty(productionDate);
             if (bDateValid)
             {
-                bDateValid = DateTime.TryParse(strTmp, out dateTmp);
+                bDateValid = DateTime.TryParse(productionDate, out dateTmp);
                 if (bDateValid)
                 {
                     if (dateTmp.Year < 1 || dateTmp.Year > 9999 || dateTmp.Month < 1 || dateTmp.Month > 12 || dateTmp.Day < 1 || dateTmp.Day > 31)
@@ -628,7 +628,7 @@ namespace StockManager
             label1.Text = "";
             if (bDateValid)
             {
-                label1.Text += LanguageResources.batch_production_date + ":" + strTmp + "\n";
+                label1.Text += LanguageResources.batch_production_date + ":" + productionDate + "\n";
 
             }
             else
@@ -668,7 +668,7 @@ namespace StockManager
                 MessageBox.Show(LanguageResources.str_select_goods, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
             }
-            int printNumStr = 1;
+            int copies = 1;
             InputDialog inputDlg = new InputDialog(LanguageResources.str_title_print_times, LanguageResources.str_title_print_times, "1");
             if (inputDlg.ShowDialog() != DialogResult.OK)
             {
@@ -677,17 +677,17 @@ namespace StockManager
 
             try
             {
-                printNumStr = int.Parse(inputDlg.input_value);
+                copies = int.Parse(inputDlg.input_value);
             }
             catch
             {
-                printNumStr = 1;
+                copies = 1;
             }
 
             for (int i = 0; i < dataGridView2.SelectedRows.Count; i++)
             {
-                string bacId = dataGridView2.SelectedRows[i].Cells["batch_id"].Value.ToString();
-                DataTable dtBatch=pri_db.getTableFromSql("SELECT * ,CASE WHEN TIMESTAMPDIFF(DAY, \"1970-01-01\", production_date) IS NULL THEN '' ELSE DATE_FORMAT(production_date, '%Y-%m-%d') END AS p_date,DATE_FORMAT(expired_date,'%Y-%m-%d') as e_date from menu_item_batch left join menu_item on menu_item_id = item_id where batch_id="+bacId,false);
+                string batchId = dataGridView2.SelectedRows[i].Cells["batch_id"].Value.ToString();
+                DataTable dtBatch=pri_db.getTableFromSql("SELECT * ,CASE WHEN TIMESTAMPDIFF(DAY, \"1970-01-01\", production_date) IS NULL THEN '' ELSE DATE_FORMAT(production_date, '%Y-%m-%d') END AS p_date,DATE_FORMAT(expired_date,'%Y-%m-%d') as e_date from menu_item_batch left join menu_item on menu_item_id = item_id where batch_id="+batchId,false);
                 if (dtBatch.Rows.Count > 0)
                 {
                     string batCode = dtBatch.Rows[0]["batch_code"].ToString();
@@ -751,7 +751,7 @@ namespace StockManager
                         printData.expired_date = expiredDate;
                         printData.production_date = productionDate;
                         printData.shelf_life_days = int.Parse(shelfLifeDays);
-                        printData.DoPrint(printNumStr);
+                        printData.DoPrint(copies);
                        
                     }
 

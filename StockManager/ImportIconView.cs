@@ -219,17 +219,16 @@ namespace StockManager
         }
 
         //CopyItemImg
-        public static string CopyItemImg(string filefrom, string itemid)
+        public static string CopyItemImg(string filefrom, string iconName)
         {
             if (File.Exists(filefrom))
             {
-                string iconname = itemid;
-                string fileto = Path.Combine(Application.StartupPath, "Icon", iconname);
+                string fileto = Path.Combine(Application.StartupPath, "Icon", iconName);
                 // When the source already sits at the target path, nothing is written, because the
                 // delete below would otherwise remove the only copy of the picture.
                 if (filefrom == fileto)
                 {
-                    return iconname;
+                    return iconName;
                 }
                 else
                 {
@@ -246,9 +245,9 @@ namespace StockManager
                     }
                     // The result of the small s_ copy is ignored, so if it fails, the item simply
                     // has no small picture.
-                    string s_fileon = Path.Combine(Application.StartupPath, "Icon", "s_" + iconname);
-                    GetPicThumbnail(filefrom, s_fileon, 200);
-                    return iconname;
+                    string smallFileTo = Path.Combine(Application.StartupPath, "Icon", "s_" + iconName);
+                    GetPicThumbnail(filefrom, smallFileTo, 200);
+                    return iconName;
                 }
             }
             else

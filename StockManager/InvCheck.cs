@@ -468,7 +468,7 @@ namespace StockManager
             {
                 string strSql;
 
-                string malossOrderID = "0";
+                string lossHeadId = "0";
                 string headid = waitCheckId;
 
                 //处理之前创建的暂存单
@@ -514,10 +514,10 @@ namespace StockManager
                 }
 
 
-                string InvHeadIDIn = common.GetInventoryHeadID().ToString();
+                string gainHeadId = common.GetInventoryHeadID().ToString();
                 if (isExistIn)
                 {
-                    string head_id = Convert.ToInt32(InvHeadIDIn).ToString();
+                    string head_id = Convert.ToInt32(gainHeadId).ToString();
                     DateTime dt = DateTime.Now;
                     string orderno = "KC-";
                     orderno += dt.ToString("yyyyMMdd-HHmmss");
@@ -534,13 +534,13 @@ namespace StockManager
                     DateTime dt = DateTime.Now;
                     string orderno = "KC-";
                     orderno += dt.ToString("yyyyMMdd-HHmmss");
-                    malossOrderID = Convert.ToInt32(InvHeadIDIn).ToString();
+                    lossHeadId = Convert.ToInt32(gainHeadId).ToString();
                     if (isExistIn)
                     {
-                        malossOrderID = (Convert.ToInt32(InvHeadIDIn) + 1).ToString();
+                        lossHeadId = (Convert.ToInt32(gainHeadId) + 1).ToString();
                     }
                     strSql = "INSERT INTO inventory_head(head_id,order_no,creator_id,creator_name,create_time,type)";
-                    strSql = strSql + "VALUES(" + malossOrderID + ",'" + orderno + "'," + login.user_id;
+                    strSql = strSql + "VALUES(" + lossHeadId + ",'" + orderno + "'," + login.user_id;
                     strSql = strSql + ",'" + common.DBFormatStr(login.user_name) + "','" + dt.ToString("yyyy-MM-dd HH:mm:ss") + "',5)";
                     pri_db.getTableFromSql(strSql);
                 }
@@ -552,27 +552,27 @@ namespace StockManager
                     int clothes_id_ = common.Convert2Int(dataGridView1.Rows[i].Cells["clothes_id"].Value.ToString());
 
                     itemId = dataGridView1.Rows[i].Cells["ITEM_ID"].Value.ToString();
-                    double iCurStock = Convert.ToDouble(dataGridView1.Rows[i].Cells["ITEM_INVENTORY"].Value.ToString());
-                    double iCheckNumber = Convert.ToDouble(dataGridView1.Rows[i].Cells["ITEM_CHECK_NUMBER"].Value.ToString());
-                    double iProLossNumber = iCheckNumber - iCurStock;
+                    double curStock = Convert.ToDouble(dataGridView1.Rows[i].Cells["ITEM_INVENTORY"].Value.ToString());
+                    double checkNumber = Convert.ToDouble(dataGridView1.Rows[i].Cells["ITEM_CHECK_NUMBER"].Value.ToString());
+                    double profitLoss = checkNumber - curStock;
 
                     /***** 2014-09-15  创建无库存记录的盘点数据 *******/
                     strSql = "INSERT INTO item_inventory(item_id,last_cost,qty,avg_price,agg_sum,update_time) VALUES(";
                     strSql = strSql + itemId + ",";
                     strSql = strSql + "0,";
-                    strSql = strSql + iCheckNumber;
+                    strSql = strSql + checkNumber;
                     strSql = strSql + ",0,0,now())";
-                    strSql = strSql + " ON DUPLICATE KEY UPDATE qty=" + (batch_id_ > 0 || clothes_id_ > 0 ? "qty+(" + iProLossNumber + ")" : iCheckNumber.ToString()) + ",update_time=now()";
+                    strSql = strSql + " ON DUPLICATE KEY UPDATE qty=" + (batch_id_ > 0 || clothes_id_ > 0 ? "qty+(" + profitLoss + ")" : checkNumber.ToString()) + ",update_time=now()";
                     pri_db.getTableFromSql(strSql);
 
                     //	盘点时更新批/款库存
                     if (batch_id_ > 0)
                     {
-                        InOutStock.UpdateBatchNum(System.Convert.ToInt32(itemId), batch_id_, 0, iCheckNumber, iProLossNumber, iProLossNumber < 0, true);
+                        InOutStock.UpdateBatchNum(System.Convert.ToInt32(itemId), batch_id_, 0, checkNumber, profitLoss, profitLoss < 0, true);
                     }
                     if (clothes_id_ > 0)
                     {
-                        InOutStock.UpdateClothesNum(Convert.ToInt32(itemId), clothes_id_, 0, iCheckNumber, iProLossNumber, iProLossNumber < 0, true);
+                        InOutStock.UpdateClothesNum(Convert.ToInt32(itemId), clothes_id_, 0, checkNumber, profitLoss, profitLoss < 0, true);
                     }
 
                     //创建盘盈盘亏单详情
@@ -580,17 +580,17 @@ namespace StockManager
                     string price = "0";
 
                     string headId = "0";
-                    if (iProLossNumber > 0)
+                    if (profitLoss > 0)
                     {
                         reason = LanguageResources.str_check_stockin;
-                        headId = InvHeadIDIn;
+                        headId = gainHeadId;
                     }
                     else
                     {
                         reason = LanguageResources.str_check_stockout;
-                        headId = malossOrderID;
+                        headId = lossHeadId;
                     }
-                    if (iProLossNumber != 0)
+                    if (profitLoss != 0)
                     {
                         //创建盘点详情(盘盈、盘亏)
                         strSql = "INSERT INTO menu_item_storage(menu_item_id,reason,price,quantity,radio,create_time,employee_id,qty_snap,head_id";
@@ -599,9 +599,9 @@ namespace StockManager
                         strSql += ") VALUES(";
                         strSql = strSql + itemId + ",'" + reason + "',";
                         strSql = strSql + price + ",";
-                        strSql = strSql + iProLossNumber + ",1,now(),";
+                        strSql = strSql + profitLoss + ",1,now(),";
                         strSql = strSql + login.user_id + ",";
-                        strSql = strSql + iCheckNumber + ",";
+                        strSql = strSql + checkNumber + ",";
                         strSql = strSql + headId;
 
                         if (batch_id_ > 0) strSql += "," + batch_id_;
@@ -618,7 +618,7 @@ namespace StockManager
                     if (clothes_id_ > 0) strSql += ",menu_item_clothes_id ";
                     strSql += ") VALUES(";
                     strSql = strSql + headid + "," + itemId + ",";
-                    strSql = strSql + iCurStock + "," + iCheckNumber + ",now(),'" + common.DBFormatStr(strRemarks) + "'";
+                    strSql = strSql + curStock + "," + checkNumber + ",now(),'" + common.DBFormatStr(strRemarks) + "'";
 
                     if (batch_id_ > 0) strSql += "," + batch_id_;
                     if (clothes_id_ > 0) strSql += "," + clothes_id_;

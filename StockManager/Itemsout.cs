@@ -136,13 +136,13 @@ namespace StockManager
             this.dataGridView1.Columns.Add("ITEM_PRICE", LanguageResources.str_sell_price);
             this.dataGridView1.Columns.Add("THETOTALPRICE", LanguageResources.str_the_totalprice);
             this.dataGridView1.Columns.Add("REMARK", LanguageResources.str_mark1);
-            string bath_str = LanguageResources.str_color + "/" + LanguageResources.str_size;
-            this.dataGridView1.Columns.Add("clothes_info", bath_str);
+            string headerText = LanguageResources.str_color + "/" + LanguageResources.str_size;
+            this.dataGridView1.Columns.Add("clothes_info", headerText);
             this.dataGridView1.Columns.Add("clothes_id", "clothes_id");
-            bath_str = LanguageResources.batch_code + "/" + LanguageResources.batch_production_date + "/"
+            headerText = LanguageResources.batch_code + "/" + LanguageResources.batch_production_date + "/"
                 + LanguageResources.batch_shelf_lifedays + "(" + LanguageResources.batch_days + ")/"
                 + LanguageResources.batch_expired_date;
-            this.dataGridView1.Columns.Add("batch_info",bath_str);
+            this.dataGridView1.Columns.Add("batch_info",headerText);
             this.dataGridView1.Columns.Add("batch_id", "batch_id");
             this.dataGridView1.Columns.Add("batch_code", "batch_code");
 

@@ -12,9 +12,9 @@ namespace StockManager
     /// </summary>
     public class Purchase : Form
     {
-        private AutoResizeForm asc = new AutoResizeForm();
+        private AutoResizeForm autoResize = new AutoResizeForm();
         public string strMark;
-        public string nowTime;
+        public string purchaseTime;
         public string supplierId;
         public string supplierName;
 
@@ -201,11 +201,11 @@ namespace StockManager
             // These values are stored on public fields before AddPurchase is constructed with this
             // form.
             this.strMark = head.remark;
-            this.nowTime = head.purchase_time;
+            this.purchaseTime = head.purchase_time;
             this.dataGridView1.Hide();
             button_stockin.Hide();
             var dlg = new AddPurchase(this);
-            asc.controllInitializeSize(dlg);
+            autoResize.controllInitializeSize(dlg);
 
             int height = 768;
             
@@ -231,7 +231,7 @@ namespace StockManager
             if (dlg.Size.Height > height - 5)
             {
                 dlg.Size = new Size(common.ScreenWidth - 5, height - 5);
-                asc.controlAutoSize(dlg);
+                autoResize.controlAutoSize(dlg);
             }
             dlg.Show();
         }
@@ -398,7 +398,7 @@ namespace StockManager
 
             var dlg = new Itemsin(this, pur_order);
 
-            asc.controllInitializeSize(dlg);
+            autoResize.controllInitializeSize(dlg);
 
             int height = 768;
           
@@ -416,7 +416,7 @@ namespace StockManager
             if (dlg.Size.Height > height - 5)
             {
                 dlg.Size = new Size(common.ScreenWidth - 5, height - 5);
-                asc.controlAutoSize(dlg);
+                autoResize.controlAutoSize(dlg);
             }
             dlg.Show();
         }

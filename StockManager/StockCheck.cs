@@ -12,7 +12,7 @@ namespace StockManager
     /// </summary>
     public partial class StockCheck : Form
     {
-        private AutoResizeForm asc = new AutoResizeForm();
+        private AutoResizeForm autoResize = new AutoResizeForm();
 
         public StockCheck()
         {
@@ -45,7 +45,7 @@ namespace StockManager
 
         private void button_new_Click(object sender, EventArgs e)
         {
-            asc.ShowIn(panel1, new InvCheck(this));
+            autoResize.ShowIn(panel1, new InvCheck(this));
         }
 
         // A held sheet (status 0) opens again to go on counting.
@@ -55,7 +55,7 @@ namespace StockManager
             {
                 return;
             }
-            asc.ShowIn(panel1, new InvCheck(this, dataGridView1.Rows[e.RowIndex].Cells["ORDER_NO"].Value.ToString()));
+            autoResize.ShowIn(panel1, new InvCheck(this, dataGridView1.Rows[e.RowIndex].Cells["ORDER_NO"].Value.ToString()));
         }
 
         /// <summary>Back from the embedded sheet to the list, which is read again.</summary>

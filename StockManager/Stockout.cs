@@ -17,7 +17,7 @@ namespace StockManager
         public int inoutType = 4;
         public string orderTime = "";
         public string strMark = "";
-        private AutoResizeForm asc = new AutoResizeForm();
+        private AutoResizeForm autoResize = new AutoResizeForm();
 
         public Stockout()
         {
@@ -60,7 +60,7 @@ namespace StockManager
             inoutType = 4 + comboBox_type.SelectedIndex;
             orderTime = dateTimePicker1.Value.ToString("yyyy-MM-dd HH:mm:ss");
             strMark = textBox_mark.Text;
-            asc.ShowIn(panel1, new Itemsout(this));
+            autoResize.ShowIn(panel1, new Itemsout(this));
         }
 
         /// <summary>Back from the embedded sheet to the list, which is read again.</summary>

@@ -121,8 +121,8 @@ namespace StockManager
             if(dataGridView1.RowCount>0)
             {
                 int iRow = dataGridView1.CurrentRow == null ? 0 : dataGridView1.CurrentRow.Index;
-                DataGridViewCellEventArgs ex = new DataGridViewCellEventArgs(dataGridView1.CurrentCell == null ? 0 : dataGridView1.CurrentCell.ColumnIndex, iRow);
-                dataGridView1_CellDoubleClick(sender, ex);
+                DataGridViewCellEventArgs cellArgs = new DataGridViewCellEventArgs(dataGridView1.CurrentCell == null ? 0 : dataGridView1.CurrentCell.ColumnIndex, iRow);
+                dataGridView1_CellDoubleClick(sender, cellArgs);
             }            
         }
 

@@ -45,12 +45,12 @@ namespace StockManager
             // "in ()" is invalid SQL and the query returns null or fails.
             sql += " where barcode_printer > 0 AND ip_address in (";
 
-            System.Net.IPHostEntry e = System.Net.Dns.GetHostEntry(System.Net.Dns.GetHostName());
-            for (int i = 0; i < e.AddressList.Length; i++)
+            System.Net.IPHostEntry host = System.Net.Dns.GetHostEntry(System.Net.Dns.GetHostName());
+            for (int i = 0; i < host.AddressList.Length; i++)
             {
-                if (e.AddressList[i].AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
+                if (host.AddressList[i].AddressFamily == System.Net.Sockets.AddressFamily.InterNetwork)
                 {
-                    String str_local_ip = e.AddressList[i].ToString();
+                    String str_local_ip = host.AddressList[i].ToString();
                     sql += "'" + str_local_ip + "',";
                 }
             }
