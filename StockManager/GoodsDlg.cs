@@ -249,9 +249,9 @@ namespace StockManager
                     }
                 }
             }
-            catch (Exception E1)
+            catch (Exception ex)
             {
-                Logging.WriteLog(E1.GetBaseException().ToString());
+                Logging.WriteLog(ex.GetBaseException().ToString());
             }
             return dataTable;
         }
@@ -447,9 +447,9 @@ namespace StockManager
                 objComm.Dispose();
                 newID = maxMainID.ToString();
             }
-            catch (Exception E)
+            catch (Exception ex)
             {
-                MessageBox.Show(E.ToString(), LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(ex.ToString(), LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -486,9 +486,9 @@ namespace StockManager
             {
                 Convert.ToInt32(SelectedNode.Name);
             }
-            catch (Exception E1)
+            catch (Exception ex)
             {
-                Logging.WriteLog(E1.GetBaseException().ToString());
+                Logging.WriteLog(ex.GetBaseException().ToString());
             }
             int maxSecondID = -1;
             string label = LanguageResources.str_sub_class;
@@ -535,9 +535,9 @@ namespace StockManager
                     objComm1.Dispose();
                 }
             }
-            catch (Exception E1)
+            catch (Exception ex)
             {
-                MessageBox.Show(E1.ToString(), LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(ex.ToString(), LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                 return;
             }
 
@@ -659,12 +659,12 @@ namespace StockManager
                     newId = e.Label.Substring(0, e.Label.IndexOf("-"));
                     Convert.ToInt32(newId);
                 }
-                catch (Exception E1)
+                catch (Exception ex)
                 {
 
                     e.CancelEdit = true;
                     e.Node.BeginEdit();
-                    E1.GetBaseException();
+                    ex.GetBaseException();
                     return;
                 }
 
@@ -796,7 +796,7 @@ namespace StockManager
         /// </summary>
         private void itemSearch()
         {
-            string strSRH = "%" + textBox1.Text + "%";
+            string keyword = "%" + textBox1.Text + "%";
 
             pri_db.getTableFromSql("SET @row_number = 0;", false);
             DataTable dataTable = QueryTable("SELECT (@row_number:=@row_number + 1) AS id, "
@@ -818,7 +818,7 @@ namespace StockManager
                 + " or sjcode_1 like ?"
                 + " or sjcode_2 like ?"
                 + " or sjcode_3 like ?"
-                + " )", strSRH, strSRH, strSRH, strSRH, strSRH, strSRH, strSRH);
+                + " )", keyword, keyword, keyword, keyword, keyword, keyword, keyword);
 
             Dt2Show(dataTable);
 
@@ -832,7 +832,7 @@ namespace StockManager
         private void button_search_Click(object sender, EventArgs e)
         {
             this.ActiveControl = dataGridView1;
-            string strSRH = textBox1.Text;
+            string keyword = textBox1.Text;
 
             if (dataGridView1.Visible)
             {
@@ -859,7 +859,7 @@ namespace StockManager
                 dataGridView2.Rows.Clear();
 
                 // curitemCode is the barcode captured when the history view was opened.
-                DataTable dt = QueryTable(strSQL, curitemCode, "%" + strSRH + "%");
+                DataTable dt = QueryTable(strSQL, curitemCode, "%" + keyword + "%");
                 if (dt.Rows.Count > 0)
                 {
                     foreach (DataRow dr in dt.Rows)
@@ -870,14 +870,14 @@ namespace StockManager
                         dataGridView2.Rows[index].Cells[("TIME")].Value = dr["createTime"];
                         string calPrice = dr["price"].ToString();
                         dataGridView2.Rows[index].Cells[("NUM")].Value = dr["quantity"].ToString();
-                        int instock_type = -1;
+                        int stockType = -1;
                         if (!string.IsNullOrEmpty(dr["type"].ToString()))
                         {
-                            instock_type = Convert.ToInt32(dr["type"].ToString());
+                            stockType = Convert.ToInt32(dr["type"].ToString());
                         }
                         // Types 0 to 8 map to their labels; an empty or unlisted type leaves TYPE
                         // blank.
-                        switch (instock_type)
+                        switch (stockType)
                         {
                             case 0:
                                 {
@@ -1168,13 +1168,13 @@ namespace StockManager
                     string radio = dr["radio"].ToString();
                     string calNum = dr["quantity"].ToString();
                     dataGridView2.Rows[index].Cells[("NUM")].Value = calNum;
-                    int instock_type = -1;
+                    int stockType = -1;
                     if (!string.IsNullOrEmpty(dr["type"].ToString()))
                     {
-                        instock_type = Convert.ToInt32(dr["type"].ToString());
+                        stockType = Convert.ToInt32(dr["type"].ToString());
                     }
                     
-                    switch (instock_type)
+                    switch (stockType)
                     {
                         case 0:
                             {
@@ -1305,8 +1305,8 @@ namespace StockManager
         /// </summary>
         private void button_importExcel_Click(object sender, EventArgs e)
         {
-            ImportHint tmpdlg = new ImportHint();
-            tmpdlg.ShowDialog();
+            ImportHint importDlg = new ImportHint();
+            importDlg.ShowDialog();
             TreeNode currentNode = treeView1.SelectedNode;
             int nCurLevel = currentNode.Level;
             string currentId = currentNode.Name;
@@ -1451,9 +1451,9 @@ namespace StockManager
                     common.ShellExecute(IntPtr.Zero, null, Path.GetDirectoryName(SaveFileDialog1.FileName), "", "", 1);
                 }
             }
-            catch (Exception E)
+            catch (Exception ex)
             {
-                MessageBox.Show(E.Message, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(ex.Message, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -1535,9 +1535,9 @@ namespace StockManager
                     common.ShellExecute(IntPtr.Zero, null, Path.GetDirectoryName(SaveFileDialog1.FileName), "", "", 1);
                 }
             }
-            catch (Exception E)
+            catch (Exception ex)
             {
-                MessageBox.Show(E.Message, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(ex.Message, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -1675,9 +1675,9 @@ namespace StockManager
                     common.ShellExecute(IntPtr.Zero, null, Path.GetDirectoryName(SaveFileDialog1.FileName), "", "", 1);
                 }
             }
-            catch (Exception E)
+            catch (Exception ex)
             {
-                MessageBox.Show(E.Message, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                MessageBox.Show(ex.Message, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
             }
         }
 
@@ -1748,8 +1748,8 @@ namespace StockManager
 
         private void button_importIcon_Click(object sender, EventArgs e)
         {
-            ImportIconHint tmpdlg = new ImportIconHint();
-            tmpdlg.ShowDialog();
+            ImportIconHint importDlg = new ImportIconHint();
+            importDlg.ShowDialog();
         }
 
         /// <summary>

@@ -564,15 +564,15 @@ namespace StockManager
                         dt.Clear();
                         sql = "SELECT MAX(item_id) AS ID FROM menu_item;";
                         dt = pri_db.getTableFromSql(sql, false);
-                        string icount = dt.Rows[0]["ID"].ToString();
+                        string maxId = dt.Rows[0]["ID"].ToString();
                         // MAX over an empty table still returns one row holding NULL, which
                         // converts to an empty string.
-                        if (string.IsNullOrEmpty(icount))
+                        if (string.IsNullOrEmpty(maxId))
                         {
-                            icount = "10000";
+                            maxId = "10000";
                         }
-                        int i = Convert.ToInt32(icount) + maxNew + 1;
-                        itemId = i.ToString().Trim();
+                        int newId = Convert.ToInt32(maxId) + maxNew + 1;
+                        itemId = newId.ToString().Trim();
                         dt.Clear();
                     }
                 }
@@ -677,17 +677,17 @@ namespace StockManager
                     // The clothes check takes the item id as an int, so an empty or non-numeric id
                     // throws and the save fails through the catch. CheckClothesCode may change the
                     // id, colour and size, and these are written back to the row.
-                    int i_sjIndex = Convert.ToInt32(itemId);
-                    int busy_flag = 0;
-                    int i = common.CheckClothesCode(clothesCode, barcode,
-                        ref i_sjIndex, ref colorName, ref sizeName, ref busy_flag);
-                    itemId = i_sjIndex.ToString();
+                    int clothesItemId = Convert.ToInt32(itemId);
+                    int colorSizeChanged = 0;
+                    int checkResult = common.CheckClothesCode(clothesCode, barcode,
+                        ref clothesItemId, ref colorName, ref sizeName, ref colorSizeChanged);
+                    itemId = clothesItemId.ToString();
                     // Each negative result maps to its own message, with -5 shown alongside the
                     // range 6-16. Any other negative value leaves the status unchanged.
-                    if (i < 0)
+                    if (checkResult < 0)
                     {
 
-                        if (i == -1)
+                        if (checkResult == -1)
                         {
                             if (iError == iRowError)
                             {
@@ -699,7 +699,7 @@ namespace StockManager
                             }
                             iError = iRowError;
                         }
-                        else if (i == -2)
+                        else if (checkResult == -2)
                         {
                             if (iError == iRowError)
                             {
@@ -711,7 +711,7 @@ namespace StockManager
                             }
                             iError = iRowError;
                         }
-                        else if (i == -3)
+                        else if (checkResult == -3)
                         {
                             if (iError == iRowError)
                             {
@@ -723,7 +723,7 @@ namespace StockManager
                             }
                             iError = iRowError;
                         }
-                        else if (i == -4)
+                        else if (checkResult == -4)
                         {
                             if (iError == iRowError)
                             {
@@ -735,7 +735,7 @@ namespace StockManager
                             }
                             iError = iRowError;
                         }
-                        else if (i == -5)
+                        else if (checkResult == -5)
                         {
                             if (iError == iRowError)
                             {
@@ -824,8 +824,8 @@ namespace StockManager
         {
             // The generated code replaces the barcode box text and is still checked by
             // CheckBarcode when saving.
-            string id = common.GenerateBarcode2(this.itemId, 0);
-            textBox_barcode.Text = id;
+            string code = common.GenerateBarcode2(this.itemId, 0);
+            textBox_barcode.Text = code;
         }
 
         private void AddItem_Load(object sender, EventArgs e)

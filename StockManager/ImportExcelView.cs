@@ -179,17 +179,17 @@ namespace StockManager
             button_import.Enabled = false;
             bimport = true;
             this.backgroundWorker1.RunWorkerAsync();
-            importMenuItemProcess M_P = new importMenuItemProcess(backgroundWorker1);
-            M_P.ShowDialog(this);
-            M_P.Close();
+            importMenuItemProcess progressDlg = new importMenuItemProcess(backgroundWorker1);
+            progressDlg.ShowDialog(this);
+            progressDlg.Close();
             refreshCnt();
         }
         
-        private string GenerateBatchCode(string gItemId){
-        	string today_num = "SELECT CONCAT(DATE_FORMAT(CURDATE(), '%Y%m%d'), '', (COUNT(*) + 1)) AS batch_code  " +
-        							 " FROM menu_item_batch WHERE DATE(create_time) = CURDATE() and menu_item_id ="+gItemId;
+        private string GenerateBatchCode(string itemId){
+        	string sql = "SELECT CONCAT(DATE_FORMAT(CURDATE(), '%Y%m%d'), '', (COUNT(*) + 1)) AS batch_code  " +
+        							 " FROM menu_item_batch WHERE DATE(create_time) = CURDATE() and menu_item_id ="+itemId;
             DataTable dt = new DataTable();
-            dt = pri_db.getTableFromSql(today_num, false);
+            dt = pri_db.getTableFromSql(sql, false);
             
            return dt.Rows[0]["batch_code"].ToString();
         }
@@ -283,9 +283,9 @@ namespace StockManager
                     }
                     if (indicator == GREEN_NEW)
                     {
-                    	int wgItemId = CheckIfItemExists(item_code);
-                    	if(wgItemId > 0){
-    						item_id = wgItemId;
+                    	int existingItemId = CheckIfItemExists(item_code);
+                    	if(existingItemId > 0){
+    						item_id = existingItemId;
     						indicator = BLUE_UPDATE;
                     	}
                     }
@@ -297,12 +297,12 @@ namespace StockManager
                         	item_type = 7;
                         else if(bClothesImport)
                         	item_type = 8;
-                        string poyText = CyveTix.ChineseSpell.GetChineseSpell(item_name);
+                        string spellCode = CyveTix.ChineseSpell.GetChineseSpell(item_name);
                         sql = "insert into menu_item(item_id,item_name1,item_name2,slu_id,";
                         sql += "nlu,price_1,surcharge_1,sjcode_1,item_type,class_id)";
                         sql += " values(" + item_id + ",'" + common.DBFormatStr(item_name) + "'," ;
                         sql += "'"+ common.DBFormatStr(item_name2)+"',";
-                        sql += sluId + ",'" + common.DBFormatStr(poyText) + "'," ;
+                        sql += sluId + ",'" + common.DBFormatStr(spellCode) + "'," ;
                         sql += price + ", 0";
                         sql += ",'" + SqlEscape(item_code) + "'," + item_type;
                         sql += ",6)";
@@ -313,9 +313,9 @@ namespace StockManager
                         
                         //产品批次导入
                         if(bBatchImport){
-                        	int bbb = 0;
+                        	int isDefault = 0;
                         	if(batchCode == "DEFAULT"){
-                        		bbb = 1;
+                        		isDefault = 1;
                         	}else{
                         		//批量导入一条默认批次
     							AddDefaultBatch(item_id);
@@ -332,7 +332,7 @@ namespace StockManager
 								}
                         	}
                         	sql = "insert into menu_item_batch(menu_item_id,batch_code,is_default,cur_cost,cur_price,cur_num,expired_date,production_date,shelf_life_days,show_type,create_time,update_time) values(";
-        					sql += item_id + ",\"" + SqlEscape(batchCode) + "\"," + bbb;
+        					sql += item_id + ",\"" + SqlEscape(batchCode) + "\"," + isDefault;
         					sql += "," + Convert.ToDouble(cost);
         					sql += "," + Convert.ToDouble(price);
         					sql += "," + sumQty.ToString(common.DecimalQtyFormat());
@@ -421,13 +421,13 @@ namespace StockManager
                     	//检查
                     	string cloName = colorName;
                     	string cloSize = sizeName;
-                    	int idxClone = -1;
+                    	int colorSizeChanged = -1;
                     	Boolean generateNew = string.IsNullOrEmpty(clothCode);
-                    	int cRet = common.CheckClothesCode(clothCode, item_code, ref item_id, ref cloName,ref cloSize,ref idxClone);
+                    	int cRet = common.CheckClothesCode(clothCode, item_code, ref item_id, ref cloName,ref cloSize,ref colorSizeChanged);
                     	while(cRet<0){
 							skuIdx++;
 							clothCode = common.GenerateSkuCode(skuIdx);
-                    		cRet = common.CheckClothesCode(clothCode, item_code, ref item_id, ref cloName,ref cloSize,ref idxClone);
+                    		cRet = common.CheckClothesCode(clothCode, item_code, ref item_id, ref cloName,ref cloSize,ref colorSizeChanged);
                     	}
                     	if(cRet == 0)
                     	{
@@ -539,10 +539,10 @@ namespace StockManager
         }
 
 		//导入第一条批次信息，原产品信息作为默认批次
-        private int AddDefaultBatch(int gItemId)
+        private int AddDefaultBatch(int itemId)
         {
         	
-        	string selMenuItemBatch = "select * from menu_item_batch where menu_item_id="+gItemId+" and is_default=1";
+        	string selMenuItemBatch = "select * from menu_item_batch where menu_item_id="+itemId+" and is_default=1";
         	DataTable dtMenuItemBatch = new DataTable();
         	dtMenuItemBatch = pri_db.getTableFromSql(selMenuItemBatch, false);
         	if(dtMenuItemBatch.Rows.Count > 0){
@@ -554,7 +554,7 @@ namespace StockManager
 			DateTime futureDate = dat.AddYears(100);
 			TimeSpan difference = futureDate.Subtract(dat);
 			int totalDays = difference.Days;
-			pri_db.getTableFromSql("insert into menu_item_batch(menu_item_id,batch_code,is_default,production_date,shelf_life_days,expired_date,create_time,update_time,show_type) values(" + gItemId + ",\""+batchCodeDefault+"\",1,date(now()),"+ totalDays + ", DATE_ADD(date(now()), INTERVAL 100 YEAR),now(),now(),1);", false);
+			pri_db.getTableFromSql("insert into menu_item_batch(menu_item_id,batch_code,is_default,production_date,shelf_life_days,expired_date,create_time,update_time,show_type) values(" + itemId + ",\""+batchCodeDefault+"\",1,date(now()),"+ totalDays + ", DATE_ADD(date(now()), INTERVAL 100 YEAR),now(),now(),1);", false);
 			return 1;
         }
         
@@ -728,10 +728,10 @@ namespace StockManager
             try
             {
                 m_dt_items = pri_db.getTableFromSql("SELECT MAX(item_id)+1 AS ID FROM menu_item;", false);
-                string id1 = m_dt_items.Rows[0]["ID"].ToString();
-                if (string.IsNullOrEmpty(id1))
+                string nextItemId = m_dt_items.Rows[0]["ID"].ToString();
+                if (string.IsNullOrEmpty(nextItemId))
                 {
-                    id1 = "10000";
+                    nextItemId = "10000";
                 }
 
                 m_dt_items.Reset();
@@ -749,7 +749,7 @@ namespace StockManager
                 {                	
                     try
                     {
-                        string itemID = id1.Trim();
+                        string itemID = nextItemId.Trim();
                         string itemName = dataGridView1.Rows[i].Cells["Name"].Value.ToString().Trim();
                         string itemName2 = dataGridView1.Rows[i].Cells["Name2"].Value.ToString().Trim();
                         string itemBarcode = dataGridView1.Rows[i].Cells["Barcode"].Value.ToString();
@@ -800,17 +800,17 @@ namespace StockManager
                         int cRet = 0;
 						if(bBatchImport){
                         	
-                        	string tmpPod = "";
-                        	string tmpExp = "";
-                        	string tmpSlf = "";
-                        int batchId = common.CheckBatchCode(batchCode, itemBarcode ,ref int_item_id ,ref tmpPod,ref tmpExp ,ref tmpSlf);
+                        	string dbProdDate = "";
+                        	string dbExpDate = "";
+                        	string dbShelfLife = "";
+                        int batchId = common.CheckBatchCode(batchCode, itemBarcode ,ref int_item_id ,ref dbProdDate,ref dbExpDate ,ref dbShelfLife);
                         	if(batchId > 0){
-                        		if(tmpPod != prodDate
-                        		|| tmpExp != expDate
-                        		|| tmpSlf != shelfLife){//批次信息的变动只能以批次编码为准
-                        			prodDate = tmpPod;
-                        			expDate = tmpExp;
-                        			shelfLife = tmpSlf;
+                        		if(dbProdDate != prodDate
+                        		|| dbExpDate != expDate
+                        		|| dbShelfLife != shelfLife){//批次信息的变动只能以批次编码为准
+                        			prodDate = dbProdDate;
+                        			expDate = dbExpDate;
+                        			shelfLife = dbShelfLife;
                         			dataGridView1.Rows[i].Cells["productionDate"].Value = prodDate;
                         			dataGridView1.Rows[i].Cells["expiredDate"].Value = expDate;
                         			dataGridView1.Rows[i].Cells["shelfLife"].Value = shelfLife;
@@ -823,8 +823,8 @@ namespace StockManager
                         	
                         	string tmpCloName = colorName;
                         	string tmpCloSize = sizeName;
-                        	int idxClone = -1;
-                        	cRet = common.CheckClothesCode(clothCode, itemBarcode, ref int_item_id ,ref tmpCloName,ref tmpCloSize,ref idxClone); 
+                        	int colorSizeChanged = -1;
+                        	cRet = common.CheckClothesCode(clothCode, itemBarcode, ref int_item_id ,ref tmpCloName,ref tmpCloSize,ref colorSizeChanged); 
 							if(cRet >= 0){
 							if(tmpCloName != colorName
                         		|| tmpCloSize != sizeName){
@@ -835,7 +835,7 @@ namespace StockManager
 	                            	hasClothes = true;
                         		}
                         		//info have beed changed
-                        		if(idxClone>0)
+                        		if(colorSizeChanged>0)
                         		{
                         			changeFlag = 1;
                         		}
@@ -1155,7 +1155,7 @@ namespace StockManager
                             if(bClothesImport){
                             	row["item_type"] = 8;
                             }
-                            id1 = (int_item_id+1).ToString();
+                            nextItemId = (int_item_id+1).ToString();
                             if (!m_dt_items.Rows.Contains(int_item_id))
                             {
                                 m_dt_items.Rows.Add(row);
@@ -1195,9 +1195,9 @@ namespace StockManager
         {
             bimport = false;
             this.backgroundWorker1.RunWorkerAsync();
-            importMenuItemProcess M_P = new importMenuItemProcess(backgroundWorker1);
-            M_P.ShowDialog(this);
-            M_P.Close();
+            importMenuItemProcess progressDlg = new importMenuItemProcess(backgroundWorker1);
+            progressDlg.ShowDialog(this);
+            progressDlg.Close();
             refreshCnt();
             dataGridView1.Refresh();
         }
