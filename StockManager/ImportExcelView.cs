@@ -666,7 +666,7 @@ namespace StockManager
                 dataGridView1.Rows[e.RowIndex].Cells["colorName"].Value = importexcelitem.row.Cells["colorName"].Value;
                 dataGridView1.Rows[e.RowIndex].Cells["sizeName"].Value = importexcelitem.row.Cells["sizeName"].Value;
                 
-                if (common.Convert2Int(dataGridView1.CurrentRow.Cells["Color"].Value.ToString())==0)
+                if (common.Convert2Int(dataGridView1.CurrentRow.Cells["Color"].Value.ToString())==GREEN_NEW)
                     newItemIdCnt++;
                 brefresh = false;
                 RefreshList();
