@@ -274,7 +274,7 @@ namespace StockManager
                 {
                     // Dates are stored as yyyy-MM-dd. In expiry mode the production date is
                     // cleared, so the row holds only the expiry date.
-                    expiredDate = this.dateTimePicker1.Value.ToString("yyyy-MM-dd").ToString();
+                    expiredDate = this.dateTimePicker1.Value.ToString("yyyy-MM-dd");
                     productionDate = "";
                 }
                 else
@@ -282,12 +282,12 @@ namespace StockManager
                     // In production mode the expiry is the picked day plus the shelf life in days,
                     // so a shelf life of 30 puts it 30 days later. Text that isn't a whole number
                     // counts as 0, which makes the expiry equal to the production day.
-                    productionDate = this.dateTimePicker1.Value.ToString("yyyy-MM-dd").ToString();
+                    productionDate = this.dateTimePicker1.Value.ToString("yyyy-MM-dd");
                     DateTime dt = this.dateTimePicker1.Value;
                     int days = 0;
                     int.TryParse(textBox_shelfLife.Text, out days);
                     DateTime dt1 = dt.AddDays(days); // days 为你的收取天数
-                    expiredDate = dt1.ToString("yyyy-MM-dd").ToString(); //结果
+                    expiredDate = dt1.ToString("yyyy-MM-dd"); //结果
                 }
                 // Shelf life is stored as typed, even when it did not parse above.
                 shelfLife = textBox_shelfLife.Text;
@@ -572,7 +572,7 @@ namespace StockManager
                             maxId = "10000";
                         }
                         int newId = Convert.ToInt32(maxId) + maxNew + 1;
-                        itemId = newId.ToString().Trim();
+                        itemId = newId.ToString();
                         dt.Clear();
                     }
                 }

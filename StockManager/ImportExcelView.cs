@@ -196,7 +196,7 @@ namespace StockManager
         
         private int CheckIfItemExists(string itemCode){
         	if(new_sjcode.ContainsKey(itemCode)){
-        		return Convert.ToInt32(new_sjcode[itemCode].ToString());
+        		return new_sjcode[itemCode];
         	}else{
         		return -1;
         	}
@@ -328,7 +328,7 @@ namespace StockManager
 								if(string.IsNullOrEmpty(expDate)){
                         			DateTime pTime = DateTime.Parse(prodDate);
 									int shelfDays = Convert.ToInt32(shelfLife);
-									expDate = pTime.AddDays(shelfDays).ToString("yyyy-MM-dd").ToString();
+									expDate = pTime.AddDays(shelfDays).ToString("yyyy-MM-dd");
 								}
                         	}
                         	sql = "insert into menu_item_batch(menu_item_id,batch_code,is_default,cur_cost,cur_price,cur_num,expired_date,production_date,shelf_life_days,show_type,create_time,update_time) values(";
@@ -378,7 +378,7 @@ namespace StockManager
                         		if(string.IsNullOrEmpty(expDate)){
                         			DateTime pTime = DateTime.Parse(prodDate);
 									int shelfDays = Convert.ToInt32(shelfLife);
-									expDate = pTime.AddDays(shelfDays).ToString("yyyy-MM-dd").ToString();
+									expDate = pTime.AddDays(shelfDays).ToString("yyyy-MM-dd");
 								}
                         	}
                         	Boolean needAdd = false;
@@ -498,7 +498,7 @@ namespace StockManager
                         sql += "," + conv;
                         sql += ",now()";
                         sql += "," + login.user_id;
-                        sql += "," + GetInventory(Convert.ToInt32(item_id)).ToString(common.DecimalQtyFormat());
+                        sql += "," + GetInventory(item_id).ToString(common.DecimalQtyFormat());
                         sql += "," + inventory_head_id ;
                         if(batchID>0){
                         	sql += "," + batchID;

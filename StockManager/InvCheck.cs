@@ -517,7 +517,7 @@ namespace StockManager
                 string gainHeadId = common.GetInventoryHeadID().ToString();
                 if (isExistIn)
                 {
-                    string head_id = Convert.ToInt32(gainHeadId).ToString();
+                    string head_id = gainHeadId;
                     DateTime dt = DateTime.Now;
                     string orderno = "KC-";
                     orderno += dt.ToString("yyyyMMdd-HHmmss");
@@ -534,7 +534,7 @@ namespace StockManager
                     DateTime dt = DateTime.Now;
                     string orderno = "KC-";
                     orderno += dt.ToString("yyyyMMdd-HHmmss");
-                    lossHeadId = Convert.ToInt32(gainHeadId).ToString();
+                    lossHeadId = gainHeadId;
                     if (isExistIn)
                     {
                         lossHeadId = (Convert.ToInt32(gainHeadId) + 1).ToString();

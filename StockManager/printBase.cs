@@ -123,7 +123,7 @@ namespace StockManager
         {
             if (nTimes <= 0)
                 return;
-            date = DateTime.Now.ToShortDateString().ToString();
+            date = DateTime.Now.ToShortDateString();
             String strJson = JsonConvert.SerializeObject(this);
             // A missing key or empty PrintDir falls back to a print folder beside the executable.
             Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.
