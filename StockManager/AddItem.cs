@@ -383,7 +383,7 @@ namespace StockManager
 
         private void comboBox_main_class_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            DataTable dataTable = new DataTable();
+            DataTable dataTable;
             dataTable = pri_db.getTableFromSql("SELECT * FROM item_main_group LEFT JOIN descriptors_menu_item_slu ON descriptors_menu_item_slu.dmi_slu_id=item_main_group.second_group_id WHERE main_group_id=" + comboBox_main_class.SelectedValue.ToString() + " and second_group_id!=-1", false);
             if ((dataTable != null) && (dataTable.Rows.Count > 0))
             {

@@ -258,30 +258,25 @@ namespace StockManager
 
         private void Dt2Show(DataTable dt, int dt_row_index, int grid_row_index)
         {          
-            int iDt = dt_row_index;
-            int iGridRow = grid_row_index;
-
-            dataGridView1.Rows[iGridRow].Cells["goods_name"].Value = dt.Rows[iDt]["goods_name"].ToString();
-            dataGridView1.Rows[iGridRow].Cells["goods_name2"].Value = dt.Rows[iDt]["goods_name2"].ToString();
-            dataGridView1.Rows[iGridRow].Cells["goods_code"].Value = dt.Rows[iDt]["goods_code"].ToString();
-            dataGridView1.Rows[iGridRow].Cells["slu_name"].Value = dt.Rows[iDt]["slu_name"].ToString();
-            string price = dt.Rows[iDt]["sell_price"].ToString();
-            dataGridView1.Rows[iGridRow].Cells["sell_price"].Value = common.FormatFloat(Convert.ToDouble(price), -1);
+            dataGridView1.Rows[grid_row_index].Cells["goods_name"].Value = dt.Rows[dt_row_index]["goods_name"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["goods_name2"].Value = dt.Rows[dt_row_index]["goods_name2"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["goods_code"].Value = dt.Rows[dt_row_index]["goods_code"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["slu_name"].Value = dt.Rows[dt_row_index]["slu_name"].ToString();
+            string price = dt.Rows[dt_row_index]["sell_price"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["sell_price"].Value = common.FormatFloat(Convert.ToDouble(price), -1);
             
-            dataGridView1.Rows[iGridRow].Cells["item_num"].Value = dt.Rows[iDt]["item_num"].ToString();
-            dataGridView1.Rows[iGridRow].Cells["item_id"].Value = dt.Rows[iDt]["item_id"].ToString();
-            dataGridView1.Rows[iGridRow].Cells["life_days"].Value = dt.Rows[iDt]["shelf_life_days"].ToString();
-            dataGridView1.Rows[iGridRow].Cells["left_days"].Value = dt.Rows[iDt]["left_days"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["item_num"].Value = dt.Rows[dt_row_index]["item_num"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["item_id"].Value = dt.Rows[dt_row_index]["item_id"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["life_days"].Value = dt.Rows[dt_row_index]["shelf_life_days"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["left_days"].Value = dt.Rows[dt_row_index]["left_days"].ToString();
         
         }
 
         private void Dt2Show2(DataTable dt, int dt_row_index, int grid_row_index)
         {
-            int iDt = dt_row_index;
-            int iGridRow = grid_row_index;
-            dataGridView2.Rows[iGridRow].Cells["batch_code"].Value = dt.Rows[iDt]["batch_code"].ToString();           
-            dataGridView2.Rows[iGridRow].Cells["inventory"].Value = dt.Rows[iDt]["cur_num"] != DBNull.Value?Convert.ToDouble(dt.Rows[iDt]["cur_num"].ToString()).ToString(common.DecimalQtyFormat()):common.DecimalQtyFormat();
-            dataGridView2.Rows[iGridRow].Cells["left_days"].Value = dt.Rows[iDt]["item_id"].ToString();
+            dataGridView2.Rows[grid_row_index].Cells["batch_code"].Value = dt.Rows[dt_row_index]["batch_code"].ToString();           
+            dataGridView2.Rows[grid_row_index].Cells["inventory"].Value = dt.Rows[dt_row_index]["cur_num"] != DBNull.Value?Convert.ToDouble(dt.Rows[dt_row_index]["cur_num"].ToString()).ToString(common.DecimalQtyFormat()):common.DecimalQtyFormat();
+            dataGridView2.Rows[grid_row_index].Cells["left_days"].Value = dt.Rows[dt_row_index]["item_id"].ToString();
 
         }
 

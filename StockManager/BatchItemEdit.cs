@@ -142,7 +142,7 @@ namespace StockManager
 			// gBatchId.
 			this.g_bAdd = false;
 			string selectSql = "select * from menu_item_batch where batch_id =" + this.gBatchId;
-			DataTable dataTable = new DataTable();
+			DataTable dataTable;
 			dataTable = pri_db.getTableFromSql(selectSql, false);
 			if (dataTable.Rows.Count > 0)
 			{
@@ -173,7 +173,6 @@ namespace StockManager
 			// The code is today's date as yyyyMMdd followed by the number of this item's batches
 			// created today plus one. With two batches already created today, the suffix is 3.
 			string sql = "SELECT CONCAT(DATE_FORMAT(CURDATE(), '%Y%m%d'), '', (COUNT(*) + 1)) AS batch_code  " + " FROM menu_item_batch WHERE DATE(create_time) = CURDATE() and menu_item_id =" + this.gItemId;
-			DataTable dataTable = new DataTable();
 			DataTable batchTable = pri_db.getTableFromSql(sql, false);
 			// An aggregate COUNT without GROUP BY always yields one row, so Rows[0] exists even
 			// when no batch was created today.

@@ -325,50 +325,47 @@ namespace StockManager
         /// </summary>
         private void Dt2Show(DataTable dt, int dt_row_index, int grid_row_index)
         {
-            int row_index = dt_row_index;
-            int i = grid_row_index;
+            dataGridView1.Rows[grid_row_index].Cells["id"].Value = (grid_row_index + 1).ToString();
 
-            dataGridView1.Rows[i].Cells["id"].Value = (grid_row_index + 1).ToString();
+            dataGridView1.Rows[grid_row_index].Cells["goods_name"].Value = dt.Rows[dt_row_index]["item_name1"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["goods_code"].Value = dt.Rows[dt_row_index]["sjcode_1"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["unit"].Value = dt.Rows[dt_row_index]["unit_1"].ToString();
 
-            dataGridView1.Rows[i].Cells["goods_name"].Value = dt.Rows[row_index]["item_name1"].ToString();
-            dataGridView1.Rows[i].Cells["goods_code"].Value = dt.Rows[row_index]["sjcode_1"].ToString();
-            dataGridView1.Rows[i].Cells["unit"].Value = dt.Rows[row_index]["unit_1"].ToString();
-
-            string price = dt.Rows[row_index]["price_1"].ToString();
+            string price = dt.Rows[dt_row_index]["price_1"].ToString();
             string costPrice = "0";
 
-            dataGridView1.Rows[i].Cells["sell_price"].Value = common.FormatFloat(Convert.ToDouble(price), -1);
+            dataGridView1.Rows[grid_row_index].Cells["sell_price"].Value = common.FormatFloat(Convert.ToDouble(price), -1);
 
             // A missing last cost counts as 0 here, so profit equals the sell price. For example,
             // price 10 with no cost shows cost 0 and profit 10.
-            costPrice = dt.Rows[row_index]["last_cost"].ToString();
-            if (dt.Rows[row_index]["last_cost"] == DBNull.Value)
+            costPrice = dt.Rows[dt_row_index]["last_cost"].ToString();
+            if (dt.Rows[dt_row_index]["last_cost"] == DBNull.Value)
             {
                 costPrice = "0";
             }
-            dataGridView1.Rows[i].Cells["cost_price"].Value = common.FormatFloat(Convert.ToDouble(costPrice), -1);
-            dataGridView1.Rows[i].Cells["profit_price"].Value = common.FormatFloat(Convert.ToDouble(price) - Convert.ToDouble(costPrice), -1);
+            dataGridView1.Rows[grid_row_index].Cells["cost_price"].Value = common.FormatFloat(Convert.ToDouble(costPrice), -1);
+            dataGridView1.Rows[grid_row_index].Cells["profit_price"].Value = common.FormatFloat(Convert.ToDouble(price) - Convert.ToDouble(costPrice), -1);
 
-            dataGridView1.Rows[i].Cells["inventory"].Value = dt.Rows[row_index]["qty"] != DBNull.Value ? (Convert.ToDouble(dt.Rows[row_index]["qty"].ToString()).ToString(common.DecimalQtyFormat())) : (common.DecimalQtyFormat());
-            dataGridView1.Rows[i].Cells["item_id"].Value = dt.Rows[row_index]["item_id"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["inventory"].Value = dt.Rows[dt_row_index]["qty"] != DBNull.Value ? (Convert.ToDouble(dt.Rows[dt_row_index]["qty"].ToString()).ToString(common.DecimalQtyFormat())) : (common.DecimalQtyFormat());
+            dataGridView1.Rows[grid_row_index].Cells["item_id"].Value = dt.Rows[dt_row_index]["item_id"].ToString();
             // Same mapping as the CASE in the list queries: 7 batch goods, 8 clothes, anything
             // else normal goods.
-            int item_type = Convert.ToInt32(dt.Rows[row_index]["item_type"].ToString());
+            int item_type = Convert.ToInt32(dt.Rows[dt_row_index]["item_type"].ToString());
             if (item_type == 7)
             {
-                dataGridView1.Rows[i].Cells["item_type"].Value = LanguageResources.batch_shelf_life;
+                dataGridView1.Rows[grid_row_index].Cells["item_type"].Value = LanguageResources.batch_shelf_life;
             }
             else if (item_type == 8)
             {
-                dataGridView1.Rows[i].Cells["item_type"].Value = LanguageResources.str_clothes;
+                dataGridView1.Rows[grid_row_index].Cells["item_type"].Value = LanguageResources.str_clothes;
             }
             else
             {
-                dataGridView1.Rows[i].Cells["item_type"].Value = LanguageResources.str_normalgoods;
+                dataGridView1.Rows[grid_row_index].Cells["item_type"].Value = LanguageResources.str_normalgoods;
             }
 
-            dataGridView1.Rows[i].Cells["shelf"].Value = dt.Rows[row_index]["shelf"].ToString();
-            dataGridView1.Rows[i].Cells["label"].Value = dt.Rows[row_index]["memo"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["shelf"].Value = dt.Rows[dt_row_index]["shelf"].ToString();
+            dataGridView1.Rows[grid_row_index].Cells["label"].Value = dt.Rows[dt_row_index]["memo"].ToString();
 
             dataGridView1.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.AllCells;
             dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
@@ -727,7 +724,7 @@ namespace StockManager
             // An id change is refused if the new id is already used at that level.
             if (oldId != newId)
             {
-                DataTable dt = new DataTable();
+                DataTable dt;
                 sql = "select * from ";
                 if (curNode.Level == 0)
                     sql += "item_main_group where main_group_id=";
@@ -1422,7 +1419,7 @@ namespace StockManager
                                         + " LEFT JOIN descriptors_menu_item_slu ON slu_id = dmi_slu_id "
                                         + " LEFT JOIN item_main_group ON dmi_slu_id = second_group_id "
                                         + " WHERE menu_item.item_type = 8 ORDER BY menu_item.item_id";
-                    DataTable dt_temp = new DataTable();
+                    DataTable dt_temp;
                     dt_temp = pri_db.getTableFromSql(strSQL, false);
 
                     OleDbCommand com1 = new OleDbCommand("INSERT INTO [Item] VALUES (?,?,?,?,?,?,?,?,?,?,?,?)", conn);
@@ -1504,7 +1501,7 @@ namespace StockManager
                                         + " LEFT JOIN descriptors_menu_item_slu ON slu_id = dmi_slu_id "
                                         + " LEFT JOIN item_main_group ON dmi_slu_id = second_group_id "
                                         + " WHERE menu_item.item_type = 7 ORDER BY menu_item.item_id";
-                    DataTable dt_temp = new DataTable();
+                    DataTable dt_temp;
                     dt_temp = pri_db.getTableFromSql(strSQL, false);
 
                     OleDbCommand com1 = new OleDbCommand("INSERT INTO [Item] VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?)", conn);
@@ -1587,7 +1584,7 @@ namespace StockManager
                         + " left join descriptors_menu_item_slu on slu_id=dmi_slu_id"
                         + " left join item_inventory on menu_item.item_id=item_inventory.item_id"
                         + " where menu_item.item_type <> 1 order by menu_item.item_id";
-                    DataTable dt_temp = new DataTable();
+                    DataTable dt_temp;
                     dt_temp = pri_db.getTableFromSql(strSQL, false);
 
                     OleDbCommand com1 = new OleDbCommand("INSERT INTO [Item] VALUES (?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?,?)", conn);
@@ -1628,7 +1625,6 @@ namespace StockManager
                     // One row per link, so a sub category linked to two main groups is listed
                     // twice.
                     strSQL = "select * from descriptors_menu_item_slu,item_main_group where dmi_slu_id=second_group_id";
-                    dt_temp = new DataTable();
                     dt_temp = pri_db.getTableFromSql(strSQL, false);
 
                     com1 = new OleDbCommand("INSERT INTO  [SubCategory] VALUES (?,?,?)", conn);
@@ -1648,7 +1644,6 @@ namespace StockManager
                     // Grouping gives one row per main group. All of its rows carry the same name,
                     // because a rename updates them together.
                     strSQL = "select * from item_main_group GROUP BY main_group_id";
-                    dt_temp = new DataTable();
                     dt_temp = pri_db.getTableFromSql(strSQL, false);
 
                     com1 = new OleDbCommand("INSERT INTO  [MainCategory] VALUES (?,?)", conn);

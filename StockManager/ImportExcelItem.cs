@@ -175,7 +175,7 @@ namespace StockManager
                     // showType again and relabel the date.
                     this.radioButton2.Checked = true;
                     this.radioButton1.Checked = false;
-                    DateTime dt = new DateTime();
+                    DateTime dt;
                     // An empty or unparsable date falls back to today, and the picker then shows
                     // today.
                     try
@@ -193,7 +193,7 @@ namespace StockManager
                     this.label_batchDate.Text = LanguageResources.batch_production_date + "：";
                     this.radioButton2.Checked = false;
                     this.radioButton1.Checked = true;
-                    DateTime dt = new DateTime();
+                    DateTime dt;
                     try
                     {
                         dt = DateTime.Parse(this.productionDate);

@@ -17,8 +17,6 @@ namespace StockManager
         	 const string sqlsub = "SELECT dmi_slu_id, CONCAT(main_group_id,'-',dmi_slu_name) AS catelog " 
 		         +" FROM descriptors_menu_item_slu LEFT JOIN item_main_group ON dmi_slu_id = second_group_id";
 
-			dt = new DataTable();
-            
 			dt= pri_db.getTableFromSql(sqlsub, false);
 			if (dt != null && dt.Rows.Count > 0) {
 				for (int i = 0; i < dt.Rows.Count; i++) {
@@ -33,8 +31,6 @@ namespace StockManager
 			     +" WHERE dmi_slu_id = second_group_id " 
 			     + " GROUP BY main_group_id";
 
-			dt = new DataTable();
-            
 			dt= pri_db.getTableFromSql(sqlmain, false);
 			if (dt != null && dt.Rows.Count > 0) {
 				for (int i = 0; i < dt.Rows.Count; i++) {
@@ -188,7 +184,7 @@ namespace StockManager
         private string GenerateBatchCode(string itemId){
         	string sql = "SELECT CONCAT(DATE_FORMAT(CURDATE(), '%Y%m%d'), '', (COUNT(*) + 1)) AS batch_code  " +
         							 " FROM menu_item_batch WHERE DATE(create_time) = CURDATE() and menu_item_id ="+itemId;
-            DataTable dt = new DataTable();
+            DataTable dt;
             dt = pri_db.getTableFromSql(sql, false);
             
            return dt.Rows[0]["batch_code"].ToString();
@@ -543,7 +539,7 @@ namespace StockManager
         {
         	
         	string selMenuItemBatch = "select * from menu_item_batch where menu_item_id="+itemId+" and is_default=1";
-        	DataTable dtMenuItemBatch = new DataTable();
+        	DataTable dtMenuItemBatch;
         	dtMenuItemBatch = pri_db.getTableFromSql(selMenuItemBatch, false);
         	if(dtMenuItemBatch.Rows.Count > 0){
         		return 0;
@@ -568,7 +564,7 @@ namespace StockManager
         private int CheckColor(string colorName)
         {
         	string selMenuColor = "select * from menu_color where color_name='"+SqlEscape(colorName) + "'";
-        	DataTable dtMenuColor = new DataTable();
+        	DataTable dtMenuColor;
         	dtMenuColor = pri_db.getTableFromSql(selMenuColor, false);
         	if(dtMenuColor.Rows.Count > 0){
         		return Convert.ToInt32(dtMenuColor.Rows[0]["color_id"].ToString());
@@ -581,7 +577,7 @@ namespace StockManager
         private int CheckSize(string sizeName)
         {
         	string selMenuSize = "select * from menu_size where size_name='"+SqlEscape(sizeName) + "'";
-        	DataTable dtMenuSize = new DataTable();
+        	DataTable dtMenuSize;
         	dtMenuSize = pri_db.getTableFromSql(selMenuSize, false);
         	if(dtMenuSize.Rows.Count > 0){
         		return Convert.ToInt32(dtMenuSize.Rows[0]["size_id"].ToString());

@@ -171,7 +171,7 @@ namespace StockManager
             textBox_name.Text = name;
             textBox_curstock.Text = stock;
             ClearOtherTypeInfo();
-            DataTable dtInfo = new DataTable();
+            DataTable dtInfo;
             if (itemType == 7)//批号
             {
                 label_bc.Visible = true;
