@@ -291,18 +291,17 @@ namespace StockManager
             dataGridView1.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
 
             DataGridViewColumnCollection columns = dataGridView1.Columns;
-            int index = 0;
-            columns["id"].HeaderText = LanguageResources.str_serial_number; index++;
-            columns["goods_name"].HeaderText = LanguageResources.str_goods_name; index++;
-            columns["item_type"].HeaderText = LanguageResources.str_goods_type; index++;
-            columns["sell_price"].HeaderText = LanguageResources.str_sell_price; index++;
-            columns["cost_price"].HeaderText = LanguageResources.str_cost_price; index++;
-            columns["profit_price"].HeaderText = LanguageResources.str_profit; index++;
-            columns["inventory"].HeaderText = LanguageResources.str_inventory; index++;
-            columns["unit"].HeaderText = LanguageResources.str_unit; index++;
-            columns["shelf"].HeaderText = LanguageResources.str_shelf; index++;
-            columns["item_id"].HeaderText = LanguageResources.str_item_id; index++;
-            columns["goods_code"].HeaderText = LanguageResources.str_goods_barcode; index++;
+            columns["id"].HeaderText = LanguageResources.str_serial_number;
+            columns["goods_name"].HeaderText = LanguageResources.str_goods_name;
+            columns["item_type"].HeaderText = LanguageResources.str_goods_type;
+            columns["sell_price"].HeaderText = LanguageResources.str_sell_price;
+            columns["cost_price"].HeaderText = LanguageResources.str_cost_price;
+            columns["profit_price"].HeaderText = LanguageResources.str_profit;
+            columns["inventory"].HeaderText = LanguageResources.str_inventory;
+            columns["unit"].HeaderText = LanguageResources.str_unit;
+            columns["shelf"].HeaderText = LanguageResources.str_shelf;
+            columns["item_id"].HeaderText = LanguageResources.str_item_id;
+            columns["goods_code"].HeaderText = LanguageResources.str_goods_barcode;
             columns["label"].HeaderText = LanguageResources.str_mark1;
 
             //column width
@@ -1162,7 +1161,6 @@ namespace StockManager
                     dataGridView2.Rows[index].Cells[("GOODS_NAME")].Value = dr["item_name1"];
                     dataGridView2.Rows[index].Cells[("TIME")].Value = dr["createTime"];
                     string calPrice = dr["price"].ToString();
-                    string radio = dr["radio"].ToString();
                     string calNum = dr["quantity"].ToString();
                     dataGridView2.Rows[index].Cells[("NUM")].Value = calNum;
                     int stockType = -1;

@@ -326,7 +326,6 @@ namespace StockManager
             // iError ends up in the row's Color cell. It holds only the last status assigned, so a
             // later assignment replaces an earlier one.
             int iError = 0; // 无错误
-            int iNoerror = 0;
             int iWarning = 1; // 警告，文字显示为红色
             int iRowError = 2; // 本行数据有错误，不能保存，文字显示为红色
             int iInvalidData = 3; // 数据库和excel录入数据有冲突

@@ -229,7 +229,6 @@ namespace StockManager
                     float cost = common.Convert2Float(dataGridView1.Rows[i].Cells["Cost"].Value.ToString());
                     float conv = common.Convert2Float(dataGridView1.Rows[i].Cells["conv"].Value.ToString());
                     int sjIndex = Convert.ToInt32(dataGridView1.Rows[i].Cells["sjIndex"].Value.ToString());
-                    float lastCost = common.Convert2Float(dataGridView1.Rows[i].Cells["lastCost"].Value.ToString());
                     //batch info
                     string batchCode = dataGridView1.Rows[i].Cells["batchCode"].Value.ToString();
                     string prodDate = dataGridView1.Rows[i].Cells["productionDate"].Value.ToString();
@@ -626,16 +625,10 @@ namespace StockManager
                 return;
             if (dataGridView1.Rows[e.RowIndex].Cells["Color"].Value.ToString() != RED_ERROR.ToString())
                 return;
-            int item_id = common.Convert2Int(dataGridView1.CurrentRow.Cells["Color"].Value.ToString());
-            string itemBarcode = dataGridView1.CurrentRow.Cells["Barcode"].Value.ToString();
             ImportExcelItem importexcelitem = new ImportExcelItem(dataGridView1.CurrentRow, newItemIdCnt, default_sluId, default_mainId ,default_sluName ,default_mainName, mType);
             importexcelitem.ShowDialog();
             if (importexcelitem.DialogResult != DialogResult.Cancel)
             {
-                string id1 = importexcelitem.row.Cells["ID"].Value.ToString();
-                string Barcode = importexcelitem.row.Cells["Barcode"].Value.ToString();
-                float Stock = common.Convert2Float(importexcelitem.row.Cells["Stock"].Value.ToString());
-                string lastCost = importexcelitem.row.Cells["lastCost"].Value.ToString();	
                 dataGridView1.Rows[e.RowIndex].Cells["ID"].Value = importexcelitem.row.Cells["ID"].Value;
                 dataGridView1.Rows[e.RowIndex].Cells["Name"].Value = importexcelitem.row.Cells["Name"].Value;
                 dataGridView1.Rows[e.RowIndex].Cells["Name2"].Value = importexcelitem.row.Cells["Name2"].Value;

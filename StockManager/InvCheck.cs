@@ -17,7 +17,6 @@ namespace StockManager
         public int itemType = 0;
         public int batch_id = 0;
         public int clothes_id = 0;
-        bool isSetting = true;
         private int waitCheckCount = 0;
         public string productdate = "";
         public string lifedays = "";
@@ -160,8 +159,6 @@ namespace StockManager
 
         public void SetValueData(string name, string itemId, string stock, string code, int itemType)
         {
-            isSetting = false;
-
             this.itemId = itemId;
             barcode = code;
             itemName = name;
@@ -344,7 +341,6 @@ namespace StockManager
             textBox_curstock.Text = "";
             ClearOtherTypeInfo();
 
-            isSetting = false;
             textBox_code.Text = "";
             textBox_code.Focus();
             dataDlg.Focus();

@@ -23,7 +23,6 @@ namespace StockManager
 		public string expiredate = "";
 		public int itemType;
 		public int batch_id;
-		private string price1;
 		private string price2;
 		private string price3;
 
@@ -69,7 +68,6 @@ namespace StockManager
 		private Panel panel1;
 		private Panel panel2;
 
-		private bool isSetting = true;
 		public Itemsout(Form parent)
 		{
 			InitializeComponent();
@@ -247,7 +245,6 @@ namespace StockManager
         public void SetValueData()
         {
 			comboBox_unit.Items.Clear();
-			isSetting = false;
 
             this.textBox_name.Text = itemName;
             this.textBox_curstock.Text = stock;
@@ -415,7 +412,6 @@ namespace StockManager
             this.textBox_cost.Text = "";
             this.textBox_curstock.Text = "";
 			ClearOtherTypeInfo();
-			isSetting = false;
 			this.textBox_code.Text="";
 			comboBox_unit.SelectedIndex = -1;
 
@@ -476,7 +472,6 @@ namespace StockManager
 					if(dataGridView1.Rows[i].Cells["batch_id"].Value!=null && !string.IsNullOrEmpty(dataGridView1.Rows[i].Cells["batch_id"].Value.ToString()))
                     {
 						batch_id = Convert.ToInt32(dataGridView1.Rows[i].Cells["batch_id"].Value.ToString());
-						string batch_code = dataGridView1.Rows[i].Cells["batch_code"].Value.ToString();
                     }
 					if (dataGridView1.Rows[i].Cells["clothes_id"].Value != null && !string.IsNullOrEmpty(dataGridView1.Rows[i].Cells["clothes_id"].Value.ToString()))
 					{
