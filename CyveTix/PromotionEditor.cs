@@ -509,13 +509,22 @@ namespace CyveTix
                     }
                 }
             }
-            if (isNew)
+            try
             {
-                AddNew();
+                if (isNew)
+                {
+                    AddNew();
+                }
+                else
+                {
+                    UpdateData();
+                }
             }
-            else
+            catch (FormatException)
             {
-                UpdateData();
+                // weight, condition or discount is no number: refused before anything is written
+                MessageBox.Show(LanguageResources.str_note_wrong_number, LanguageResources.str_notice);
+                return;
             }
             this.DialogResult = DialogResult.OK;
             this.Close();

@@ -114,7 +114,7 @@ namespace StockManager
                 comboBox_main_class.ValueMember = "main_group_id";
                 comboBox_main_class.SelectedValue = pri_db.ParseInt(mainId);
             }
-            dataTable = pri_db.getTableFromSql("SELECT * FROM item_main_group LEFT JOIN descriptors_menu_item_slu ON descriptors_menu_item_slu.dmi_slu_id=item_main_group.second_group_id WHERE main_group_id=" + comboBox_main_class.SelectedValue.ToString() + " and second_group_id!=-1", false);
+            dataTable = pri_db.getTableFromSql("SELECT * FROM item_main_group LEFT JOIN descriptors_menu_item_slu ON descriptors_menu_item_slu.dmi_slu_id=item_main_group.second_group_id WHERE main_group_id=" + (comboBox_main_class.SelectedValue ?? -1) + " and second_group_id!=-1", false);
             if ((dataTable != null) && (dataTable.Rows.Count > 0))
             {
                 comboBox_sub_class.DataSource = dataTable;

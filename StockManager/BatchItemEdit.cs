@@ -208,9 +208,12 @@ namespace StockManager
 			}
 			int showType = 0;
 			int shelfDays = 0;
-			// Empty text is rejected above; other non-numeric text makes int.Parse throw, outside
-			// the try below.
-			shelfDays = int.Parse(this.textBox_shelflife.Text);
+			// Empty text is rejected above; other text that is no whole number is refused here.
+			if (!int.TryParse(this.textBox_shelflife.Text, out shelfDays))
+			{
+				MessageBox.Show(LanguageResources.str_wrong_number, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+				return;
+			}
 			this.shelf_life_days = shelfDays.ToString();
 			this.batch_code = this.textBox_batchcode.Text;
 			if (this.radioButton1.Checked)

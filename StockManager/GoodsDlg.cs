@@ -981,7 +981,7 @@ namespace StockManager
         {
             if (treeView1.SelectedNode == null)
             {
-                treeView1.SelectedNode = treeView1.Nodes[0].Nodes[0];
+                treeView1.SelectedNode = treeView1.Nodes[0].Nodes.Count > 0 ? treeView1.Nodes[0].Nodes[0] : treeView1.Nodes[0];
             }
             string mainGroupId = treeView1.SelectedNode.Name;
             string subGroupId = "0";
@@ -1277,7 +1277,7 @@ namespace StockManager
 
             if (treeView1.SelectedNode == null)
             {
-                treeView1.SelectedNode = treeView1.Nodes[0].Nodes[0];
+                treeView1.SelectedNode = treeView1.Nodes[0].Nodes.Count > 0 ? treeView1.Nodes[0].Nodes[0] : treeView1.Nodes[0];
             }
 
             string getDataSql = "SELECT * FROM menu_item LEFT JOIN item_main_group ON slu_id=second_group_id"
@@ -1294,15 +1294,15 @@ namespace StockManager
         }
         /// <summary>
         /// After the import dialog the tree is rebuilt, and the node selected before is found again
-        /// by id at the same level. The recycle bin 9999 is never reselected. If the old node is
-        /// gone, the first sub of the first main group is selected, or that main group if it has no
-        /// subs.
+        /// by id at the same level. The recycle bin 9999 is never reselected. If no node was
+        /// selected or it is gone, the first sub of the first main group is selected, or that main
+        /// group if it has no subs.
         /// </summary>
         private void button_importExcel_Click(object sender, EventArgs e)
         {
             ImportHint importDlg = new ImportHint();
             importDlg.ShowDialog();
-            TreeNode currentNode = treeView1.SelectedNode;
+            TreeNode currentNode = treeView1.SelectedNode ?? new TreeNode();
             int nCurLevel = currentNode.Level;
             string currentId = currentNode.Name;
             if (currentNode.Level == 1)

@@ -308,6 +308,7 @@ namespace StockManager
                 System.Drawing.Imaging.EncoderParameter Encoderparam = new System.Drawing.Imaging.EncoderParameter(System.Drawing.Imaging.Encoder.Quality, 50L);
                 iParams.Param[0] = Encoderparam;
                 outImage.Save(outPath, CodecInfo, iParams);
+                outImage.Dispose();
                 return true;
             }
             catch

@@ -109,10 +109,16 @@ namespace BackOffice.Tests
 
             T.Modal(() => T.Click(dlg, "button_edit_Click"), f => f is BatchItemEdit, f =>
             {
+                refusing = f;
+                // The box takes a decimal point, but a shelf life is whole days.
+                T.Get<TextBox>(f, "textBox_shelflife").Text = "1.5";
+                refused = T.MessageOf(() => T.Click(f, "button_save_Click"));
                 T.Get<TextBox>(f, "textBox_shelflife").Text = "60";
                 T.Get<TextBox>(f, "textBox_remark").Text = "second";
                 T.Click(f, "button_save_Click");
             });
+            refusing.Dispose();
+            Assert.Equal(LanguageResources.str_wrong_number, refused);
             Assert.Equal("A-1|60|second|60", T.Value("select concat_ws('|', batch_code, shelf_life_days, remark, DATEDIFF(expired_date, CURDATE())) from menu_item_batch where menu_item_id=805"));
             Assert.Equal("60", T.Get<DataGridView>(dlg, "dataGridView1").Rows[0].Cells["left_days"].Value.ToString());
             Assert.Contains("second", T.Get<Label>(dlg, "label1").Text);

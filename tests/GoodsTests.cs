@@ -189,6 +189,22 @@ namespace BackOffice.Tests
             T.MessageOf(() => T.Click(goods, "button_delete_Click"), DialogResult.Yes);
             Assert.Equal("0", T.Value("select count(*) from descriptors_menu_item_slu where dmi_slu_id=30"));
             Assert.Equal("-1", T.Value("select group_concat(second_group_id) from item_main_group where main_group_id=5"));
+
+            // The selection went with its node: after an import the first sub category is selected.
+            Steps(() => T.Click(goods, "button_function_Click"), more => T.Click(Keep(more), "button_import_Click"), hint => Keep(hint).Close());
+            Assert.Equal("101", tree.SelectedNode.Name);
+        }
+
+        [Fact]
+        public void AddingWithNoSelectionWhenTheFirstMainGroupHasNoSubCategoryAsksForOne()
+        {
+            T.Sql("update item_main_group set main_group_id=3 where second_group_id=102");
+            T.Sql("update item_main_group set second_group_id=-1 where second_group_id=101");
+            T.Sql("delete from menu_item where slu_id=102");
+            GoodsDlg goods = Open();
+            T.Get<TreeView>(goods, "treeView1").SelectedNode = Node(goods, "102");
+            T.MessageOf(() => T.Click(goods, "button_delete_Click"), DialogResult.Yes);
+            Assert.Equal(LanguageResources.il_no_slu, T.MessageOf(() => T.Click(goods, "button_add_Click")));
         }
 
         [Fact]
@@ -356,6 +372,14 @@ namespace BackOffice.Tests
                 T.Modal(() => T.Call(goods, "dataGridView1_CellDoubleClick", Grid(goods), new DataGridViewCellEventArgs(1, 0)), f => f is StockManager.AddItem,
                     f => { main = T.Get<ComboBox>(Keep(f), "comboBox_main_class").Text; f.Close(); });
                 Assert.Equal("回收站", main);
+
+                // A dish of a seeded restaurant sub category, which is in no main group, opens too.
+                T.Sql("insert into menu_item (item_id,item_name1,slu_id,sjcode_1) values (10006,'宫保鸡丁',1,'6901000000066')");
+                T.Get<TextBox>(goods, "textBox1").Text = "宫保鸡丁";
+                T.Click(goods, "button_search_Click");
+                T.Modal(() => T.Call(goods, "dataGridView1_CellDoubleClick", Grid(goods), new DataGridViewCellEventArgs(1, 0)), f => f is StockManager.AddItem,
+                    f => { main = T.Get<TextBox>(Keep(f), "textBox_name").Text; f.Close(); });
+                Assert.Equal("宫保鸡丁", main);
             }
             finally
             {

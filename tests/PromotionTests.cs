@@ -103,9 +103,13 @@ namespace BackOffice.Tests
             T.Get<TextBox>(f, "textBox_weight").Text = "3";
             for (int d = 1; d <= 5; d++) T.Get<CheckBox>(f, "checkBox_week" + d).Checked = false;
             Pick(f, "20");
-            T.Get<TextBox>(f, "textBox_discount").Text = "10";
+            T.Get<TextBox>(f, "textBox_discount").Text = "十";
             T.Get<CheckBox>(f, "checkBox_repeatDiscount").Checked = true;
             T.Get<TextBox>(f, "textBox_remark").Text = "只限堂食";
+            // A discount that is no number is refused, and nothing is saved.
+            Assert.Equal(LanguageResources.str_note_wrong_number, T.MessageOf(() => T.Click(f, "button_save_Click")));
+            Assert.Equal("0", T.Value("select count(*) from promotion"));
+            T.Get<TextBox>(f, "textBox_discount").Text = "10";
             T.Click(f, "button_save_Click");
 
             Assert.Equal(DialogResult.OK, f.DialogResult);
