@@ -381,14 +381,15 @@ namespace CyveTix
 
         /// <summary>
         /// The batch of this product (found by barcode, else itemId) with the batch code: its id
-        /// (> 0) with itemId and its dates (yyyy-MM-dd) and shelf life set from it; 0 when none.
+        /// (> 0) with itemId and its dates (yyyy-MM-dd, "" for none or the zero date of a batch kept
+        /// by its expiry date) and shelf life set from it; 0 when none.
         /// </summary>
         public static int CheckBatchCode(string batchCode, string barcode, ref int itemId, ref string prodDate, ref string expDate, ref string shelfLife)
         {
             if (string.IsNullOrEmpty(batchCode)) return 0;
             int item = string.IsNullOrEmpty(barcode) ? 0 : BarcodeItem(barcode);
             if (item <= 0) item = itemId;
-            DataTable dt = pri_db.Query("select batch_id,DATE_FORMAT(production_date,'%Y-%m-%d') as pd,DATE_FORMAT(expired_date,'%Y-%m-%d') as ed,shelf_life_days"
+            DataTable dt = pri_db.Query("select batch_id,CASE WHEN TIMESTAMPDIFF(DAY, '1970-01-01', production_date) IS NULL THEN '' ELSE DATE_FORMAT(production_date,'%Y-%m-%d') END as pd,DATE_FORMAT(expired_date,'%Y-%m-%d') as ed,shelf_life_days"
                 + " from menu_item_batch where menu_item_id=? and batch_code=?", item, batchCode);
             if (dt.Rows.Count == 0) return 0;
             itemId = item;

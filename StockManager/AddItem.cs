@@ -245,6 +245,11 @@ namespace StockManager
             }
             if (type == 0)
             {
+                if (comboBox_sub_class.SelectedIndex <= -1)
+                {
+                    MessageBox.Show(LanguageResources.str_pelease_select, LanguageResources.login_note, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    return -1;
+                }
                 int barcodeCheck = common.CheckBarcode(textBox_barcode.Text, true, true);
                 if (barcodeCheck != 0)
                 {
@@ -385,7 +390,7 @@ namespace StockManager
         {
             DataTable dataTable;
             dataTable = pri_db.getTableFromSql("SELECT * FROM item_main_group LEFT JOIN descriptors_menu_item_slu ON descriptors_menu_item_slu.dmi_slu_id=item_main_group.second_group_id WHERE main_group_id=" + comboBox_main_class.SelectedValue.ToString() + " and second_group_id!=-1", false);
-            if ((dataTable != null) && (dataTable.Rows.Count > 0))
+            if (dataTable != null)
             {
                 comboBox_sub_class.DataSource = dataTable;
                 comboBox_sub_class.DisplayMember = "dmi_slu_name";

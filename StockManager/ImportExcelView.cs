@@ -326,6 +326,9 @@ namespace StockManager
 									expDate = pTime.AddDays(shelfDays).ToString("yyyy-MM-dd");
 								}
                         	}
+                        	if(string.IsNullOrEmpty(batchCode)){
+                        		batchCode = GenerateBatchCode(item_id.ToString());
+                        	}
                         	sql = "insert into menu_item_batch(menu_item_id,batch_code,is_default,cur_cost,cur_price,cur_num,expired_date,production_date,shelf_life_days,show_type,create_time,update_time) values(";
         					sql += item_id + ",\"" + SqlEscape(batchCode) + "\"," + isDefault;
         					sql += "," + Convert.ToDouble(cost);

@@ -196,6 +196,27 @@ namespace BackOffice.Tests
         }
 
         [Fact]
+        public void ANewProductIsNotFiledUnderAMainGroupWithoutSubCategories()
+        {
+            T.Sql("insert into item_main_group (main_group_id, main_group_name, second_group_id) values (2,'零食',-1)");
+            GoodsDlg goods = Open();
+            string refused = null;
+            T.Modal(() => T.Click(goods, "button_add_Click"), f => f is StockManager.AddItem, f =>
+            {
+                Form item = Keep(f);
+                T.Get<TextBox>(item, "textBox_barcode").Text = "6901000000035";
+                T.Get<TextBox>(item, "textBox_name").Text = "薯片";
+                ComboBox main = T.Get<ComboBox>(item, "comboBox_main_class");
+                main.SelectedValue = 2;
+                T.Call(item, "comboBox_main_class_SelectionChangeCommitted", main, EventArgs.Empty);
+                refused = T.MessageOf(() => T.Click(item, "button_ok_Click"));
+                item.Close();
+            });
+            Assert.Equal(LanguageResources.str_pelease_select, refused);
+            Assert.Equal("0", T.Value("select count(*) from menu_item where item_name1='薯片'"));
+        }
+
+        [Fact]
         public void AddingWithNoSelectionWhenTheFirstMainGroupHasNoSubCategoryAsksForOne()
         {
             T.Sql("update item_main_group set main_group_id=3 where second_group_id=102");

@@ -170,20 +170,24 @@ namespace BackOffice.Tests
             string[] header = { "Name", "MainCategory", "SubCategory", "Barcode", "Stock", "Price", "Cost", "BatchCode", "ProductionDate", "ShelfLife", "ExpireDate" };
             string file = Workbook(header,
                 new object[] { "牛奶", "饮料", "水", "6901000000073", 10d, 8d, 5d, "B001", "2024-05-01", 30d, null },
-                new object[] { "酸奶", "饮料", "水", "6901000000080", 4d, 6d, 3d, "B002", "2024-05-01", "abc", null });
-            Assert.Equal(new[] { "0", "2" }, Import(file, "radioButton_batch"));
+                new object[] { "酸奶", "饮料", "水", "6901000000080", 4d, 6d, 3d, "B002", "2024-05-01", "abc", null },
+                new object[] { "豆浆", "饮料", "水", "6901000000097", 3d, 4d, 2d, null, "2024-05-01", 10d, null });
+            Assert.Equal(new[] { "0", "2", "0" }, Import(file, "radioButton_batch"));
             Assert.Equal("7", T.Value("select item_type from menu_item where sjcode_1='6901000000073'"));
-            Assert.Equal("DEFAULT,B001", T.Value("select group_concat(batch_code order by batch_id) from menu_item_batch"));
+            // A new product's batch without a code gets one made from the day.
+            Assert.Equal("DEFAULT,B001,DEFAULT," + DateTime.Today.ToString("yyyyMMdd") + "2", T.Value("select group_concat(batch_code order by batch_id) from menu_item_batch"));
             Assert.Equal("10|2024-05-31", T.Value("select concat(cur_num+0e0,'|',expired_date) from menu_item_batch where batch_code='B001'"));
             Assert.Equal(T.Value("select batch_id from menu_item_batch where batch_code='B001'"), T.Value("select menu_item_batch_id from menu_item_storage"));
             Assert.Equal("", T.Value("select item_id from menu_item where sjcode_1='6901000000080'"));
 
-            // A known batch code without dates keeps its batch's dates; a refused row of the known
-            // product is corrected in its dialog.
+            // A known batch code without dates keeps its batch's dates, also one kept by its expiry
+            // date alone; a refused row of the known product is corrected in its dialog.
+            T.Sql("insert into menu_item_batch (menu_item_id,batch_code,expired_date,production_date,shelf_life_days,show_type) select item_id,'B004','2024-07-01','',0,1 from menu_item where sjcode_1='6901000000073'");
             file = Workbook(header, new object[] { "牛奶", "", "", "6901000000073", 5d, null, null, "B001" },
-                new object[] { "牛奶", "", "", "6901000000073", 2d, null, null, "B003", "2024-06-01", "x" });
+                new object[] { "牛奶", "", "", "6901000000073", 2d, null, null, "B003", "2024-06-01", "x" },
+                new object[] { "牛奶", "", "", "6901000000073", 1d, null, null, "B004" });
             string failed = null;
-            Assert.Equal(new[] { "3", "2" }, Import(file, "radioButton_batch", view =>
+            Assert.Equal(new[] { "3", "2", "3" }, Import(file, "radioButton_batch", view =>
             {
                 DataGridView grid = T.Get<DataGridView>(view, "dataGridView1");
                 grid.CurrentCell = grid.Rows[1].Cells["Name"];
@@ -203,7 +207,7 @@ namespace BackOffice.Tests
                 }
             }));
             Assert.Null(failed);
-            Assert.Equal("B001 15 2024-05-31 30,B003 2 2024-06-21 20", T.Value("select group_concat(concat_ws(' ',batch_code,cur_num+0e0,expired_date,shelf_life_days) order by batch_id)"
+            Assert.Equal("B001 15 2024-05-31 30,B004 1 2024-07-01 0,B003 2 2024-06-21 20", T.Value("select group_concat(concat_ws(' ',batch_code,cur_num+0e0,expired_date,shelf_life_days) order by batch_id)"
                 + " from menu_item_batch where batch_code like 'B00%'"));
         }
 
