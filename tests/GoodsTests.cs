@@ -398,9 +398,10 @@ namespace BackOffice.Tests
                 T.Sql("insert into menu_item (item_id,item_name1,slu_id,sjcode_1) values (10006,'宫保鸡丁',1,'6901000000066')");
                 T.Get<TextBox>(goods, "textBox1").Text = "宫保鸡丁";
                 T.Click(goods, "button_search_Click");
+                string dish = null;
                 T.Modal(() => T.Call(goods, "dataGridView1_CellDoubleClick", Grid(goods), new DataGridViewCellEventArgs(1, 0)), f => f is StockManager.AddItem,
-                    f => { main = T.Get<TextBox>(Keep(f), "textBox_name").Text; f.Close(); });
-                Assert.Equal("宫保鸡丁", main);
+                    f => { dish = T.Get<TextBox>(Keep(f), "textBox_name").Text; f.Close(); });
+                Assert.Equal("宫保鸡丁", dish);
             }
             finally
             {
